@@ -1,0 +1,699 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace peltara
+{
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+        private void NumericUpDown256_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown255.Value + NumericUpDown256.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown255.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label450.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label451.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown269_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown269.Value + NumericUpDown270.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown269.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label469.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label470.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown270_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown269.Value + NumericUpDown270.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown269.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label469.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label470.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown265_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown265.Value + NumericUpDown266.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown265.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label464.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label465.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown266_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown265.Value + NumericUpDown266.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown265.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label464.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label465.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown259_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown259.Value + NumericUpDown260.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown259.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label454.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label455.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown260_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown259.Value + NumericUpDown260.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown259.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label454.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label455.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown253_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown253.Value + NumericUpDown254.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown253.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label444.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label445.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown254_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown253.Value + NumericUpDown254.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown253.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label444.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label445.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown249_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown249.Value + NumericUpDown250.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown249.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label436.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label437.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown250_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown249.Value + NumericUpDown250.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown249.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label436.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label437.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown247_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown247.Value + NumericUpDown248.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown247.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label434.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label435.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown248_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown247.Value + NumericUpDown248.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown247.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label434.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label435.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown245_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown245.Value + NumericUpDown246.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown245.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label432.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label433.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown246_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown245.Value + NumericUpDown246.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown245.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label432.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label433.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown241_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown241.Value + NumericUpDown242.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown241.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label428.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label429.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown242_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown241.Value + NumericUpDown242.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown241.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label428.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label429.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown243_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown243.Value + NumericUpDown244.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown243.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label430.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label431.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown244_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown243.Value + NumericUpDown244.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown243.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label430.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label431.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown251_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown251.Value + NumericUpDown252.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown251.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label442.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label443.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void NumericUpDown252_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown251.Value + NumericUpDown252.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown251.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label442.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label443.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount8();
+        }
+
+        private void Button18_Click(object sender, EventArgs e)
+        {
+            if (System.Windows.Forms.MessageBox.Show("データをリセットしますか？", "選択", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) ==
+                System.Windows.Forms.DialogResult.Yes)
+            {
+                NumericUpDown267.Value = 0m;
+                NumericUpDown268.Value = 0m;
+                NumericUpDown257.Value = 0m;
+                NumericUpDown258.Value = 0m;
+                NumericUpDown263.Value = 0m;
+                NumericUpDown264.Value = 0m;
+                NumericUpDown261.Value = 0m;
+                NumericUpDown262.Value = 0m;
+                NumericUpDown255.Value = 0m;
+                NumericUpDown256.Value = 0m;
+                NumericUpDown269.Value = 0m;
+                NumericUpDown270.Value = 0m;
+                NumericUpDown265.Value = 0m;
+                NumericUpDown266.Value = 0m;
+                NumericUpDown259.Value = 0m;
+                NumericUpDown260.Value = 0m;
+                NumericUpDown253.Value = 0m;
+                NumericUpDown254.Value = 0m;
+                NumericUpDown249.Value = 0m;
+                NumericUpDown250.Value = 0m;
+                NumericUpDown247.Value = 0m;
+                NumericUpDown248.Value = 0m;
+                NumericUpDown245.Value = 0m;
+                NumericUpDown246.Value = 0m;
+                NumericUpDown241.Value = 0m;
+                NumericUpDown242.Value = 0m;
+                NumericUpDown243.Value = 0m;
+                NumericUpDown244.Value = 0m;
+                NumericUpDown251.Value = 0m;
+                NumericUpDown252.Value = 0m;
+                Label446.Text = decimal.Parse(System.Convert.ToString(0)) + " 戦";
+                Label439.Text = decimal.Parse(System.Convert.ToString(0)) + " 勝";
+                Label438.Text = decimal.Parse(System.Convert.ToString(0)) + " 敗";
+                Label440.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+                My.MySettingsProperty.Settings.total_win8 = 0m;
+                My.MySettingsProperty.Settings.total_lose8 = 0m;
+                TotalCount();
+            }
+        }
+
+        public int GCount9()
+        {
+            int result = 0;
+            decimal num = NumericUpDown297.Value + NumericUpDown287.Value + NumericUpDown293.Value +
+                          NumericUpDown291.Value + NumericUpDown285.Value + NumericUpDown299.Value +
+                          NumericUpDown295.Value + NumericUpDown289.Value + NumericUpDown283.Value +
+                          NumericUpDown279.Value + NumericUpDown277.Value + NumericUpDown275.Value +
+                          NumericUpDown271.Value + NumericUpDown273.Value + NumericUpDown281.Value;
+            decimal num2 = NumericUpDown298.Value + NumericUpDown288.Value + NumericUpDown294.Value +
+                           NumericUpDown292.Value + NumericUpDown286.Value + NumericUpDown300.Value +
+                           NumericUpDown296.Value + NumericUpDown290.Value + NumericUpDown284.Value +
+                           NumericUpDown280.Value + NumericUpDown278.Value + NumericUpDown276.Value +
+                           NumericUpDown272.Value + NumericUpDown274.Value + NumericUpDown282.Value;
+            decimal num3 = num + num2;
+            My.MySettingsProperty.Settings.total_win9 = num;
+            My.MySettingsProperty.Settings.total_lose9 = num2;
+            Label502.Text = decimal.Parse(System.Convert.ToString(num3)) + " 戦";
+            Label495.Text = decimal.Parse(System.Convert.ToString(num)) + " 勝";
+            Label494.Text = decimal.Parse(System.Convert.ToString(num2)) + " 敗";
+            if (num3 != 0m)
+            {
+                decimal num4 =
+                    unchecked(decimal.Divide(Math.Floor(decimal.Multiply(num / num3, 10000m)), 100m));
+                Label496.Text = decimal.Parse(System.Convert.ToString(num4)) + " %";
+            }
+            else
+            {
+                Label496.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+            }
+
+            TotalCount();
+            return result;
+        }
+
+        private void NumericUpDown297_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown297.Value + NumericUpDown298.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown297.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label522.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label523.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown298_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown297.Value + NumericUpDown298.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown297.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label522.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label523.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown287_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown287.Value + NumericUpDown288.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown287.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label508.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label509.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown288_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown287.Value + NumericUpDown288.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown287.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label508.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label509.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown293_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown293.Value + NumericUpDown294.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown293.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label514.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label515.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown294_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown293.Value + NumericUpDown294.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown293.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label514.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label515.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown291_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown291.Value + NumericUpDown292.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown291.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label512.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label513.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown292_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown291.Value + NumericUpDown292.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown291.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label512.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label513.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown285_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown285.Value + NumericUpDown286.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown285.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label506.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label507.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown286_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown285.Value + NumericUpDown286.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown285.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label506.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label507.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown299_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown299.Value + NumericUpDown300.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown299.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label525.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label526.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown300_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown299.Value + NumericUpDown300.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown299.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label525.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label526.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown295_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown295.Value + NumericUpDown296.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown295.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label520.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label521.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown296_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown295.Value + NumericUpDown296.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown295.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label520.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label521.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown289_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown289.Value + NumericUpDown290.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown289.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label510.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label511.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+    }
+}

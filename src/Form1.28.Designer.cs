@@ -1,0 +1,578 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Windows.Forms;
+
+
+namespace peltara
+{
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		internal virtual System.Windows.Forms.Label Label820 { get; set; }
+		internal virtual System.Windows.Forms.Label Label821 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown451 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown452 { get; set; }
+		internal virtual System.Windows.Forms.Label Label822 { get; set; }
+		internal virtual System.Windows.Forms.Label Label823 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown453 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown454 { get; set; }
+		internal virtual System.Windows.Forms.Label Label824 { get; set; }
+		internal virtual System.Windows.Forms.Label Label825 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown455 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown456 { get; set; }
+		internal virtual System.Windows.Forms.Label Label826 { get; set; }
+		internal virtual System.Windows.Forms.Label Label827 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown457 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown458 { get; set; }
+		internal virtual System.Windows.Forms.Label Label828 { get; set; }
+		internal virtual System.Windows.Forms.Label Label829 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown459 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown460 { get; set; }
+		internal virtual System.Windows.Forms.Label Label830 { get; set; }
+		internal virtual System.Windows.Forms.Label Label831 { get; set; }
+		internal virtual System.Windows.Forms.Label Label832 { get; set; }
+		internal virtual System.Windows.Forms.Label Label834 { get; set; }
+		internal virtual System.Windows.Forms.Label Label835 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown461 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown462 { get; set; }
+		internal virtual System.Windows.Forms.Label Label836 { get; set; }
+		internal virtual System.Windows.Forms.Label Label837 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown463 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown464 { get; set; }
+		internal virtual System.Windows.Forms.Label Label838 { get; set; }
+		internal virtual System.Windows.Forms.Label Label842 { get; set; }
+		internal virtual System.Windows.Forms.Label Label843 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown465 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown466 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown467 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown468 { get; set; }
+		internal virtual System.Windows.Forms.Label Label846 { get; set; }
+		internal virtual System.Windows.Forms.Label Label847 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown469 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown470 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown471 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown472 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown473 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown474 { get; set; }
+		internal virtual System.Windows.Forms.Label Label856 { get; set; }
+		internal virtual System.Windows.Forms.Label Label857 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown475 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown476 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown477 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown478 { get; set; }
+		internal virtual System.Windows.Forms.Label Label861 { get; set; }
+		internal virtual System.Windows.Forms.Label Label862 { get; set; }
+		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown479 { get; set; }
+        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown480 { get; set; }
+
+        private void NumericUpDown466_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = (NumericUpDown465.Value + NumericUpDown466.Value);
+
+            if (sum != 0)
+            {
+                draw = ((NumericUpDown465.Value / sum) * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label842.Text = Convert.ToString(sum) + " 戦";
+            Label843.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown479_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = (NumericUpDown479.Value + NumericUpDown480.Value);
+
+            if (sum != 0)
+            {
+                draw = ((NumericUpDown479.Value / sum) * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label861.Text = Convert.ToString(sum) + " 戦";
+            Label862.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown480_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown479.Value + NumericUpDown480.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown479.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label861.Text = Convert.ToString(sum) + " 戦";
+            Label862.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown475_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown475.Value + NumericUpDown476.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown475.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label856.Text = Convert.ToString(sum) + " 戦";
+            Label857.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown476_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown475.Value + NumericUpDown476.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown475.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label856.Text = Convert.ToString(sum) + " 戦";
+            Label857.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown469_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown469.Value + NumericUpDown470.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown469.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label846.Text = Convert.ToString(sum) + " 戦";
+            Label847.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown470_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown469.Value + NumericUpDown470.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown469.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label846.Text = Convert.ToString(sum) + " 戦";
+            Label847.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown463_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown463.Value + NumericUpDown464.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown463.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label836.Text = Convert.ToString(sum) + " 戦";
+            Label837.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown464_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown463.Value + NumericUpDown464.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown463.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label836.Text = Convert.ToString(sum) + " 戦";
+            Label837.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown459_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown459.Value + NumericUpDown460.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown459.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label828.Text = Convert.ToString(sum) + " 戦";
+            Label829.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown460_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown459.Value + NumericUpDown460.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown459.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label828.Text = Convert.ToString(sum) + " 戦";
+            Label829.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown457_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown457.Value + NumericUpDown458.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown457.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label826.Text = Convert.ToString(sum) + " 戦";
+            Label827.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown458_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown457.Value + NumericUpDown458.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown457.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label826.Text = Convert.ToString(sum) + " 戦";
+            Label827.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown455_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown455.Value + NumericUpDown456.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown455.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label824.Text = Convert.ToString(sum) + " 戦";
+            Label825.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown456_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown455.Value + NumericUpDown456.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown455.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label824.Text = Convert.ToString(sum) + " 戦";
+            Label825.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown451_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown451.Value + NumericUpDown452.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown451.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label820.Text = Convert.ToString(sum) + " 戦";
+            Label821.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown452_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown451.Value + NumericUpDown452.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown451.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label820.Text = Convert.ToString(sum) + " 戦";
+            Label821.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown453_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown453.Value + NumericUpDown454.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown453.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label822.Text = Convert.ToString(sum) + " 戦";
+            Label823.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown454_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown453.Value + NumericUpDown454.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown453.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label822.Text = Convert.ToString(sum) + " 戦";
+            Label823.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown461_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown461.Value + NumericUpDown462.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown461.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label834.Text = Convert.ToString(sum) + " 戦";
+            Label835.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+        private void NumericUpDown462_ValueChanged(System.Object sender, System.EventArgs e)
+        {
+            decimal draw;
+            decimal sum;
+
+            sum = NumericUpDown461.Value + NumericUpDown462.Value;
+
+            if (sum != 0)
+            {
+                draw = (NumericUpDown461.Value / sum * 10000);
+                draw = Math.Floor(draw);
+                draw = draw / 100;
+            }
+            else
+            {
+                draw = 0;
+            }
+
+            Label834.Text = Convert.ToString(sum) + " 戦";
+            Label835.Text = Convert.ToString(draw) + " %";
+            GCount15();
+        }
+
+        private void Button32_Click(System.Object sender, System.EventArgs e)
+        {
+            if (MessageBox.Show("データをリセットしますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                NumericUpDown477.Value = 0;
+                NumericUpDown478.Value = 0;
+                NumericUpDown467.Value = 0;
+                NumericUpDown468.Value = 0;
+                NumericUpDown473.Value = 0;
+                NumericUpDown474.Value = 0;
+                NumericUpDown471.Value = 0;
+                NumericUpDown472.Value = 0;
+
+                NumericUpDown465.Value = 0;
+                NumericUpDown466.Value = 0;
+                NumericUpDown479.Value = 0;
+                NumericUpDown480.Value = 0;
+                NumericUpDown475.Value = 0;
+                NumericUpDown476.Value = 0;
+                NumericUpDown469.Value = 0;
+                NumericUpDown470.Value = 0;
+                NumericUpDown463.Value = 0;
+                NumericUpDown464.Value = 0;
+                NumericUpDown459.Value = 0;
+                NumericUpDown460.Value = 0;
+                NumericUpDown457.Value = 0;
+                NumericUpDown458.Value = 0;
+                NumericUpDown455.Value = 0;
+                NumericUpDown456.Value = 0;
+                NumericUpDown451.Value = 0;
+                NumericUpDown452.Value = 0;
+                NumericUpDown453.Value = 0;
+                NumericUpDown454.Value = 0;
+                NumericUpDown461.Value = 0;
+                NumericUpDown462.Value = 0;
+
+                Label838.Text = Convert.ToString(0) + " 戦";
+                Label831.Text = Convert.ToString(0) + " 勝";
+                Label830.Text = Convert.ToString(0) + " 敗";
+                Label832.Text = Convert.ToString(0) + " %";
+
+                My.MySettingsProperty.Settings.total_win15 = 0;
+                My.MySettingsProperty.Settings.total_lose15 = 0;
+                TotalCount();
+            }
+
+        }
+    }
+}

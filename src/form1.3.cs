@@ -1,0 +1,864 @@
+using System;
+using System.Diagnostics;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace peltara;
+
+public partial class Form1 : Form
+{
+    private NumericUpDown NumericUpDown226
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown226;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown226_ValueChanged;
+            var numericUpDown = _NumericUpDown226;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown226 = value;
+            numericUpDown = _NumericUpDown226;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel112
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label396
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label397
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown227
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown227;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown227_ValueChanged;
+            var numericUpDown = _NumericUpDown227;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown227 = value;
+            numericUpDown = _NumericUpDown227;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown228
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown228;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown228_ValueChanged;
+            var numericUpDown = _NumericUpDown228;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown228 = value;
+            numericUpDown = _NumericUpDown228;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel113
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label398
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label399
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown229
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown229;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown229_ValueChanged;
+            var numericUpDown = _NumericUpDown229;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown229 = value;
+            numericUpDown = _NumericUpDown229;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown230
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown230;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown230_ValueChanged;
+            var numericUpDown = _NumericUpDown230;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown230 = value;
+            numericUpDown = _NumericUpDown230;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel114
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label400
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label401
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown231
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown231;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown231_ValueChanged;
+            var numericUpDown = _NumericUpDown231;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown231 = value;
+            numericUpDown = _NumericUpDown231;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown232
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown232;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown232_ValueChanged;
+            var numericUpDown = _NumericUpDown232;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown232 = value;
+            numericUpDown = _NumericUpDown232;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel115
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label402
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label403
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown233
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown233;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown233_ValueChanged;
+            var numericUpDown = _NumericUpDown233;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown233 = value;
+            numericUpDown = _NumericUpDown233;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown234
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown234;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown234_ValueChanged;
+            var numericUpDown = _NumericUpDown234;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown234 = value;
+            numericUpDown = _NumericUpDown234;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel116
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label404
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label405
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label406
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label407
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual Panel Panel117
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label408
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label409
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown235
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown235;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown235_ValueChanged;
+            var numericUpDown = _NumericUpDown235;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown235 = value;
+            numericUpDown = _NumericUpDown235;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown236
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown236;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown236_ValueChanged;
+            var numericUpDown = _NumericUpDown236;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown236 = value;
+            numericUpDown = _NumericUpDown236;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual Panel Panel118
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label410
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label411
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown237
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown237;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown237_ValueChanged;
+            var numericUpDown = _NumericUpDown237;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown237 = value;
+            numericUpDown = _NumericUpDown237;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown238
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown238;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown238_ValueChanged;
+            var numericUpDown = _NumericUpDown238;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown238 = value;
+            numericUpDown = _NumericUpDown238;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private Label Label412
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual Panel Panel119
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label413
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label414
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private NumericUpDown NumericUpDown239
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown239;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown239_ValueChanged;
+            var numericUpDown = _NumericUpDown239;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown239 = value;
+            numericUpDown = _NumericUpDown239;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    private NumericUpDown NumericUpDown240
+    {
+        [DebuggerNonUserCode]
+        get => _NumericUpDown240;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set
+        {
+            EventHandler obj = NumericUpDown240_ValueChanged;
+            var numericUpDown = _NumericUpDown240;
+            bool flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged -= obj;
+            }
+            _NumericUpDown240 = value;
+            numericUpDown = _NumericUpDown240;
+            flag = numericUpDown is not null;
+            if (flag)
+            {
+                numericUpDown.ValueChanged += obj;
+            }
+        }
+    }
+
+    internal virtual PictureBox PictureBox105
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox106
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox107
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label415
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label416
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label417
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label418
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label419
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label420
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label421
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label422
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label423
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label424
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label425
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox108
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox109
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox110
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox111
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox112
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox113
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox114
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox115
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox116
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox117
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    internal virtual PictureBox PictureBox118
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+
+    private Label Label426
+    {
+        [DebuggerNonUserCode]
+        get;
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        [DebuggerNonUserCode]
+        set;
+    }
+}
