@@ -8,6 +8,7 @@ namespace peltara
 {
 	public partial class Form1 : Form
 	{
+		private PictureBox _PictureBox119;
 		internal virtual PictureBox PictureBox119
 		{
 			[DebuggerNonUserCode()]
@@ -23,6 +24,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label427;
 		private Label Label427
 		{
 			[DebuggerNonUserCode()]
@@ -38,6 +40,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel120;
 		internal virtual Panel Panel120
 		{
 			[DebuggerNonUserCode()]
@@ -53,6 +56,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label428;
 		private Label Label428
 		{
 			[DebuggerNonUserCode()]
@@ -68,6 +72,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label429;
 		private Label Label429
 		{
 			[DebuggerNonUserCode()]
@@ -83,6 +88,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown241;
 		private NumericUpDown NumericUpDown241
 		{
 			[DebuggerNonUserCode()]
@@ -107,6 +113,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown242;
 		private NumericUpDown NumericUpDown242
 		{
 			[DebuggerNonUserCode()]
@@ -131,6 +138,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel121;
 		internal virtual Panel Panel121
 		{
 			[DebuggerNonUserCode()]
@@ -146,6 +154,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label430;
 		private Label Label430
 		{
 			[DebuggerNonUserCode()]
@@ -161,6 +170,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label431;
 		private Label Label431
 		{
 			[DebuggerNonUserCode()]
@@ -176,6 +186,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown243;
 		private NumericUpDown NumericUpDown243
 		{
 			[DebuggerNonUserCode()]
@@ -200,6 +211,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown244;
 		private NumericUpDown NumericUpDown244
 		{
 			[DebuggerNonUserCode()]
@@ -224,6 +236,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel122;
 		internal virtual Panel Panel122
 		{
 			[DebuggerNonUserCode()]
@@ -239,6 +252,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label432;
 		private Label Label432
 		{
 			[DebuggerNonUserCode()]
@@ -254,6 +268,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label433;
 		private Label Label433
 		{
 			[DebuggerNonUserCode()]
@@ -269,6 +284,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown245;
 		private NumericUpDown NumericUpDown245
 		{
 			[DebuggerNonUserCode()]
@@ -293,6 +309,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown246;
 		private NumericUpDown NumericUpDown246
 		{
 			[DebuggerNonUserCode()]
@@ -317,6 +334,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel123;
 		internal virtual Panel Panel123
 		{
 			[DebuggerNonUserCode()]
@@ -332,6 +350,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label434;
 		private Label Label434
 		{
 			[DebuggerNonUserCode()]
@@ -347,6 +366,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label435;
 		private Label Label435
 		{
 			[DebuggerNonUserCode()]
@@ -362,6 +382,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown247;
 		private NumericUpDown NumericUpDown247
 		{
 			[DebuggerNonUserCode()]
@@ -386,6 +407,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown248;
 		private NumericUpDown NumericUpDown248
 		{
 			[DebuggerNonUserCode()]
@@ -410,6 +432,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel124;
 		internal virtual Panel Panel124
 		{
 			[DebuggerNonUserCode()]
@@ -425,6 +448,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label436;
 		private Label Label436
 		{
 			[DebuggerNonUserCode()]
@@ -440,6 +464,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label437;
 		private Label Label437
 		{
 			[DebuggerNonUserCode()]
@@ -455,6 +480,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown249;
 		private NumericUpDown NumericUpDown249
 		{
 			[DebuggerNonUserCode()]
@@ -479,6 +505,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown250;
 		private NumericUpDown NumericUpDown250
 		{
 			[DebuggerNonUserCode()]
@@ -503,6 +530,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label438;
 		private Label Label438
 		{
 			[DebuggerNonUserCode()]
@@ -518,6 +546,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label439;
 		private Label Label439
 		{
 			[DebuggerNonUserCode()]
@@ -533,6 +562,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label440;
 		private Label Label440
 		{
 			[DebuggerNonUserCode()]
@@ -548,6 +578,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label441;
 		private Label Label441
 		{
 			[DebuggerNonUserCode()]
@@ -563,6 +594,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel125;
 		internal virtual Panel Panel125
 		{
 			[DebuggerNonUserCode()]
@@ -578,6 +610,7 @@ namespace peltara
 			}
 		}
 
+		private Button _Button18;
 		internal virtual Button Button18
 		{
 			[DebuggerNonUserCode()]
@@ -602,6 +635,7 @@ namespace peltara
 			}
 		}
 
+		private Button _Button19;
 		internal virtual Button Button19
 		{
 			[DebuggerNonUserCode()]
@@ -626,6 +660,7 @@ namespace peltara
 			}
 		}
 
+		private PictureBox _PictureBox120;
 		internal virtual PictureBox PictureBox120
 		{
 			[DebuggerNonUserCode()]
@@ -650,6 +685,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel126;
 		internal virtual Panel Panel126
 		{
 			[DebuggerNonUserCode()]
@@ -665,6 +701,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label442;
 		private Label Label442
 		{
 			[DebuggerNonUserCode()]
@@ -680,6 +717,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label443;
 		private Label Label443
 		{
 			[DebuggerNonUserCode()]
@@ -695,6 +733,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown251;
 		private NumericUpDown NumericUpDown251
 		{
 			[DebuggerNonUserCode()]
@@ -719,6 +758,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown252;
 		private NumericUpDown NumericUpDown252
 		{
 			[DebuggerNonUserCode()]
@@ -743,6 +783,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel127;
 		internal virtual Panel Panel127
 		{
 			[DebuggerNonUserCode()]
@@ -758,6 +799,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label444;
 		private Label Label444
 		{
 			[DebuggerNonUserCode()]
@@ -773,6 +815,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label445;
 		private Label Label445
 		{
 			[DebuggerNonUserCode()]
@@ -788,6 +831,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown253;
 		private NumericUpDown NumericUpDown253
 		{
 			[DebuggerNonUserCode()]
@@ -812,6 +856,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown254;
 		private NumericUpDown NumericUpDown254
 		{
 			[DebuggerNonUserCode()]
@@ -836,6 +881,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label446;
 		private Label Label446
 		{
 			[DebuggerNonUserCode()]
@@ -851,6 +897,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label447;
 		private Label Label447
 		{
 			[DebuggerNonUserCode()]
@@ -866,6 +913,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label448;
 		private Label Label448
 		{
 			[DebuggerNonUserCode()]
@@ -881,6 +929,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label449;
 		private Label Label449
 		{
 			[DebuggerNonUserCode()]
@@ -896,6 +945,7 @@ namespace peltara
 			}
 		}
 
+		private PictureBox _PictureBox121;
 		internal virtual PictureBox PictureBox121
 		{
 			[DebuggerNonUserCode()]
@@ -920,6 +970,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel128;
 		internal virtual Panel Panel128
 		{
 			[DebuggerNonUserCode()]
@@ -935,6 +986,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label450;
 		private Label Label450
 		{
 			[DebuggerNonUserCode()]
@@ -950,6 +1002,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label451;
 		private Label Label451
 		{
 			[DebuggerNonUserCode()]
@@ -965,6 +1018,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown255;
 		private NumericUpDown NumericUpDown255
 		{
 			[DebuggerNonUserCode()]
@@ -989,6 +1043,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown256;
 		private NumericUpDown NumericUpDown256
 		{
 			[DebuggerNonUserCode()]
@@ -1013,6 +1068,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel129;
 		internal virtual Panel Panel129
 		{
 			[DebuggerNonUserCode()]
@@ -1028,6 +1084,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label452;
 		private Label Label452
 		{
 			[DebuggerNonUserCode()]
@@ -1043,6 +1100,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label453;
 		private Label Label453
 		{
 			[DebuggerNonUserCode()]
@@ -1058,6 +1116,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown257;
 		private NumericUpDown NumericUpDown257
 		{
 			[DebuggerNonUserCode()]
@@ -1082,6 +1141,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown258;
 		private NumericUpDown NumericUpDown258
 		{
 			[DebuggerNonUserCode()]
@@ -1106,6 +1166,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel130;
 		internal virtual Panel Panel130
 		{
 			[DebuggerNonUserCode()]
@@ -1121,6 +1182,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label454;
 		private Label Label454
 		{
 			[DebuggerNonUserCode()]
@@ -1136,6 +1198,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label455;
 		private Label Label455
 		{
 			[DebuggerNonUserCode()]

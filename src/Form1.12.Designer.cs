@@ -9,6 +9,7 @@ namespace peltara
 {
     public partial class Form1 : Form
     {
+        private NumericUpDown _NumericUpDown273;
         private NumericUpDown NumericUpDown273
         {
             [DebuggerNonUserCode]
@@ -35,6 +36,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown274;
         private NumericUpDown NumericUpDown274
         {
             [DebuggerNonUserCode]
@@ -61,6 +63,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel139;
         internal virtual Panel Panel139
         {
             [DebuggerNonUserCode]
@@ -77,6 +80,7 @@ namespace peltara
             }
         }
 
+        private Label _Label488;
         private Label Label488
         {
             [DebuggerNonUserCode]
@@ -93,6 +97,7 @@ namespace peltara
             }
         }
 
+        private Label _Label489;
         private Label Label489
         {
             [DebuggerNonUserCode]
@@ -109,6 +114,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown275;
         private NumericUpDown NumericUpDown275
         {
             [DebuggerNonUserCode]
@@ -135,6 +141,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown276;
         private NumericUpDown NumericUpDown276
         {
             [DebuggerNonUserCode]
@@ -161,6 +168,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel140;
         internal virtual Panel Panel140
         {
             [DebuggerNonUserCode]
@@ -177,6 +185,7 @@ namespace peltara
             }
         }
 
+        private Label _Label490;
         private Label Label490
         {
             [DebuggerNonUserCode]
@@ -193,6 +202,7 @@ namespace peltara
             }
         }
 
+        private Label _Label491;
         private Label Label491
         {
             [DebuggerNonUserCode]
@@ -209,6 +219,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown277;
         private NumericUpDown NumericUpDown277
         {
             [DebuggerNonUserCode]
@@ -235,6 +246,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown278;
         private NumericUpDown NumericUpDown278
         {
             [DebuggerNonUserCode]
@@ -261,6 +273,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel141;
         internal virtual Panel Panel141
         {
             [DebuggerNonUserCode]
@@ -277,6 +290,7 @@ namespace peltara
             }
         }
 
+        private Label _Label492;
         private Label Label492
         {
             [DebuggerNonUserCode]
@@ -293,6 +307,7 @@ namespace peltara
             }
         }
 
+        private Label _Label493;
         private Label Label493
         {
             [DebuggerNonUserCode]
@@ -309,6 +324,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown279;
         private NumericUpDown NumericUpDown279
         {
             [DebuggerNonUserCode]
@@ -335,6 +351,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown280;
         private NumericUpDown NumericUpDown280
         {
             [DebuggerNonUserCode]
@@ -361,6 +378,7 @@ namespace peltara
             }
         }
 
+        private Label _Label494;
         private Label Label494
         {
             [DebuggerNonUserCode]
@@ -377,6 +395,7 @@ namespace peltara
             }
         }
 
+        private Label _Label495;
         private Label Label495
         {
             [DebuggerNonUserCode]
@@ -393,6 +412,7 @@ namespace peltara
             }
         }
 
+        private Label _Label496;
         private Label Label496
         {
             [DebuggerNonUserCode]
@@ -409,6 +429,7 @@ namespace peltara
             }
         }
 
+        private Label _Label497;
         private Label Label497
         {
             [DebuggerNonUserCode]
@@ -425,6 +446,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel142;
         internal virtual Panel Panel142
         {
             [DebuggerNonUserCode]
@@ -441,6 +463,7 @@ namespace peltara
             }
         }
 
+        private Button _Button20;
         internal virtual Button Button20
         {
             [DebuggerNonUserCode]
@@ -467,6 +490,7 @@ namespace peltara
             }
         }
 
+        private Button _Button21;
         internal virtual Button Button21
         {
             [DebuggerNonUserCode]
@@ -493,6 +517,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox137;
         internal virtual PictureBox PictureBox137
         {
             [DebuggerNonUserCode]
@@ -519,6 +544,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel143;
         internal virtual Panel Panel143
         {
             [DebuggerNonUserCode]
@@ -535,6 +561,7 @@ namespace peltara
             }
         }
 
+        private Label _Label498;
         private Label Label498
         {
             [DebuggerNonUserCode]
@@ -551,6 +578,7 @@ namespace peltara
             }
         }
 
+        private Label _Label499;
         private Label Label499
         {
             [DebuggerNonUserCode]
@@ -567,6 +595,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown281;
         private NumericUpDown NumericUpDown281
         {
             [DebuggerNonUserCode]
@@ -593,6 +622,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown282;
         private NumericUpDown NumericUpDown282
         {
             [DebuggerNonUserCode]
@@ -619,6 +649,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel144;
         internal virtual Panel Panel144
         {
             [DebuggerNonUserCode]
@@ -635,6 +666,7 @@ namespace peltara
             }
         }
 
+        private Label _Label500;
         private Label Label500
         {
             [DebuggerNonUserCode]
@@ -651,6 +683,7 @@ namespace peltara
             }
         }
 
+        private Label _Label501;
         private Label Label501
         {
             [DebuggerNonUserCode]
@@ -667,6 +700,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown283;
         private NumericUpDown NumericUpDown283
         {
             [DebuggerNonUserCode]
@@ -693,6 +727,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown284;
         private NumericUpDown NumericUpDown284
         {
             [DebuggerNonUserCode]
@@ -719,6 +754,7 @@ namespace peltara
             }
         }
 
+        private Label _Label502;
         private Label Label502
         {
             [DebuggerNonUserCode]
@@ -735,6 +771,7 @@ namespace peltara
             }
         }
 
+        private Label _Label503;
         private Label Label503
         {
             [DebuggerNonUserCode]
@@ -751,6 +788,7 @@ namespace peltara
             }
         }
 
+        private Label _Label504;
         private Label Label504
         {
             [DebuggerNonUserCode]
@@ -767,6 +805,7 @@ namespace peltara
             }
         }
 
+        private Label _Label505;
         private Label Label505
         {
             [DebuggerNonUserCode]
@@ -783,6 +822,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox138;
         internal virtual PictureBox PictureBox138
         {
             [DebuggerNonUserCode]
@@ -809,6 +849,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel145;
         internal virtual Panel Panel145
         {
             [DebuggerNonUserCode]
@@ -825,6 +866,7 @@ namespace peltara
             }
         }
 
+        private Label _Label506;
         private Label Label506
         {
             [DebuggerNonUserCode]
@@ -841,6 +883,7 @@ namespace peltara
             }
         }
 
+        private Label _Label507;
         private Label Label507
         {
             [DebuggerNonUserCode]
@@ -857,6 +900,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown285;
         private NumericUpDown NumericUpDown285
         {
             [DebuggerNonUserCode]
@@ -883,6 +927,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown286;
         private NumericUpDown NumericUpDown286
         {
             [DebuggerNonUserCode]
@@ -909,6 +954,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel146;
         internal virtual Panel Panel146
         {
             [DebuggerNonUserCode]
@@ -925,6 +971,7 @@ namespace peltara
             }
         }
 
+        private Label _Label508;
         private Label Label508
         {
             [DebuggerNonUserCode]
@@ -941,6 +988,7 @@ namespace peltara
             }
         }
 
+        private Label _Label509;
         private Label Label509
         {
             [DebuggerNonUserCode]
@@ -957,6 +1005,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown287;
         private NumericUpDown NumericUpDown287
         {
             [DebuggerNonUserCode]
@@ -983,6 +1032,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown288;
         private NumericUpDown NumericUpDown288
         {
             [DebuggerNonUserCode]
@@ -1009,6 +1059,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel147;
         internal virtual Panel Panel147
         {
             [DebuggerNonUserCode]
@@ -1025,6 +1076,7 @@ namespace peltara
             }
         }
 
+        private Label _Label510;
         private Label Label510
         {
             [DebuggerNonUserCode]
@@ -1041,6 +1093,7 @@ namespace peltara
             }
         }
 
+        private Label _Label511;
         private Label Label511
         {
             [DebuggerNonUserCode]
@@ -1057,6 +1110,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown289;
         private NumericUpDown NumericUpDown289
         {
             [DebuggerNonUserCode]
@@ -1083,6 +1137,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown290;
         private NumericUpDown NumericUpDown290
         {
             [DebuggerNonUserCode]
@@ -1109,6 +1164,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel148;
         internal virtual Panel Panel148
         {
             [DebuggerNonUserCode]
@@ -1125,6 +1181,7 @@ namespace peltara
             }
         }
 
+        private Label _Label512;
         private Label Label512
         {
             [DebuggerNonUserCode]
@@ -1141,6 +1198,7 @@ namespace peltara
             }
         }
 
+        private Label _Label513;
         private Label Label513
         {
             [DebuggerNonUserCode]
@@ -1157,6 +1215,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown291;
         private NumericUpDown NumericUpDown291
         {
             [DebuggerNonUserCode]
@@ -1183,6 +1242,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown292;
         private NumericUpDown NumericUpDown292
         {
             [DebuggerNonUserCode]
@@ -1209,6 +1269,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel149;
         internal virtual Panel Panel149
         {
             [DebuggerNonUserCode]
@@ -1225,6 +1286,7 @@ namespace peltara
             }
         }
 
+        private Label _Label514;
         private Label Label514
         {
             [DebuggerNonUserCode]

@@ -1,6 +1,5 @@
 namespace peltara
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label Label515 { get; set; }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace peltara
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         private void NumericUpDown308_ValueChanged(object sender, System.EventArgs e)
@@ -175,6 +174,468 @@ namespace peltara
 
             Label554.Text = Convert.ToString(sMatches) + " 戦";
             Label555.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        public int GCount10()
+        {
+            int functionReturnValue = 0;
+
+            decimal sRate;
+
+            {
+                var sWins = default(decimal);
+                sWins += NumericUpDown327.Value;
+                sWins += NumericUpDown317.Value;
+                sWins += NumericUpDown323.Value;
+                sWins += NumericUpDown321.Value;
+                sWins += NumericUpDown315.Value;
+                sWins += NumericUpDown329.Value;
+                sWins += NumericUpDown325.Value;
+                sWins += NumericUpDown319.Value;
+                sWins += NumericUpDown313.Value;
+                sWins += NumericUpDown309.Value;
+                sWins += NumericUpDown307.Value;
+                sWins += NumericUpDown305.Value;
+                sWins += NumericUpDown301.Value;
+                sWins += NumericUpDown303.Value;
+                sWins += NumericUpDown311.Value;
+
+                var sLoses = default(decimal);
+                sLoses += NumericUpDown328.Value;
+                sLoses += NumericUpDown318.Value;
+                sLoses += NumericUpDown324.Value;
+                sLoses += NumericUpDown322.Value;
+                sLoses += NumericUpDown316.Value;
+                sLoses += NumericUpDown330.Value;
+                sLoses += NumericUpDown326.Value;
+                sLoses += NumericUpDown320.Value;
+                sLoses += NumericUpDown314.Value;
+                sLoses += NumericUpDown310.Value;
+                sLoses += NumericUpDown308.Value;
+                sLoses += NumericUpDown306.Value;
+                sLoses += NumericUpDown302.Value;
+                sLoses += NumericUpDown304.Value;
+                sLoses += NumericUpDown312.Value;
+
+                decimal sMatches = sWins + sLoses;
+                My.MySettingsProperty.Settings.total_win10 = sWins;
+                My.MySettingsProperty.Settings.total_lose10 = sLoses;
+                Label558.Text = Convert.ToString(sMatches) + " 戦";
+                Label551.Text = Convert.ToString(sWins) + " 勝";
+                Label550.Text = Convert.ToString(sLoses) + " 敗";
+
+                if (sMatches != 0m)
+                {
+                    sRate = Math.Floor(sWins / sMatches * 10000m);
+                    sRate /= 100m;
+                    Label552.Text = Convert.ToString(sRate) + " %";
+                }
+                else
+                    Label552.Text = Convert.ToString(0) + " %";
+            }
+
+            TotalCount();
+
+            return functionReturnValue;
+        }
+
+        private void NumericUpDown307_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown307.Value + NumericUpDown308.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown307.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label546.Text = Convert.ToString(sMatches) + " 戦";
+            Label547.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown309_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown309.Value + NumericUpDown310.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown309.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label548.Text = Convert.ToString(sMatches) + " 戦";
+            Label549.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown310_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown309.Value + NumericUpDown310.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown309.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label548.Text = Convert.ToString(sMatches) + " 戦";
+            Label549.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown313_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown313.Value + NumericUpDown314.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown313.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label556.Text = Convert.ToString(sMatches) + " 戦";
+            Label557.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown314_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown313.Value + NumericUpDown314.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown313.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label556.Text = Convert.ToString(sMatches) + " 戦";
+            Label557.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown315_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown315.Value + NumericUpDown316.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown315.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label562.Text = Convert.ToString(sMatches) + " 戦";
+            Label563.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown316_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown315.Value + NumericUpDown316.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown315.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label562.Text = Convert.ToString(sMatches) + " 戦";
+            Label563.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown317_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown317.Value + NumericUpDown318.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown317.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label564.Text = Convert.ToString(sMatches) + " 戦";
+            Label565.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown318_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown317.Value + NumericUpDown318.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown317.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label564.Text = Convert.ToString(sMatches) + " 戦";
+            Label565.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown319_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown319.Value + NumericUpDown320.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown319.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label566.Text = Convert.ToString(sMatches) + " 戦";
+            Label567.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown320_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown319.Value + NumericUpDown320.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown319.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label566.Text = Convert.ToString(sMatches) + " 戦";
+            Label567.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown321_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown321.Value + NumericUpDown322.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown321.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label568.Text = Convert.ToString(sMatches) + " 戦";
+            Label569.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown322_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown321.Value + NumericUpDown322.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown321.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label568.Text = Convert.ToString(sMatches) + " 戦";
+            Label569.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown323_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown323.Value + NumericUpDown324.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown323.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label570.Text = Convert.ToString(sMatches) + " 戦";
+            Label571.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown324_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown323.Value + NumericUpDown324.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown323.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label570.Text = Convert.ToString(sMatches) + " 戦";
+            Label571.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown325_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown325.Value + NumericUpDown326.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown325.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label576.Text = Convert.ToString(sMatches) + " 戦";
+            Label577.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown326_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown325.Value + NumericUpDown326.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown325.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label576.Text = Convert.ToString(sMatches) + " 戦";
+            Label577.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown327_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown327.Value + NumericUpDown328.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown327.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label578.Text = Convert.ToString(sMatches) + " 戦";
+            Label579.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown328_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown327.Value + NumericUpDown328.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown327.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label578.Text = Convert.ToString(sMatches) + " 戦";
+            Label579.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown329_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown329.Value + NumericUpDown330.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown329.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label581.Text = Convert.ToString(sMatches) + " 戦";
+            Label582.Text = Convert.ToString(sRate) + " %";
+
+            GCount10();
+        }
+
+        private void NumericUpDown330_ValueChanged(object sender, System.EventArgs e)
+        {
+            decimal sRate;
+            decimal sMatches = NumericUpDown329.Value + NumericUpDown330.Value;
+
+            if (sMatches != 0m)
+            {
+                sRate = Math.Floor(NumericUpDown329.Value / sMatches * 10000m);
+                sRate /= 100m;
+            }
+            else
+                sRate = 0m;
+
+            Label581.Text = Convert.ToString(sMatches) + " 戦";
+            Label582.Text = Convert.ToString(sRate) + " %";
 
             GCount10();
         }

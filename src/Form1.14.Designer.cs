@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace peltara
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
 

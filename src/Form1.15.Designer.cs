@@ -6,6 +6,7 @@ namespace peltara
 {
     public partial class Form1 : Form
     {
+        private NumericUpDown _NumericUpDown325;
         private NumericUpDown NumericUpDown325
         {
             [DebuggerNonUserCode]
@@ -30,6 +31,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown326;
         private NumericUpDown NumericUpDown326
         {
             [DebuggerNonUserCode]
@@ -54,6 +56,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel169;
         internal virtual Panel Panel169
         {
             [DebuggerNonUserCode]
@@ -69,6 +72,7 @@ namespace peltara
             }
         }
 
+        private Label _Label578;
         private Label Label578
         {
             [DebuggerNonUserCode]
@@ -84,6 +88,7 @@ namespace peltara
             }
         }
 
+        private Label _Label579;
         private Label Label579
         {
             [DebuggerNonUserCode]
@@ -99,6 +104,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown327;
         private NumericUpDown NumericUpDown327
         {
             [DebuggerNonUserCode]
@@ -123,6 +129,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown328;
         private NumericUpDown NumericUpDown328
         {
             [DebuggerNonUserCode]
@@ -147,6 +154,7 @@ namespace peltara
             }
         }
 
+        private Label _Label580;
         private Label Label580
         {
             [DebuggerNonUserCode]
@@ -162,6 +170,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel170;
         internal virtual Panel Panel170
         {
             [DebuggerNonUserCode]
@@ -177,6 +186,7 @@ namespace peltara
             }
         }
 
+        private Label _Label581;
         private Label Label581
         {
             [DebuggerNonUserCode]
@@ -192,6 +202,7 @@ namespace peltara
             }
         }
 
+        private Label _Label582;
         private Label Label582
         {
             [DebuggerNonUserCode]
@@ -207,6 +218,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown329;
         private NumericUpDown NumericUpDown329
         {
             [DebuggerNonUserCode]
@@ -231,6 +243,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown330;
         private NumericUpDown NumericUpDown330
         {
             [DebuggerNonUserCode]
@@ -255,6 +268,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox156;
         internal virtual PictureBox PictureBox156
         {
             [DebuggerNonUserCode]
@@ -270,6 +284,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox157;
         internal virtual PictureBox PictureBox157
         {
             [DebuggerNonUserCode]
@@ -285,6 +300,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox158;
         internal virtual PictureBox PictureBox158
         {
             [DebuggerNonUserCode]
@@ -300,6 +316,7 @@ namespace peltara
             }
         }
 
+        private Label _Label583;
         private Label Label583
         {
             [DebuggerNonUserCode]
@@ -315,6 +332,7 @@ namespace peltara
             }
         }
 
+        private Label _Label584;
         private Label Label584
         {
             [DebuggerNonUserCode]
@@ -330,6 +348,7 @@ namespace peltara
             }
         }
 
+        private Label _Label585;
         private Label Label585
         {
             [DebuggerNonUserCode]
@@ -345,6 +364,7 @@ namespace peltara
             }
         }
 
+        private Label _Label586;
         private Label Label586
         {
             [DebuggerNonUserCode]
@@ -360,6 +380,7 @@ namespace peltara
             }
         }
 
+        private Label _Label587;
         private Label Label587
         {
             [DebuggerNonUserCode]
@@ -375,6 +396,7 @@ namespace peltara
             }
         }
 
+        private Label _Label588;
         private Label Label588
         {
             [DebuggerNonUserCode]
@@ -390,6 +412,7 @@ namespace peltara
             }
         }
 
+        private Label _Label589;
         private Label Label589
         {
             [DebuggerNonUserCode]
@@ -405,6 +428,7 @@ namespace peltara
             }
         }
 
+        private Label _Label590;
         private Label Label590
         {
             [DebuggerNonUserCode]
@@ -420,6 +444,7 @@ namespace peltara
             }
         }
 
+        private Label _Label591;
         private Label Label591
         {
             [DebuggerNonUserCode]
@@ -435,6 +460,7 @@ namespace peltara
             }
         }
 
+        private Label _Label592;
         private Label Label592
         {
             [DebuggerNonUserCode]
@@ -450,6 +476,7 @@ namespace peltara
             }
         }
 
+        private Label _Label593;
         private Label Label593
         {
             [DebuggerNonUserCode]
@@ -465,6 +492,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox159;
         internal virtual PictureBox PictureBox159
         {
             [DebuggerNonUserCode]
@@ -480,6 +508,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox160;
         internal virtual PictureBox PictureBox160
         {
             [DebuggerNonUserCode]
@@ -495,6 +524,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox161;
         internal virtual PictureBox PictureBox161
         {
             [DebuggerNonUserCode]
@@ -510,6 +540,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox162;
         internal virtual PictureBox PictureBox162
         {
             [DebuggerNonUserCode]
@@ -525,6 +556,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox163;
         internal virtual PictureBox PictureBox163
         {
             [DebuggerNonUserCode]
@@ -540,6 +572,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox164;
         internal virtual PictureBox PictureBox164
         {
             [DebuggerNonUserCode]
@@ -555,6 +588,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox165;
         internal virtual PictureBox PictureBox165
         {
             [DebuggerNonUserCode]
@@ -570,6 +604,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox166;
         internal virtual PictureBox PictureBox166
         {
             [DebuggerNonUserCode]
@@ -585,6 +620,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox167;
         internal virtual PictureBox PictureBox167
         {
             [DebuggerNonUserCode]
@@ -600,6 +636,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox168;
         internal virtual PictureBox PictureBox168
         {
             [DebuggerNonUserCode]
@@ -615,6 +652,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox169;
         internal virtual PictureBox PictureBox169
         {
             [DebuggerNonUserCode]
@@ -630,6 +668,7 @@ namespace peltara
             }
         }
 
+        private Label _Label594;
         private Label Label594
         {
             [DebuggerNonUserCode]
@@ -645,6 +684,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox170;
         internal virtual PictureBox PictureBox170
         {
             [DebuggerNonUserCode]
@@ -660,6 +700,7 @@ namespace peltara
             }
         }
 
+        private Label _Label595;
         private Label Label595
         {
             [DebuggerNonUserCode]
@@ -675,6 +716,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel171;
         internal virtual Panel Panel171
         {
             [DebuggerNonUserCode]
@@ -690,6 +732,7 @@ namespace peltara
             }
         }
 
+        private Label _Label596;
         private Label Label596
         {
             [DebuggerNonUserCode]
@@ -705,6 +748,7 @@ namespace peltara
             }
         }
 
+        private Label _Label597;
         private Label Label597
         {
             [DebuggerNonUserCode]
@@ -720,6 +764,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown331;
         private NumericUpDown NumericUpDown331
         {
             [DebuggerNonUserCode]
@@ -744,6 +789,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown332;
         private NumericUpDown NumericUpDown332
         {
             [DebuggerNonUserCode]
@@ -768,6 +814,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel172;
         internal virtual Panel Panel172
         {
             [DebuggerNonUserCode]
@@ -783,6 +830,7 @@ namespace peltara
             }
         }
 
+        private Label _Label598;
         private Label Label598
         {
             [DebuggerNonUserCode]
@@ -798,6 +846,7 @@ namespace peltara
             }
         }
 
+        private Label _Label599;
         private Label Label599
         {
             [DebuggerNonUserCode]
@@ -813,6 +862,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown333;
         private NumericUpDown NumericUpDown333
         {
             [DebuggerNonUserCode]
@@ -837,6 +887,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown334;
         private NumericUpDown NumericUpDown334
         {
             [DebuggerNonUserCode]
@@ -861,6 +912,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel173;
         internal virtual Panel Panel173
         {
             [DebuggerNonUserCode]
@@ -876,6 +928,7 @@ namespace peltara
             }
         }
 
+        private Label _Label600;
         private Label Label600
         {
             [DebuggerNonUserCode]
@@ -891,6 +944,7 @@ namespace peltara
             }
         }
 
+        private Label _Label601;
         private Label Label601
         {
             [DebuggerNonUserCode]
@@ -906,6 +960,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown335;
         private NumericUpDown NumericUpDown335
         {
             [DebuggerNonUserCode]
@@ -930,6 +985,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown336;
         private NumericUpDown NumericUpDown336
         {
             [DebuggerNonUserCode]
@@ -954,6 +1010,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel174;
         internal virtual Panel Panel174
         {
             [DebuggerNonUserCode]
@@ -969,6 +1026,7 @@ namespace peltara
             }
         }
 
+        private Label _Label602;
         private Label Label602
         {
             [DebuggerNonUserCode]
@@ -984,6 +1042,7 @@ namespace peltara
             }
         }
 
+        private Label _Label603;
         private Label Label603
         {
             [DebuggerNonUserCode]
@@ -999,6 +1058,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown337;
         private NumericUpDown NumericUpDown337
         {
             [DebuggerNonUserCode]
@@ -1023,6 +1083,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown338;
         private NumericUpDown NumericUpDown338
         {
             [DebuggerNonUserCode]
@@ -1047,6 +1108,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel175;
         internal virtual Panel Panel175
         {
             [DebuggerNonUserCode]
@@ -1062,6 +1124,7 @@ namespace peltara
             }
         }
 
+        private Label _Label604;
         private Label Label604
         {
             [DebuggerNonUserCode]
@@ -1077,6 +1140,7 @@ namespace peltara
             }
         }
 
+        private Label _Label605;
         private Label Label605
         {
             [DebuggerNonUserCode]
@@ -1092,6 +1156,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown339;
         private NumericUpDown NumericUpDown339
         {
             [DebuggerNonUserCode]
@@ -1116,6 +1181,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown340;
         private NumericUpDown NumericUpDown340
         {
             [DebuggerNonUserCode]
@@ -1140,6 +1206,7 @@ namespace peltara
             }
         }
 
+        private Label _Label606;
         private Label Label606
         {
             [DebuggerNonUserCode]

@@ -23,6 +23,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.PictureBox PictureBox203 { get; set; }
         private global::System.Windows.Forms.Label Label706 { get; set; }
         internal virtual global::System.Windows.Forms.PictureBox PictureBox204 { get; set; }
+        private global::System.Windows.Forms.PictureBox _PictureBox205;
         internal virtual global::System.Windows.Forms.PictureBox PictureBox205
         {
             get
@@ -50,6 +51,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel205 { get; set; }
         private global::System.Windows.Forms.Label Label708 { get; set; }
         private global::System.Windows.Forms.Label Label709 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown391;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown391
         {
             get
@@ -73,6 +75,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown392;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown392
         {
             get
@@ -99,6 +102,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel206 { get; set; }
         private global::System.Windows.Forms.Label Label710 { get; set; }
         private global::System.Windows.Forms.Label Label711 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown393;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown393
         {
             get
@@ -122,6 +126,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown394;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown394
         {
             get
@@ -148,6 +153,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel207 { get; set; }
         private global::System.Windows.Forms.Label Label712 { get; set; }
         private global::System.Windows.Forms.Label Label713 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown395;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown395
         {
             get
@@ -171,6 +177,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown396;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown396
         {
             get
@@ -197,6 +204,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel208 { get; set; }
         private global::System.Windows.Forms.Label Label714 { get; set; }
         private global::System.Windows.Forms.Label Label715 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown397;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown397
         {
             get
@@ -220,6 +228,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown398;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown398
         {
             get
@@ -246,6 +255,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel209 { get; set; }
         private global::System.Windows.Forms.Label Label716 { get; set; }
         private global::System.Windows.Forms.Label Label717 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown399;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown399
         {
             get
@@ -269,6 +279,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown400;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown400
         {
             get
@@ -297,6 +308,7 @@ namespace peltara
         private global::System.Windows.Forms.Label Label720 { get; set; }
         private global::System.Windows.Forms.Label Label721 { get; set; }
         internal virtual global::System.Windows.Forms.Panel Panel210 { get; set; }
+        private global::System.Windows.Forms.Button _Button28;
         internal virtual global::System.Windows.Forms.Button Button28
         {
             get
@@ -320,6 +332,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.Button _Button29;
         internal virtual global::System.Windows.Forms.Button Button29
         {
             get
@@ -346,6 +359,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel211 { get; set; }
         private global::System.Windows.Forms.Label Label722 { get; set; }
         private global::System.Windows.Forms.Label Label723 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown401;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown401
         {
             get
@@ -369,6 +383,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown402;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown402
         {
             get
@@ -395,6 +410,7 @@ namespace peltara
         internal virtual global::System.Windows.Forms.Panel Panel212 { get; set; }
         private global::System.Windows.Forms.Label Label724 { get; set; }
         private global::System.Windows.Forms.Label Label725 { get; set; }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown403;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown403
         {
             get
@@ -418,6 +434,7 @@ namespace peltara
                 }
             }
         }
+        private global::System.Windows.Forms.NumericUpDown _NumericUpDown404;
         private global::System.Windows.Forms.NumericUpDown NumericUpDown404
         {
             get

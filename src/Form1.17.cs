@@ -6,24 +6,7 @@ using static Microsoft.VisualBasic.CompilerServices.Operators;
 using static Microsoft.VisualBasic.FileSystem;
 using static Microsoft.VisualBasic.Information;
 namespace peltara {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form {
-        internal virtual System.Windows.Forms.TabControl TabControl1 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage1 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage2 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage3 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage4 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage5 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage6 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage7 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage8 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage9 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage10 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage11 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage12 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage13 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage14 { get; set; }
-        internal virtual System.Windows.Forms.TabPage TabPage15 { get; set; }
         private void Form1_Load(object sender, System.EventArgs e) {
             if (UBound(Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName), 1) > 0) {
                 Close();

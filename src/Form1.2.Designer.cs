@@ -8,6 +8,7 @@ namespace peltara
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        private Panel _Panel29;
         internal virtual Panel Panel29
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -24,6 +25,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel30;
         internal virtual Panel Panel30
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -40,6 +42,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel31;
         internal virtual Panel Panel31
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -56,6 +59,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel32;
         internal virtual Panel Panel32
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -72,6 +76,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel33;
         internal virtual Panel Panel33
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -88,6 +93,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel34;
         internal virtual Panel Panel34
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -104,6 +110,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox20;
         internal virtual PictureBox PictureBox20
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -120,6 +127,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox21;
         internal virtual PictureBox PictureBox21
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -136,6 +144,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox22;
         internal virtual PictureBox PictureBox22
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -152,6 +161,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox23;
         internal virtual PictureBox PictureBox23
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -168,6 +178,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox24;
         internal virtual PictureBox PictureBox24
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -184,6 +195,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox25;
         internal virtual PictureBox PictureBox25
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -200,6 +212,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox26;
         internal virtual PictureBox PictureBox26
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -216,6 +229,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox27;
         internal virtual PictureBox PictureBox27
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -232,6 +246,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox28;
         internal virtual PictureBox PictureBox28
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -248,6 +263,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox29;
         internal virtual PictureBox PictureBox29
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -264,6 +280,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox30;
         internal virtual PictureBox PictureBox30
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -280,6 +297,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox31;
         internal virtual PictureBox PictureBox31
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -296,6 +314,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox32;
         internal virtual PictureBox PictureBox32
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -312,6 +331,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox33;
         internal virtual PictureBox PictureBox33
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -328,6 +348,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox34;
         internal virtual PictureBox PictureBox34
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -346,6 +367,7 @@ namespace peltara
 
 
 
+        private NumericUpDown _NumericUpDown79;
         private NumericUpDown NumericUpDown79
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -372,6 +394,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown80;
         private NumericUpDown NumericUpDown80
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -398,6 +421,7 @@ namespace peltara
             }
         }
 
+        private Label _Label118;
         private Label Label118
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -414,6 +438,7 @@ namespace peltara
             }
         }
 
+        private Label _Label119;
         private Label Label119
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -430,6 +455,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown81;
         private NumericUpDown NumericUpDown81
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -456,6 +482,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown82;
         private NumericUpDown NumericUpDown82
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -482,6 +509,7 @@ namespace peltara
             }
         }
 
+        private Label _Label120;
         private Label Label120
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -498,6 +526,7 @@ namespace peltara
             }
         }
 
+        private Label _Label121;
         private Label Label121
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -514,6 +543,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown83;
         private NumericUpDown NumericUpDown83
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -540,6 +570,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown84;
         private NumericUpDown NumericUpDown84
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -566,6 +597,7 @@ namespace peltara
             }
         }
 
+        private Label _Label122;
         private Label Label122
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -582,6 +614,7 @@ namespace peltara
             }
         }
 
+        private Label _Label123;
         private Label Label123
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -598,6 +631,7 @@ namespace peltara
             }
         }
 
+        private Label _Label124;
         private Label Label124
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -614,6 +648,7 @@ namespace peltara
             }
         }
 
+        private Label _Label125;
         private Label Label125
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -630,6 +665,7 @@ namespace peltara
             }
         }
 
+        private Label _Label126;
         private Label Label126
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -646,6 +682,7 @@ namespace peltara
             }
         }
 
+        private Label _Label127;
         private Label Label127
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -662,6 +699,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown85;
         private NumericUpDown NumericUpDown85
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -688,6 +726,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown86;
         private NumericUpDown NumericUpDown86
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -714,6 +753,7 @@ namespace peltara
             }
         }
 
+        private Label _Label128;
         private Label Label128
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -730,6 +770,7 @@ namespace peltara
             }
         }
 
+        private Label _Label129;
         private Label Label129
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -746,6 +787,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown87;
         private NumericUpDown NumericUpDown87
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -772,6 +814,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown88;
         private NumericUpDown NumericUpDown88
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -798,6 +841,7 @@ namespace peltara
             }
         }
 
+        private Label _Label130;
         private Label Label130
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -814,6 +858,7 @@ namespace peltara
             }
         }
 
+        private Label _Label131;
         private Label Label131
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -830,6 +875,7 @@ namespace peltara
             }
         }
 
+        private Label _Label132;
         private Label Label132
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -846,6 +892,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown89;
         private NumericUpDown NumericUpDown89
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -872,6 +919,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown90;
         private NumericUpDown NumericUpDown90
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -898,6 +946,7 @@ namespace peltara
             }
         }
 
+        private Label _Label133;
         private Label Label133
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -914,6 +963,7 @@ namespace peltara
             }
         }
 
+        private Label _Label134;
         private Label Label134
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -930,6 +980,7 @@ namespace peltara
             }
         }
 
+        private Label _Label135;
         private Label Label135
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -946,6 +997,7 @@ namespace peltara
             }
         }
 
+        private Label _Label136;
         private Label Label136
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -962,6 +1014,7 @@ namespace peltara
             }
         }
 
+        private Label _Label137;
         private Label Label137
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -978,6 +1031,7 @@ namespace peltara
             }
         }
 
+        private Label _Label138;
         private Label Label138
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -994,6 +1048,7 @@ namespace peltara
             }
         }
 
+        private Label _Label139;
         private Label Label139
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1010,6 +1065,7 @@ namespace peltara
             }
         }
 
+        private Label _Label140;
         private Label Label140
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1026,6 +1082,7 @@ namespace peltara
             }
         }
 
+        private Label _Label141;
         private Label Label141
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1042,6 +1099,7 @@ namespace peltara
             }
         }
 
+        private Label _Label142;
         private Label Label142
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1058,6 +1116,7 @@ namespace peltara
             }
         }
 
+        private Label _Label143;
         private Label Label143
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1074,6 +1133,7 @@ namespace peltara
             }
         }
 
+        private Label _Label144;
         private Label Label144
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1090,6 +1150,7 @@ namespace peltara
             }
         }
 
+        private Label _Label56;
         private Label Label56
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1106,6 +1167,7 @@ namespace peltara
             }
         }
 
+        private Label _Label57;
         private Label Label57
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1122,6 +1184,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown31;
         private NumericUpDown NumericUpDown31
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1138,6 +1201,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown32;
         private NumericUpDown NumericUpDown32
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1154,6 +1218,7 @@ namespace peltara
             }
         }
 
+        private Label _Label58;
         private Label Label58
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1170,6 +1235,7 @@ namespace peltara
             }
         }
 
+        private Label _Label59;
         private Label Label59
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1186,6 +1252,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown33;
         private NumericUpDown NumericUpDown33
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1202,6 +1269,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown34;
         private NumericUpDown NumericUpDown34
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1218,6 +1286,7 @@ namespace peltara
             }
         }
 
+        private Label _Label60;
         private Label Label60
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -1234,6 +1303,7 @@ namespace peltara
             }
         }
 
+        private Label _Label61;
         private Label Label61
         {
             [System.Diagnostics.DebuggerNonUserCode()]

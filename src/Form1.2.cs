@@ -6,9 +6,9 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace peltara;
 
-[DesignerGenerated]
 public partial class Form1 : Form
 {
+	private PictureBox _PictureBox15;
 	internal virtual PictureBox PictureBox15
 	{
 		[DebuggerNonUserCode]
@@ -24,6 +24,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _label6;
 	private Label label6
 	{
 		[DebuggerNonUserCode]
@@ -39,6 +40,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private PictureBox _PictureBox12;
 	internal virtual PictureBox PictureBox12
 	{
 		[DebuggerNonUserCode]
@@ -54,6 +56,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel18;
 	internal virtual Panel Panel18
 	{
 		[DebuggerNonUserCode]
@@ -69,6 +72,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label66;
 	private Label Label66
 	{
 		[DebuggerNonUserCode]
@@ -84,6 +88,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label67;
 	private Label Label67
 	{
 		[DebuggerNonUserCode]
@@ -99,6 +104,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown61;
 	private NumericUpDown NumericUpDown61
 	{
 		[DebuggerNonUserCode]
@@ -123,6 +129,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown62;
 	private NumericUpDown NumericUpDown62
 	{
 		[DebuggerNonUserCode]
@@ -147,6 +154,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel19;
 	internal virtual Panel Panel19
 	{
 		[DebuggerNonUserCode]
@@ -162,6 +170,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label68;
 	private Label Label68
 	{
 		[DebuggerNonUserCode]
@@ -177,6 +186,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label69;
 	private Label Label69
 	{
 		[DebuggerNonUserCode]
@@ -192,6 +202,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown63;
 	private NumericUpDown NumericUpDown63
 	{
 		[DebuggerNonUserCode]
@@ -216,6 +227,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown64;
 	private NumericUpDown NumericUpDown64
 	{
 		[DebuggerNonUserCode]
@@ -240,6 +252,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel20;
 	internal virtual Panel Panel20
 	{
 		[DebuggerNonUserCode]
@@ -255,6 +268,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label74;
 	private Label Label74
 	{
 		[DebuggerNonUserCode]
@@ -270,6 +284,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label75;
 	private Label Label75
 	{
 		[DebuggerNonUserCode]
@@ -285,6 +300,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown65;
 	private NumericUpDown NumericUpDown65
 	{
 		[DebuggerNonUserCode]
@@ -309,6 +325,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown66;
 	private NumericUpDown NumericUpDown66
 	{
 		[DebuggerNonUserCode]
@@ -333,6 +350,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel21;
 	internal virtual Panel Panel21
 	{
 		[DebuggerNonUserCode]
@@ -348,6 +366,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label76;
 	private Label Label76
 	{
 		[DebuggerNonUserCode]
@@ -363,6 +382,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label77;
 	private Label Label77
 	{
 		[DebuggerNonUserCode]
@@ -378,6 +398,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown67;
 	private NumericUpDown NumericUpDown67
 	{
 		[DebuggerNonUserCode]
@@ -402,6 +423,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown68;
 	private NumericUpDown NumericUpDown68
 	{
 		[DebuggerNonUserCode]
@@ -426,6 +448,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel22;
 	internal virtual Panel Panel22
 	{
 		[DebuggerNonUserCode]
@@ -441,6 +464,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label96;
 	private Label Label96
 	{
 		[DebuggerNonUserCode]
@@ -456,6 +480,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label99;
 	private Label Label99
 	{
 		[DebuggerNonUserCode]
@@ -471,6 +496,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown69;
 	private NumericUpDown NumericUpDown69
 	{
 		[DebuggerNonUserCode]
@@ -495,6 +521,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown70;
 	private NumericUpDown NumericUpDown70
 	{
 		[DebuggerNonUserCode]
@@ -519,6 +546,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label100;
 	private Label Label100
 	{
 		[DebuggerNonUserCode]
@@ -534,6 +562,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label101;
 	private Label Label101
 	{
 		[DebuggerNonUserCode]
@@ -549,6 +578,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label102;
 	private Label Label102
 	{
 		[DebuggerNonUserCode]
@@ -564,6 +594,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label103;
 	private Label Label103
 	{
 		[DebuggerNonUserCode]
@@ -579,6 +610,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel23;
 	internal virtual Panel Panel23
 	{
 		[DebuggerNonUserCode]
@@ -594,6 +626,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Button _Button7;
 	internal virtual Button Button7
 	{
 		[DebuggerNonUserCode]
@@ -618,6 +651,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Button _Button9;
 	internal virtual Button Button9
 	{
 		[DebuggerNonUserCode]
@@ -642,6 +676,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private PictureBox _PictureBox18;
 	internal virtual PictureBox PictureBox18
 	{
 		[DebuggerNonUserCode]
@@ -666,6 +701,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel24;
 	internal virtual Panel Panel24
 	{
 		[DebuggerNonUserCode]
@@ -681,6 +717,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label104;
 	private Label Label104
 	{
 		[DebuggerNonUserCode]
@@ -696,6 +733,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label105;
 	private Label Label105
 	{
 		[DebuggerNonUserCode]
@@ -711,6 +749,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown71;
 	private NumericUpDown NumericUpDown71
 	{
 		[DebuggerNonUserCode]
@@ -735,6 +774,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown72;
 	private NumericUpDown NumericUpDown72
 	{
 		[DebuggerNonUserCode]
@@ -759,6 +799,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel25;
 	internal virtual Panel Panel25
 	{
 		[DebuggerNonUserCode]
@@ -774,6 +815,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label106;
 	private Label Label106
 	{
 		[DebuggerNonUserCode]
@@ -789,6 +831,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label107;
 	private Label Label107
 	{
 		[DebuggerNonUserCode]
@@ -804,6 +847,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown73;
 	private NumericUpDown NumericUpDown73
 	{
 		[DebuggerNonUserCode]
@@ -828,6 +872,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown74;
 	private NumericUpDown NumericUpDown74
 	{
 		[DebuggerNonUserCode]
@@ -852,6 +897,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label108;
 	private Label Label108
 	{
 		[DebuggerNonUserCode]
@@ -867,6 +913,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label109;
 	private Label Label109
 	{
 		[DebuggerNonUserCode]
@@ -882,6 +929,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label110;
 	private Label Label110
 	{
 		[DebuggerNonUserCode]
@@ -897,6 +945,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label111;
 	private Label Label111
 	{
 		[DebuggerNonUserCode]
@@ -912,6 +961,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private PictureBox _PictureBox19;
 	internal virtual PictureBox PictureBox19
 	{
 		[DebuggerNonUserCode]
@@ -936,6 +986,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel26;
 	internal virtual Panel Panel26
 	{
 		[DebuggerNonUserCode]
@@ -951,6 +1002,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label112;
 	private Label Label112
 	{
 		[DebuggerNonUserCode]
@@ -966,6 +1018,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label113;
 	private Label Label113
 	{
 		[DebuggerNonUserCode]
@@ -981,6 +1034,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown75;
 	private NumericUpDown NumericUpDown75
 	{
 		[DebuggerNonUserCode]
@@ -1005,6 +1059,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown76;
 	private NumericUpDown NumericUpDown76
 	{
 		[DebuggerNonUserCode]
@@ -1029,6 +1084,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel27;
 	internal virtual Panel Panel27
 	{
 		[DebuggerNonUserCode]
@@ -1044,6 +1100,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label114;
 	private Label Label114
 	{
 		[DebuggerNonUserCode]
@@ -1059,6 +1116,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label115;
 	private Label Label115
 	{
 		[DebuggerNonUserCode]
@@ -1074,6 +1132,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown77;
 	private NumericUpDown NumericUpDown77
 	{
 		[DebuggerNonUserCode]
@@ -1098,6 +1157,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private NumericUpDown _NumericUpDown78;
 	private NumericUpDown NumericUpDown78
 	{
 		[DebuggerNonUserCode]
@@ -1122,6 +1182,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Panel _Panel28;
 	internal virtual Panel Panel28
 	{
 		[DebuggerNonUserCode]
@@ -1137,6 +1198,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label116;
 	private Label Label116
 	{
 		[DebuggerNonUserCode]
@@ -1152,6 +1214,7 @@ public partial class Form1 : Form
 		}
 	}
 
+	private Label _Label117;
 	private Label Label117
 	{
 		[DebuggerNonUserCode]

@@ -1,8 +1,8 @@
 namespace peltara
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private System.Windows.Forms.Label _Label891;
 		private System.Windows.Forms.Label Label891
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -18,6 +18,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label892;
 		private System.Windows.Forms.Label Label892
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -33,6 +34,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label893;
 		private System.Windows.Forms.Label Label893
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -48,6 +50,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label894;
 		private System.Windows.Forms.Label Label894
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -63,6 +66,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label895;
 		private System.Windows.Forms.Label Label895
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -78,6 +82,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label896;
 		private System.Windows.Forms.Label Label896
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -93,6 +98,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label897;
 		private System.Windows.Forms.Label Label897
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -108,6 +114,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label898;
 		private System.Windows.Forms.Label Label898
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -123,6 +130,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label899;
 		private System.Windows.Forms.Label Label899
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -138,6 +146,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label900;
 		private System.Windows.Forms.Label Label900
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -153,6 +162,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label901;
 		private System.Windows.Forms.Label Label901
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -168,6 +178,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label902;
 		private System.Windows.Forms.Label Label902
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -183,6 +194,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label903;
 		private System.Windows.Forms.Label Label903
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -198,6 +210,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label904;
 		private System.Windows.Forms.Label Label904
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -213,6 +226,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label905;
 		private System.Windows.Forms.Label Label905
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -228,6 +242,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label906;
 		private System.Windows.Forms.Label Label906
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -243,6 +258,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label907;
 		private System.Windows.Forms.Label Label907
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -258,6 +274,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label908;
 		private System.Windows.Forms.Label Label908
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -273,6 +290,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label909;
 		private System.Windows.Forms.Label Label909
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -288,6 +306,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label910;
 		private System.Windows.Forms.Label Label910
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -303,6 +322,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label911;
 		private System.Windows.Forms.Label Label911
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -318,6 +338,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label912;
 		private System.Windows.Forms.Label Label912
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -333,6 +354,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label913;
 		private System.Windows.Forms.Label Label913
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -348,6 +370,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label914;
 		private System.Windows.Forms.Label Label914
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -363,6 +386,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label915;
 		private System.Windows.Forms.Label Label915
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -378,6 +402,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label916;
 		private System.Windows.Forms.Label Label916
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -393,6 +418,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label917;
 		private System.Windows.Forms.Label Label917
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -408,6 +434,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label918;
 		private System.Windows.Forms.Label Label918
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -423,6 +450,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label919;
 		private System.Windows.Forms.Label Label919
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -438,6 +466,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label920;
 		private System.Windows.Forms.Label Label920
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -453,6 +482,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label921;
 		private System.Windows.Forms.Label Label921
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -468,6 +498,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label922;
 		private System.Windows.Forms.Label Label922
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -483,6 +514,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label923;
 		private System.Windows.Forms.Label Label923
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -498,6 +530,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label924;
 		private System.Windows.Forms.Label Label924
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -513,6 +546,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label925;
 		private System.Windows.Forms.Label Label925
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -528,6 +562,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label926;
 		private System.Windows.Forms.Label Label926
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -543,6 +578,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label927;
 		private System.Windows.Forms.Label Label927
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -558,6 +594,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label928;
 		private System.Windows.Forms.Label Label928
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -573,6 +610,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label929;
 		private System.Windows.Forms.Label Label929
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -588,6 +626,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label930;
 		private System.Windows.Forms.Label Label930
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -603,6 +642,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label931;
 		private System.Windows.Forms.Label Label931
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -618,6 +658,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label932;
 		private System.Windows.Forms.Label Label932
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -633,6 +674,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label933;
 		private System.Windows.Forms.Label Label933
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -648,6 +690,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label934;
 		private System.Windows.Forms.Label Label934
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -663,6 +706,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label935;
 		private System.Windows.Forms.Label Label935
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -678,6 +722,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label936;
 		private System.Windows.Forms.Label Label936
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -693,6 +738,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label937;
 		private System.Windows.Forms.Label Label937
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -708,6 +754,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label938;
 		private System.Windows.Forms.Label Label938
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -723,6 +770,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label939;
 		private System.Windows.Forms.Label Label939
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -738,6 +786,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label940;
 		private System.Windows.Forms.Label Label940
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -753,6 +802,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label941;
 		private System.Windows.Forms.Label Label941
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -768,6 +818,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label942;
 		private System.Windows.Forms.Label Label942
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -783,6 +834,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label943;
 		private System.Windows.Forms.Label Label943
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -798,6 +850,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label944;
 		private System.Windows.Forms.Label Label944
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -813,6 +866,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label945;
 		private System.Windows.Forms.Label Label945
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -828,6 +882,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label946;
 		private System.Windows.Forms.Label Label946
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -843,6 +898,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label947;
 		private System.Windows.Forms.Label Label947
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -858,6 +914,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label948;
 		private System.Windows.Forms.Label Label948
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -873,6 +930,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Label _Label949;
 		private System.Windows.Forms.Label Label949
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -888,6 +946,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button34;
 		internal virtual System.Windows.Forms.Button Button34
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -912,6 +971,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button35;
 		internal virtual System.Windows.Forms.Button Button35
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -936,6 +996,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button36;
 		internal virtual System.Windows.Forms.Button Button36
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -960,6 +1021,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button37;
 		internal virtual System.Windows.Forms.Button Button37
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -984,6 +1046,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button38;
 		internal virtual System.Windows.Forms.Button Button38
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1008,6 +1071,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button39;
 		internal virtual System.Windows.Forms.Button Button39
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1032,6 +1096,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button40;
 		internal virtual System.Windows.Forms.Button Button40
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1056,6 +1121,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button41;
 		internal virtual System.Windows.Forms.Button Button41
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1080,6 +1146,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button42;
 		internal virtual System.Windows.Forms.Button Button42
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1104,6 +1171,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button43;
 		internal virtual System.Windows.Forms.Button Button43
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1128,6 +1196,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button44;
 		internal virtual System.Windows.Forms.Button Button44
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1152,6 +1221,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button45;
 		internal virtual System.Windows.Forms.Button Button45
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1176,6 +1246,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button46;
 		internal virtual System.Windows.Forms.Button Button46
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1200,6 +1271,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button47;
 		internal virtual System.Windows.Forms.Button Button47
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1224,6 +1296,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button48;
 		internal virtual System.Windows.Forms.Button Button48
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1248,6 +1321,7 @@ namespace peltara
 			}
 		}
 
+		private System.Windows.Forms.Button _Button49;
 		internal virtual System.Windows.Forms.Button Button49
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]

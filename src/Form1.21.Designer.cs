@@ -5,10 +5,10 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 namespace peltara
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
 
+        private Button _Button50;
         internal virtual Button Button50
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -34,6 +34,7 @@ namespace peltara
             }
         }
 
+        private Button _Button51;
         internal virtual Button Button51
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -59,6 +60,7 @@ namespace peltara
             }
         }
 
+        private Button _Button52;
         internal virtual Button Button52
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -84,6 +86,7 @@ namespace peltara
             }
         }
 
+        private Button _Button53;
         internal virtual Button Button53
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -109,6 +112,7 @@ namespace peltara
             }
         }
 
+        private Button _Button54;
         internal virtual Button Button54
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -134,6 +138,7 @@ namespace peltara
             }
         }
 
+        private Button _Button55;
         internal virtual Button Button55
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -159,6 +164,7 @@ namespace peltara
             }
         }
 
+        private Button _Button56;
         internal virtual Button Button56
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -184,6 +190,7 @@ namespace peltara
             }
         }
 
+        private Button _Button57;
         internal virtual Button Button57
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -209,6 +216,7 @@ namespace peltara
             }
         }
 
+        private Button _Button58;
         internal virtual Button Button58
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -234,6 +242,7 @@ namespace peltara
             }
         }
 
+        private Button _Button59;
         internal virtual Button Button59
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -259,6 +268,7 @@ namespace peltara
             }
         }
 
+        private Button _Button60;
         internal virtual Button Button60
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -284,6 +294,7 @@ namespace peltara
             }
         }
 
+        private Button _Button61;
         internal virtual Button Button61
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -309,6 +320,7 @@ namespace peltara
             }
         }
 
+        private Button _Button62;
         internal virtual Button Button62
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -334,6 +346,7 @@ namespace peltara
             }
         }
 
+        private Button _Button63;
         internal virtual Button Button63
         {
             [System.Diagnostics.DebuggerNonUserCode()]

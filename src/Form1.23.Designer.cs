@@ -2,7 +2,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace peltara
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : global::System.Windows.Forms.Form
     {
 

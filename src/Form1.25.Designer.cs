@@ -695,5 +695,305 @@ namespace peltara
             Label511.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
             GCount9();
         }
+
+        private void NumericUpDown290_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown289.Value + NumericUpDown290.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown289.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label510.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label511.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown271_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown271.Value + NumericUpDown272.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown271.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label484.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label485.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown272_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown271.Value + NumericUpDown272.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown271.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label484.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label485.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown273_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown273.Value + NumericUpDown274.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown273.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label486.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label487.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown274_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown273.Value + NumericUpDown274.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown273.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label486.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label487.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown275_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown275.Value + NumericUpDown276.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown275.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label488.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label489.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown276_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown275.Value + NumericUpDown276.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown275.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label488.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label489.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown277_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown277.Value + NumericUpDown278.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown277.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label490.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label491.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown278_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown277.Value + NumericUpDown278.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown277.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label490.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label491.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown279_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown279.Value + NumericUpDown280.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown279.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label492.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label493.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown280_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown279.Value + NumericUpDown280.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown279.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label492.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label493.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown281_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown281.Value + NumericUpDown282.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown281.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label498.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label499.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown282_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown281.Value + NumericUpDown282.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown281.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label498.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label499.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown283_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown283.Value + NumericUpDown284.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown283.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label500.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label501.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void NumericUpDown284_ValueChanged(object sender, EventArgs e)
+        {
+            decimal num = NumericUpDown283.Value + NumericUpDown284.Value;
+            decimal num2;
+            if (num != 0m)
+            {
+                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown283.Value / num, 10000m)), 100m));
+            }
+            else
+            {
+                num2 = default(decimal);
+            }
+            Label500.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
+            Label501.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            GCount9();
+        }
+
+        private void Button20_Click(object sender, EventArgs e)
+        {
+            if (System.Windows.Forms.MessageBox.Show("データをリセットしますか？", "選択", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) ==
+                System.Windows.Forms.DialogResult.Yes)
+            {
+                NumericUpDown297.Value = 0m;
+                NumericUpDown298.Value = 0m;
+                NumericUpDown287.Value = 0m;
+                NumericUpDown288.Value = 0m;
+                NumericUpDown293.Value = 0m;
+                NumericUpDown294.Value = 0m;
+                NumericUpDown291.Value = 0m;
+                NumericUpDown292.Value = 0m;
+                NumericUpDown285.Value = 0m;
+                NumericUpDown286.Value = 0m;
+                NumericUpDown299.Value = 0m;
+                NumericUpDown300.Value = 0m;
+                NumericUpDown295.Value = 0m;
+                NumericUpDown296.Value = 0m;
+                NumericUpDown289.Value = 0m;
+                NumericUpDown290.Value = 0m;
+                NumericUpDown283.Value = 0m;
+                NumericUpDown284.Value = 0m;
+                NumericUpDown279.Value = 0m;
+                NumericUpDown280.Value = 0m;
+                NumericUpDown277.Value = 0m;
+                NumericUpDown278.Value = 0m;
+                NumericUpDown275.Value = 0m;
+                NumericUpDown276.Value = 0m;
+                NumericUpDown271.Value = 0m;
+                NumericUpDown272.Value = 0m;
+                NumericUpDown273.Value = 0m;
+                NumericUpDown274.Value = 0m;
+                NumericUpDown281.Value = 0m;
+                NumericUpDown282.Value = 0m;
+                Label502.Text = decimal.Parse(System.Convert.ToString(0)) + " 戦";
+                Label495.Text = decimal.Parse(System.Convert.ToString(0)) + " 勝";
+                Label494.Text = decimal.Parse(System.Convert.ToString(0)) + " 敗";
+                Label496.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+                My.MySettingsProperty.Settings.total_win9 = 0m;
+                My.MySettingsProperty.Settings.total_lose9 = 0m;
+                TotalCount();
+            }
+        }
     }
 }

@@ -7,62 +7,6 @@ namespace peltara
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		internal virtual System.Windows.Forms.Label Label820 { get; set; }
-		internal virtual System.Windows.Forms.Label Label821 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown451 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown452 { get; set; }
-		internal virtual System.Windows.Forms.Label Label822 { get; set; }
-		internal virtual System.Windows.Forms.Label Label823 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown453 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown454 { get; set; }
-		internal virtual System.Windows.Forms.Label Label824 { get; set; }
-		internal virtual System.Windows.Forms.Label Label825 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown455 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown456 { get; set; }
-		internal virtual System.Windows.Forms.Label Label826 { get; set; }
-		internal virtual System.Windows.Forms.Label Label827 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown457 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown458 { get; set; }
-		internal virtual System.Windows.Forms.Label Label828 { get; set; }
-		internal virtual System.Windows.Forms.Label Label829 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown459 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown460 { get; set; }
-		internal virtual System.Windows.Forms.Label Label830 { get; set; }
-		internal virtual System.Windows.Forms.Label Label831 { get; set; }
-		internal virtual System.Windows.Forms.Label Label832 { get; set; }
-		internal virtual System.Windows.Forms.Label Label834 { get; set; }
-		internal virtual System.Windows.Forms.Label Label835 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown461 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown462 { get; set; }
-		internal virtual System.Windows.Forms.Label Label836 { get; set; }
-		internal virtual System.Windows.Forms.Label Label837 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown463 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown464 { get; set; }
-		internal virtual System.Windows.Forms.Label Label838 { get; set; }
-		internal virtual System.Windows.Forms.Label Label842 { get; set; }
-		internal virtual System.Windows.Forms.Label Label843 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown465 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown466 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown467 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown468 { get; set; }
-		internal virtual System.Windows.Forms.Label Label846 { get; set; }
-		internal virtual System.Windows.Forms.Label Label847 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown469 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown470 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown471 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown472 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown473 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown474 { get; set; }
-		internal virtual System.Windows.Forms.Label Label856 { get; set; }
-		internal virtual System.Windows.Forms.Label Label857 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown475 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown476 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown477 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown478 { get; set; }
-		internal virtual System.Windows.Forms.Label Label861 { get; set; }
-		internal virtual System.Windows.Forms.Label Label862 { get; set; }
-		internal virtual System.Windows.Forms.NumericUpDown NumericUpDown479 { get; set; }
-        internal virtual System.Windows.Forms.NumericUpDown NumericUpDown480 { get; set; }
 
         private void NumericUpDown466_ValueChanged(System.Object sender, System.EventArgs e)
         {

@@ -7,6 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace peltara {
     public partial class Form1 : Form {
+        private Label _Label184;
         private Label Label184 {
             [DebuggerNonUserCode()]
             get { return this._Label184; }
@@ -17,6 +18,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label185;
         private Label Label185 {
             [DebuggerNonUserCode()]
             get { return this._Label185; }
@@ -27,6 +29,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown115;
         private NumericUpDown NumericUpDown115 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown115; }
@@ -44,6 +47,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown116;
         private NumericUpDown NumericUpDown116 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown116; }
@@ -61,6 +65,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel50;
         internal virtual Panel Panel50 {
             [DebuggerNonUserCode()]
             get { return this._Panel50; }
@@ -71,6 +76,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label186;
         private Label Label186 {
             [DebuggerNonUserCode()]
             get { return this._Label186; }
@@ -81,6 +87,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label187;
         private Label Label187 {
             [DebuggerNonUserCode()]
             get { return this._Label187; }
@@ -91,6 +98,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown117;
         private NumericUpDown NumericUpDown117 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown117; }
@@ -108,6 +116,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown118;
         private NumericUpDown NumericUpDown118 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown118; }
@@ -125,6 +134,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label188;
         private Label Label188 {
             [DebuggerNonUserCode()]
             get { return this._Label188; }
@@ -135,6 +145,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel51;
         internal virtual Panel Panel51 {
             [DebuggerNonUserCode()]
             get { return this._Panel51; }
@@ -145,6 +156,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label189;
         private Label Label189 {
             [DebuggerNonUserCode()]
             get { return this._Label189; }
@@ -155,6 +167,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label190;
         private Label Label190 {
             [DebuggerNonUserCode()]
             get { return this._Label190; }
@@ -165,6 +178,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown119;
         private NumericUpDown NumericUpDown119 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown119; }
@@ -182,6 +196,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown120;
         private NumericUpDown NumericUpDown120 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown120; }
@@ -199,6 +214,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox37;
         internal virtual PictureBox PictureBox37 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox37; }
@@ -209,6 +225,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox38;
         internal virtual PictureBox PictureBox38 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox38; }
@@ -219,6 +236,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox39;
         internal virtual PictureBox PictureBox39 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox39; }
@@ -229,6 +247,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label191;
         private Label Label191 {
             [DebuggerNonUserCode()]
             get { return this._Label191; }
@@ -239,6 +258,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label192;
         private Label Label192 {
             [DebuggerNonUserCode()]
             get { return this._Label192; }
@@ -249,6 +269,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label193;
         private Label Label193 {
             [DebuggerNonUserCode()]
             get { return this._Label193; }
@@ -259,6 +280,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label194;
         private Label Label194 {
             [DebuggerNonUserCode()]
             get { return this._Label194; }
@@ -269,6 +291,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label195;
         private Label Label195 {
             [DebuggerNonUserCode()]
             get { return this._Label195; }
@@ -279,6 +302,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label196;
         private Label Label196 {
             [DebuggerNonUserCode()]
             get { return this._Label196; }
@@ -289,6 +313,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label197;
         private Label Label197 {
             [DebuggerNonUserCode()]
             get { return this._Label197; }
@@ -299,6 +324,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label198;
         private Label Label198 {
             [DebuggerNonUserCode()]
             get { return this._Label198; }
@@ -309,6 +335,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label199;
         private Label Label199 {
             [DebuggerNonUserCode()]
             get { return this._Label199; }
@@ -319,6 +346,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label200;
         private Label Label200 {
             [DebuggerNonUserCode()]
             get { return this._Label200; }
@@ -329,6 +357,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label201;
         private Label Label201 {
             [DebuggerNonUserCode()]
             get { return this._Label201; }
@@ -339,6 +368,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox40;
         internal virtual PictureBox PictureBox40 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox40; }
@@ -349,6 +379,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox41;
         internal virtual PictureBox PictureBox41 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox41; }
@@ -359,6 +390,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox42;
         internal virtual PictureBox PictureBox42 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox42; }
@@ -369,6 +401,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox43;
         internal virtual PictureBox PictureBox43 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox43; }
@@ -379,6 +412,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox44;
         internal virtual PictureBox PictureBox44 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox44; }
@@ -389,6 +423,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox45;
         internal virtual PictureBox PictureBox45 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox45; }
@@ -399,6 +434,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox46;
         internal virtual PictureBox PictureBox46 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox46; }
@@ -409,6 +445,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox47;
         internal virtual PictureBox PictureBox47 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox47; }
@@ -419,6 +456,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox48;
         internal virtual PictureBox PictureBox48 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox48; }
@@ -429,6 +467,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox49;
         internal virtual PictureBox PictureBox49 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox49; }
@@ -439,6 +478,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox50;
         internal virtual PictureBox PictureBox50 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox50; }
@@ -449,6 +489,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label202;
         private Label Label202 {
             [DebuggerNonUserCode()]
             get { return this._Label202; }
@@ -459,6 +500,7 @@ namespace peltara {
             }
         }
 
+        private PictureBox _PictureBox51;
         internal virtual PictureBox PictureBox51 {
             [DebuggerNonUserCode()]
             get { return this._PictureBox51; }
@@ -469,6 +511,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label203;
         private Label Label203 {
             [DebuggerNonUserCode()]
             get { return this._Label203; }
@@ -479,6 +522,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel52;
         internal virtual Panel Panel52 {
             [DebuggerNonUserCode()]
             get { return this._Panel52; }
@@ -489,6 +533,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label204;
         private Label Label204 {
             [DebuggerNonUserCode()]
             get { return this._Label204; }
@@ -499,6 +544,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label205;
         private Label Label205 {
             [DebuggerNonUserCode()]
             get { return this._Label205; }
@@ -509,6 +555,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown121;
         private NumericUpDown NumericUpDown121 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown121; }
@@ -526,6 +573,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown122;
         private NumericUpDown NumericUpDown122 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown122; }
@@ -543,6 +591,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel53;
         internal virtual Panel Panel53 {
             [DebuggerNonUserCode()]
             get { return this._Panel53; }
@@ -553,6 +602,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label206;
         private Label Label206 {
             [DebuggerNonUserCode()]
             get { return this._Label206; }
@@ -563,6 +613,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label207;
         private Label Label207 {
             [DebuggerNonUserCode()]
             get { return this._Label207; }
@@ -573,6 +624,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown123;
         private NumericUpDown NumericUpDown123 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown123; }
@@ -590,6 +642,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown124;
         private NumericUpDown NumericUpDown124 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown124; }
@@ -607,6 +660,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel54;
         internal virtual Panel Panel54 {
             [DebuggerNonUserCode()]
             get { return this._Panel54; }
@@ -617,6 +671,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label208;
         private Label Label208 {
             [DebuggerNonUserCode()]
             get { return this._Label208; }
@@ -627,6 +682,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label209;
         private Label Label209 {
             [DebuggerNonUserCode()]
             get { return this._Label209; }
@@ -637,6 +693,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown125;
         private NumericUpDown NumericUpDown125 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown125; }
@@ -654,6 +711,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown126;
         private NumericUpDown NumericUpDown126 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown126; }
@@ -671,6 +729,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel55;
         internal virtual Panel Panel55 {
             [DebuggerNonUserCode()]
             get { return this._Panel55; }
@@ -681,6 +740,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label210;
         private Label Label210 {
             [DebuggerNonUserCode()]
             get { return this._Label210; }
@@ -691,6 +751,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label211;
         private Label Label211 {
             [DebuggerNonUserCode()]
             get { return this._Label211; }
@@ -701,6 +762,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown127;
         private NumericUpDown NumericUpDown127 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown127; }
@@ -718,6 +780,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown128;
         private NumericUpDown NumericUpDown128 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown128; }
@@ -735,6 +798,7 @@ namespace peltara {
             }
         }
 
+        private Panel _Panel56;
         internal virtual Panel Panel56 {
             [DebuggerNonUserCode()]
             get { return this._Panel56; }
@@ -745,6 +809,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label212;
         private Label Label212 {
             [DebuggerNonUserCode()]
             get { return this._Label212; }
@@ -755,6 +820,7 @@ namespace peltara {
             }
         }
 
+        private Label _Label213;
         private Label Label213 {
             [DebuggerNonUserCode()]
             get { return this._Label213; }
@@ -765,6 +831,7 @@ namespace peltara {
             }
         }
 
+        private NumericUpDown _NumericUpDown129;
         private NumericUpDown NumericUpDown129 {
             [DebuggerNonUserCode()]
             get { return this._NumericUpDown129; }

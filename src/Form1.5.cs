@@ -7,6 +7,7 @@ namespace peltara
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private System.Windows.Forms.Label _Label607;
 		private System.Windows.Forms.Label Label607
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -21,6 +22,7 @@ namespace peltara
 				_Label607 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label608;
 		private System.Windows.Forms.Label Label608
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -35,6 +37,7 @@ namespace peltara
 				_Label608 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label609;
 		private System.Windows.Forms.Label Label609
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -49,6 +52,7 @@ namespace peltara
 				_Label609 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel176;
 		internal virtual System.Windows.Forms.Panel Panel176
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -63,6 +67,7 @@ namespace peltara
 				_Panel176 = value;
 			}
 		}
+		private System.Windows.Forms.Button _Button24;
 		internal virtual System.Windows.Forms.Button Button24
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -86,6 +91,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Button _Button25;
 		internal virtual System.Windows.Forms.Button Button25
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -109,6 +115,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox171;
 		internal virtual System.Windows.Forms.PictureBox PictureBox171
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -132,6 +139,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel177;
 		internal virtual System.Windows.Forms.Panel Panel177
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -146,6 +154,7 @@ namespace peltara
 				_Panel177 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label610;
 		private System.Windows.Forms.Label Label610
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -160,6 +169,7 @@ namespace peltara
 				_Label610 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label611;
 		private System.Windows.Forms.Label Label611
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -174,6 +184,7 @@ namespace peltara
 				_Label611 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown341;
 		private NumericUpDown NumericUpDown341
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -197,6 +208,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown342;
 		private NumericUpDown NumericUpDown342
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -220,6 +232,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel178;
 		internal virtual System.Windows.Forms.Panel Panel178
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -234,6 +247,7 @@ namespace peltara
 				_Panel178 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label612;
 		private System.Windows.Forms.Label Label612
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -248,6 +262,7 @@ namespace peltara
 				_Label612 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label613;
 		private System.Windows.Forms.Label Label613
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -262,6 +277,7 @@ namespace peltara
 				_Label613 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown343;
 		private NumericUpDown NumericUpDown343
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -285,6 +301,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown344;
 		private NumericUpDown NumericUpDown344
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -308,6 +325,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label614;
 		private System.Windows.Forms.Label Label614
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -322,6 +340,7 @@ namespace peltara
 				_Label614 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label615;
 		private System.Windows.Forms.Label Label615
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -336,6 +355,7 @@ namespace peltara
 				_Label615 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label616;
 		private System.Windows.Forms.Label Label616
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -350,6 +370,7 @@ namespace peltara
 				_Label616 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label617;
 		private System.Windows.Forms.Label Label617
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -364,6 +385,7 @@ namespace peltara
 				_Label617 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox172;
 		internal virtual System.Windows.Forms.PictureBox PictureBox172
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -387,6 +409,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel179;
 		internal virtual System.Windows.Forms.Panel Panel179
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -401,6 +424,7 @@ namespace peltara
 				_Panel179 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label618;
 		private System.Windows.Forms.Label Label618
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -415,6 +439,7 @@ namespace peltara
 				_Label618 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label619;
 		private System.Windows.Forms.Label Label619
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -429,6 +454,7 @@ namespace peltara
 				_Label619 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown345;
 		private NumericUpDown NumericUpDown345
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -452,6 +478,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown346;
 		private NumericUpDown NumericUpDown346
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -475,6 +502,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel180;
 		internal virtual System.Windows.Forms.Panel Panel180
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -489,6 +517,7 @@ namespace peltara
 				_Panel180 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label620;
 		private System.Windows.Forms.Label Label620
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -503,6 +532,7 @@ namespace peltara
 				_Label620 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label621;
 		private System.Windows.Forms.Label Label621
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -517,6 +547,7 @@ namespace peltara
 				_Label621 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown347;
 		private NumericUpDown NumericUpDown347
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -540,6 +571,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown348;
 		private NumericUpDown NumericUpDown348
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -563,6 +595,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel181;
 		internal virtual System.Windows.Forms.Panel Panel181
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -577,6 +610,7 @@ namespace peltara
 				_Panel181 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label622;
 		private System.Windows.Forms.Label Label622
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -591,6 +625,7 @@ namespace peltara
 				_Label622 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label623;
 		private System.Windows.Forms.Label Label623
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -605,6 +640,7 @@ namespace peltara
 				_Label623 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown349;
 		private NumericUpDown NumericUpDown349
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -628,6 +664,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown350;
 		private NumericUpDown NumericUpDown350
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -651,6 +688,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel182;
 		internal virtual System.Windows.Forms.Panel Panel182
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -665,6 +703,7 @@ namespace peltara
 				_Panel182 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label624;
 		private System.Windows.Forms.Label Label624
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -679,6 +718,7 @@ namespace peltara
 				_Label624 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label625;
 		private System.Windows.Forms.Label Label625
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -693,6 +733,7 @@ namespace peltara
 				_Label625 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown351;
 		private NumericUpDown NumericUpDown351
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -716,6 +757,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown352;
 		private NumericUpDown NumericUpDown352
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -739,6 +781,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel183;
 		internal virtual System.Windows.Forms.Panel Panel183
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -753,6 +796,7 @@ namespace peltara
 				_Panel183 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label626;
 		private System.Windows.Forms.Label Label626
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -767,6 +811,7 @@ namespace peltara
 				_Label626 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label627;
 		private System.Windows.Forms.Label Label627
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -781,6 +826,7 @@ namespace peltara
 				_Label627 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown353;
 		private NumericUpDown NumericUpDown353
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -804,6 +850,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown354;
 		private NumericUpDown NumericUpDown354
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -827,6 +874,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel184;
 		internal virtual System.Windows.Forms.Panel Panel184
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -841,6 +889,7 @@ namespace peltara
 				_Panel184 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label628;
 		private System.Windows.Forms.Label Label628
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -855,6 +904,7 @@ namespace peltara
 				_Label628 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label629;
 		private System.Windows.Forms.Label Label629
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -869,6 +919,7 @@ namespace peltara
 				_Label629 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label630;
 		private System.Windows.Forms.Label Label630
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -883,6 +934,7 @@ namespace peltara
 				_Label630 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label631;
 		private System.Windows.Forms.Label Label631
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -897,6 +949,7 @@ namespace peltara
 				_Label631 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel185;
 		internal virtual System.Windows.Forms.Panel Panel185
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -911,6 +964,7 @@ namespace peltara
 				_Panel185 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label632;
 		private System.Windows.Forms.Label Label632
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -925,6 +979,7 @@ namespace peltara
 				_Label632 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label633;
 		private System.Windows.Forms.Label Label633
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -939,6 +994,7 @@ namespace peltara
 				_Label633 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown355;
 		private NumericUpDown NumericUpDown355
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -962,6 +1018,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown356;
 		private NumericUpDown NumericUpDown356
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -985,6 +1042,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel186;
 		internal virtual System.Windows.Forms.Panel Panel186
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -999,6 +1057,7 @@ namespace peltara
 				_Panel186 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label634;
 		private System.Windows.Forms.Label Label634
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1013,6 +1072,7 @@ namespace peltara
 				_Label634 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label635;
 		private System.Windows.Forms.Label Label635
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1027,6 +1087,7 @@ namespace peltara
 				_Label635 = value;
 			}
 		}
+		private NumericUpDown _NumericUpDown357;
 		private NumericUpDown NumericUpDown357
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1050,6 +1111,7 @@ namespace peltara
 				}
 			}
 		}
+		private NumericUpDown _NumericUpDown358;
 		private NumericUpDown NumericUpDown358
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1073,6 +1135,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label636;
 		private System.Windows.Forms.Label Label636
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -1087,6 +1150,7 @@ namespace peltara
 				_Label636 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel187;
 		internal virtual System.Windows.Forms.Panel Panel187
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]

@@ -7,6 +7,7 @@ namespace peltara
 {
     public partial class Form1 : Form
     {
+        private NumericUpDown _NumericUpDown130;
         private NumericUpDown NumericUpDown130
         {
             [DebuggerNonUserCode()]
@@ -33,6 +34,7 @@ namespace peltara
             }
         }
 
+        private Label _Label214;
         private Label Label214
         {
             [DebuggerNonUserCode()]
@@ -49,6 +51,7 @@ namespace peltara
             }
         }
 
+        private Label _Label215;
         private Label Label215
         {
             [DebuggerNonUserCode()]
@@ -65,6 +68,7 @@ namespace peltara
             }
         }
 
+        private Label _Label216;
         private Label Label216
         {
             [DebuggerNonUserCode()]
@@ -81,6 +85,7 @@ namespace peltara
             }
         }
 
+        private Label _Label217;
         private Label Label217
         {
             [DebuggerNonUserCode()]
@@ -97,6 +102,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel57;
         internal virtual Panel Panel57
         {
             [DebuggerNonUserCode()]
@@ -113,6 +119,7 @@ namespace peltara
             }
         }
 
+        private Button _Button10;
         internal virtual Button Button10
         {
             [DebuggerNonUserCode()]
@@ -139,6 +146,7 @@ namespace peltara
             }
         }
 
+        private Button _Button11;
         internal virtual Button Button11
         {
             [DebuggerNonUserCode()]
@@ -165,6 +173,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox52;
         internal virtual PictureBox PictureBox52
         {
             [DebuggerNonUserCode()]
@@ -191,6 +200,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel58;
         internal virtual Panel Panel58
         {
             [DebuggerNonUserCode()]
@@ -207,6 +217,7 @@ namespace peltara
             }
         }
 
+        private Label _Label218;
         private Label Label218
         {
             [DebuggerNonUserCode()]
@@ -223,6 +234,7 @@ namespace peltara
             }
         }
 
+        private Label _Label219;
         private Label Label219
         {
             [DebuggerNonUserCode()]
@@ -239,6 +251,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown131;
         private NumericUpDown NumericUpDown131
         {
             [DebuggerNonUserCode()]
@@ -265,6 +278,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown132;
         private NumericUpDown NumericUpDown132
         {
             [DebuggerNonUserCode()]
@@ -291,6 +305,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel59;
         internal virtual Panel Panel59
         {
             [DebuggerNonUserCode()]
@@ -307,6 +322,7 @@ namespace peltara
             }
         }
 
+        private Label _Label220;
         private Label Label220
         {
             [DebuggerNonUserCode()]
@@ -323,6 +339,7 @@ namespace peltara
             }
         }
 
+        private Label _Label221;
         private Label Label221
         {
             [DebuggerNonUserCode()]
@@ -339,6 +356,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown133;
         private NumericUpDown NumericUpDown133
         {
             [DebuggerNonUserCode()]
@@ -365,6 +383,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown134;
         private NumericUpDown NumericUpDown134
         {
             [DebuggerNonUserCode()]
@@ -391,6 +410,7 @@ namespace peltara
             }
         }
 
+        private Label _Label222;
         private Label Label222
         {
             [DebuggerNonUserCode()]
@@ -407,6 +427,7 @@ namespace peltara
             }
         }
 
+        private Label _Label223;
         private Label Label223
         {
             [DebuggerNonUserCode()]
@@ -423,6 +444,7 @@ namespace peltara
             }
         }
 
+        private Label _Label224;
         private Label Label224
         {
             [DebuggerNonUserCode()]
@@ -439,6 +461,7 @@ namespace peltara
             }
         }
 
+        private Label _Label225;
         private Label Label225
         {
             [DebuggerNonUserCode()]
@@ -455,6 +478,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox53;
         internal virtual PictureBox PictureBox53
         {
             [DebuggerNonUserCode()]
@@ -481,6 +505,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel60;
         internal virtual Panel Panel60
         {
             [DebuggerNonUserCode()]
@@ -497,6 +522,7 @@ namespace peltara
             }
         }
 
+        private Label _Label226;
         private Label Label226
         {
             [DebuggerNonUserCode()]
@@ -513,6 +539,7 @@ namespace peltara
             }
         }
 
+        private Label _Label227;
         private Label Label227
         {
             [DebuggerNonUserCode()]
@@ -529,6 +556,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown135;
         private NumericUpDown NumericUpDown135
         {
             [DebuggerNonUserCode()]
@@ -555,6 +583,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown136;
         private NumericUpDown NumericUpDown136
         {
             [DebuggerNonUserCode()]
@@ -581,6 +610,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel61;
         internal virtual Panel Panel61
         {
             [DebuggerNonUserCode()]
@@ -597,6 +627,7 @@ namespace peltara
             }
         }
 
+        private Label _Label228;
         private Label Label228
         {
             [DebuggerNonUserCode()]
@@ -613,6 +644,7 @@ namespace peltara
             }
         }
 
+        private Label _Label229;
         private Label Label229
         {
             [DebuggerNonUserCode()]
@@ -629,6 +661,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown137;
         private NumericUpDown NumericUpDown137
         {
             [DebuggerNonUserCode()]
@@ -655,6 +688,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown138;
         private NumericUpDown NumericUpDown138
         {
             [DebuggerNonUserCode()]
@@ -681,6 +715,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel62;
         internal virtual Panel Panel62
         {
             [DebuggerNonUserCode()]
@@ -697,6 +732,7 @@ namespace peltara
             }
         }
 
+        private Label _Label230;
         private Label Label230
         {
             [DebuggerNonUserCode()]
@@ -713,6 +749,7 @@ namespace peltara
             }
         }
 
+        private Label _Label231;
         private Label Label231
         {
             [DebuggerNonUserCode()]
@@ -729,6 +766,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown139;
         private NumericUpDown NumericUpDown139
         {
             [DebuggerNonUserCode()]
@@ -755,6 +793,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown140;
         private NumericUpDown NumericUpDown140
         {
             [DebuggerNonUserCode()]
@@ -781,6 +820,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel63;
         internal virtual Panel Panel63
         {
             [DebuggerNonUserCode()]
@@ -797,6 +837,7 @@ namespace peltara
             }
         }
 
+        private Label _Label232;
         private Label Label232
         {
             [DebuggerNonUserCode()]
@@ -813,6 +854,7 @@ namespace peltara
             }
         }
 
+        private Label _Label233;
         private Label Label233
         {
             [DebuggerNonUserCode()]
@@ -829,6 +871,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown141;
         private NumericUpDown NumericUpDown141
         {
             [DebuggerNonUserCode()]
@@ -855,6 +898,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown142;
         private NumericUpDown NumericUpDown142
         {
             [DebuggerNonUserCode()]
@@ -881,6 +925,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel64;
         internal virtual Panel Panel64
         {
             [DebuggerNonUserCode()]
@@ -897,6 +942,7 @@ namespace peltara
             }
         }
 
+        private Label _Label234;
         private Label Label234
         {
             [DebuggerNonUserCode()]
@@ -913,6 +959,7 @@ namespace peltara
             }
         }
 
+        private Label _Label235;
         private Label Label235
         {
             [DebuggerNonUserCode()]
@@ -929,6 +976,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown143;
         private NumericUpDown NumericUpDown143
         {
             [DebuggerNonUserCode()]
@@ -955,6 +1003,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown144;
         private NumericUpDown NumericUpDown144
         {
             [DebuggerNonUserCode()]
@@ -981,6 +1030,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel65;
         internal virtual Panel Panel65
         {
             [DebuggerNonUserCode()]
@@ -997,6 +1047,7 @@ namespace peltara
             }
         }
 
+        private Label _Label236;
         private Label Label236
         {
             [DebuggerNonUserCode()]
@@ -1013,6 +1064,7 @@ namespace peltara
             }
         }
 
+        private Label _Label237;
         private Label Label237
         {
             [DebuggerNonUserCode()]
@@ -1029,6 +1081,7 @@ namespace peltara
             }
         }
 
+        private Label _Label238;
         private Label Label238
         {
             [DebuggerNonUserCode()]
@@ -1045,6 +1098,7 @@ namespace peltara
             }
         }
 
+        private Label _Label239;
         private Label Label239
         {
             [DebuggerNonUserCode()]
@@ -1061,6 +1115,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel66;
         internal virtual Panel Panel66
         {
             [DebuggerNonUserCode()]
@@ -1077,6 +1132,7 @@ namespace peltara
             }
         }
 
+        private Label _Label240;
         private Label Label240
         {
             [DebuggerNonUserCode()]
@@ -1093,6 +1149,7 @@ namespace peltara
             }
         }
 
+        private Label _Label241;
         private Label Label241
         {
             [DebuggerNonUserCode()]
@@ -1109,6 +1166,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown145;
         private NumericUpDown NumericUpDown145
         {
             [DebuggerNonUserCode()]
@@ -1135,6 +1193,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown146;
         private NumericUpDown NumericUpDown146
         {
             [DebuggerNonUserCode()]
@@ -1161,6 +1220,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel67;
         internal virtual Panel Panel67
         {
             [DebuggerNonUserCode()]
@@ -1177,6 +1237,7 @@ namespace peltara
             }
         }
 
+        private Label _Label242;
         private Label Label242
         {
             [DebuggerNonUserCode()]
@@ -1193,6 +1254,7 @@ namespace peltara
             }
         }
 
+        private Label _Label243;
         private Label Label243
         {
             [DebuggerNonUserCode()]
@@ -1209,6 +1271,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown147;
         private NumericUpDown NumericUpDown147
         {
             [DebuggerNonUserCode()]

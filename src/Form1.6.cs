@@ -6,6 +6,7 @@ namespace peltara
 {
     public partial class Form1 : Form
     {
+        private NumericUpDown _NumericUpDown371;
         private NumericUpDown NumericUpDown371
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -32,6 +33,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown372;
         private NumericUpDown NumericUpDown372
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -58,6 +60,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel195;
         internal virtual Panel Panel195
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -74,6 +77,7 @@ namespace peltara
             }
         }
 
+        private Label _Label668;
         private Label Label668
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -90,6 +94,7 @@ namespace peltara
             }
         }
 
+        private Label _Label669;
         private Label Label669
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -106,6 +111,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown373;
         private NumericUpDown NumericUpDown373
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -132,6 +138,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown374;
         private NumericUpDown NumericUpDown374
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -158,6 +165,7 @@ namespace peltara
             }
         }
 
+        private Label _Label670;
         private Label Label670
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -174,6 +182,7 @@ namespace peltara
             }
         }
 
+        private Label _Label671;
         private Label Label671
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -190,6 +199,7 @@ namespace peltara
             }
         }
 
+        private Label _Label672;
         private Label Label672
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -206,6 +216,7 @@ namespace peltara
             }
         }
 
+        private Label _Label673;
         private Label Label673
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -222,6 +233,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox189;
         internal virtual PictureBox PictureBox189
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -248,6 +260,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel196;
         internal virtual Panel Panel196
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -264,6 +277,7 @@ namespace peltara
             }
         }
 
+        private Label _Label674;
         private Label Label674
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -280,6 +294,7 @@ namespace peltara
             }
         }
 
+        private Label _Label675;
         private Label Label675
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -296,6 +311,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown375;
         private NumericUpDown NumericUpDown375
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -322,6 +338,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown376;
         private NumericUpDown NumericUpDown376
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -348,6 +365,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel197;
         internal virtual Panel Panel197
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -364,6 +382,7 @@ namespace peltara
             }
         }
 
+        private Label _Label676;
         private Label Label676
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -380,6 +399,7 @@ namespace peltara
             }
         }
 
+        private Label _Label677;
         private Label Label677
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -396,6 +416,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown377;
         private NumericUpDown NumericUpDown377
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -422,6 +443,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown378;
         private NumericUpDown NumericUpDown378
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -448,6 +470,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel198;
         internal virtual Panel Panel198
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -464,6 +487,7 @@ namespace peltara
             }
         }
 
+        private Label _Label678;
         private Label Label678
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -480,6 +504,7 @@ namespace peltara
             }
         }
 
+        private Label _Label679;
         private Label Label679
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -496,6 +521,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown379;
         private NumericUpDown NumericUpDown379
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -522,6 +548,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown380;
         private NumericUpDown NumericUpDown380
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -548,6 +575,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel199;
         internal virtual Panel Panel199
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -564,6 +592,7 @@ namespace peltara
             }
         }
 
+        private Label _Label680;
         private Label Label680
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -580,6 +609,7 @@ namespace peltara
             }
         }
 
+        private Label _Label681;
         private Label Label681
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -596,6 +626,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown381;
         private NumericUpDown NumericUpDown381
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -622,6 +653,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown382;
         private NumericUpDown NumericUpDown382
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -648,6 +680,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel200;
         internal virtual Panel Panel200
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -664,6 +697,7 @@ namespace peltara
             }
         }
 
+        private Label _Label682;
         private Label Label682
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -680,6 +714,7 @@ namespace peltara
             }
         }
 
+        private Label _Label683;
         private Label Label683
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -696,6 +731,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown383;
         private NumericUpDown NumericUpDown383
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -722,6 +758,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown384;
         private NumericUpDown NumericUpDown384
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -748,6 +785,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel201;
         internal virtual Panel Panel201
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -764,6 +802,7 @@ namespace peltara
             }
         }
 
+        private Label _Label684;
         private Label Label684
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -780,6 +819,7 @@ namespace peltara
             }
         }
 
+        private Label _Label685;
         private Label Label685
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -796,6 +836,7 @@ namespace peltara
             }
         }
 
+        private Label _Label686;
         private Label Label686
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -812,6 +853,7 @@ namespace peltara
             }
         }
 
+        private Label _Label687;
         private Label Label687
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -828,6 +870,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel202;
         internal virtual Panel Panel202
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -844,6 +887,7 @@ namespace peltara
             }
         }
 
+        private Label _Label688;
         private Label Label688
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -860,6 +904,7 @@ namespace peltara
             }
         }
 
+        private Label _Label689;
         private Label Label689
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -876,6 +921,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown385;
         private NumericUpDown NumericUpDown385
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -902,6 +948,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown386;
         private NumericUpDown NumericUpDown386
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -928,6 +975,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel203;
         internal virtual Panel Panel203
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -944,6 +992,7 @@ namespace peltara
             }
         }
 
+        private Label _Label690;
         private Label Label690
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -960,6 +1009,7 @@ namespace peltara
             }
         }
 
+        private Label _Label691;
         private Label Label691
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -976,6 +1026,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown387;
         private NumericUpDown NumericUpDown387
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1002,6 +1053,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown388;
         private NumericUpDown NumericUpDown388
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1028,6 +1080,7 @@ namespace peltara
             }
         }
 
+        private Label _Label692;
         private Label Label692
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1044,6 +1097,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel204;
         internal virtual Panel Panel204
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1060,6 +1114,7 @@ namespace peltara
             }
         }
 
+        private Label _Label693;
         private Label Label693
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1076,6 +1131,7 @@ namespace peltara
             }
         }
 
+        private Label _Label694;
         private Label Label694
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1092,6 +1148,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown389;
         private NumericUpDown NumericUpDown389
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1118,6 +1175,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown390;
         private NumericUpDown NumericUpDown390
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1144,6 +1202,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox190;
         internal virtual PictureBox PictureBox190
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1160,6 +1219,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox191;
         internal virtual PictureBox PictureBox191
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1176,6 +1236,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox192;
         internal virtual PictureBox PictureBox192
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1192,6 +1253,7 @@ namespace peltara
             }
         }
 
+        private Label _Label695;
         private Label Label695
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1208,6 +1270,7 @@ namespace peltara
             }
         }
 
+        private Label _Label696;
         private Label Label696
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1224,6 +1287,7 @@ namespace peltara
             }
         }
 
+        private Label _Label697;
         private Label Label697
         {
             [System.Diagnostics.DebuggerNonUserCode]

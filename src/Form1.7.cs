@@ -8,6 +8,7 @@ namespace peltara
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        private System.Windows.Forms.PictureBox _PictureBox214;
         internal virtual System.Windows.Forms.PictureBox PictureBox214
         {
             get { return _PictureBox214; }
@@ -15,54 +16,63 @@ namespace peltara
             set { _PictureBox214 = value; }
         }
         
+        private System.Windows.Forms.PictureBox _PictureBox215;
         internal virtual System.Windows.Forms.PictureBox PictureBox215
         {
             get { return _PictureBox215; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox215 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox216;
         internal virtual System.Windows.Forms.PictureBox PictureBox216
         {
             get { return _PictureBox216; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox216 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox217;
         internal virtual System.Windows.Forms.PictureBox PictureBox217
         {
             get { return _PictureBox217; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox217 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox218;
         internal virtual System.Windows.Forms.PictureBox PictureBox218
         {
             get { return _PictureBox218; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox218 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox219;
         internal virtual System.Windows.Forms.PictureBox PictureBox219
         {
             get { return _PictureBox219; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox219 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox220;
         internal virtual System.Windows.Forms.PictureBox PictureBox220
         {
             get { return _PictureBox220; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox220 = value; }
         }
+        private System.Windows.Forms.Label _Label762;
         private System.Windows.Forms.Label Label762
         {
             get { return _Label762; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label762 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox221;
         internal virtual System.Windows.Forms.PictureBox PictureBox221
         {
             get { return _PictureBox221; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox221 = value; }
         }
+        private System.Windows.Forms.PictureBox _PictureBox222;
         internal virtual System.Windows.Forms.PictureBox PictureBox222
         {
             get { return _PictureBox222; }
@@ -78,6 +88,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Label _Label763;
         private System.Windows.Forms.Label Label763
         {
             get { return _Label763; }
@@ -85,24 +96,28 @@ namespace peltara
             set { _Label763 = value; }
         }
 
+        private System.Windows.Forms.Panel _Panel222;
         internal virtual System.Windows.Forms.Panel Panel222
         {
             get { return _Panel222; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel222 = value; }
         }
+        private System.Windows.Forms.Label _Label764;
         private System.Windows.Forms.Label Label764
         {
             get { return _Label764; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label764 = value; }
         }
+        private System.Windows.Forms.Label _Label765;
         private System.Windows.Forms.Label Label765
         {
             get { return _Label765; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label765 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown421;
         private System.Windows.Forms.NumericUpDown NumericUpDown421
         {
             get { return _NumericUpDown421; }
@@ -118,6 +133,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown422;
         private System.Windows.Forms.NumericUpDown NumericUpDown422
         {
             get { return _NumericUpDown422; }
@@ -133,24 +149,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel223;
         internal virtual System.Windows.Forms.Panel Panel223
         {
             get { return _Panel223; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel223 = value; }
         }
+        private System.Windows.Forms.Label _Label766;
         private System.Windows.Forms.Label Label766
         {
             get { return _Label766; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label766 = value; }
         }
+        private System.Windows.Forms.Label _Label767;
         private System.Windows.Forms.Label Label767
         {
             get { return _Label767; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label767 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown423;
         private System.Windows.Forms.NumericUpDown NumericUpDown423
         {
             get { return _NumericUpDown423; }
@@ -166,6 +186,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown424;
         private System.Windows.Forms.NumericUpDown NumericUpDown424
         {
             get { return _NumericUpDown424; }
@@ -181,24 +202,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel224;
         internal virtual System.Windows.Forms.Panel Panel224
         {
             get { return _Panel224; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel224 = value; }
         }
+        private System.Windows.Forms.Label _Label768;
         private System.Windows.Forms.Label Label768
         {
             get { return _Label768; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label768 = value; }
         }
+        private System.Windows.Forms.Label _Label769;
         private System.Windows.Forms.Label Label769
         {
             get { return _Label769; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label769 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown425;
         private System.Windows.Forms.NumericUpDown NumericUpDown425
         {
             get { return _NumericUpDown425; }
@@ -214,6 +239,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown426;
         private System.Windows.Forms.NumericUpDown NumericUpDown426
         {
             get { return _NumericUpDown426; }
@@ -229,24 +255,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel225;
         internal virtual System.Windows.Forms.Panel Panel225
         {
             get { return _Panel225; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel225 = value; }
         }
+        private System.Windows.Forms.Label _Label770;
         private System.Windows.Forms.Label Label770
         {
             get { return _Label770; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label770 = value; }
         }
+        private System.Windows.Forms.Label _Label771;
         private System.Windows.Forms.Label Label771
         {
             get { return _Label771; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label771 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown427;
         private System.Windows.Forms.NumericUpDown NumericUpDown427
         {
             get { return _NumericUpDown427; }
@@ -262,6 +292,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown428;
         private System.Windows.Forms.NumericUpDown NumericUpDown428
         {
             get { return _NumericUpDown428; }
@@ -277,24 +308,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel226;
         internal virtual System.Windows.Forms.Panel Panel226
         {
             get { return _Panel226; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel226 = value; }
         }
+        private System.Windows.Forms.Label _Label772;
         private System.Windows.Forms.Label Label772
         {
             get { return _Label772; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label772 = value; }
         }
+        private System.Windows.Forms.Label _Label773;
         private System.Windows.Forms.Label Label773
         {
             get { return _Label773; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label773 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown429;
         private System.Windows.Forms.NumericUpDown NumericUpDown429
         {
             get { return _NumericUpDown429; }
@@ -310,6 +345,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown430;
         private System.Windows.Forms.NumericUpDown NumericUpDown430
         {
             get { return _NumericUpDown430; }
@@ -325,24 +361,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Label _Label774;
         private System.Windows.Forms.Label Label774
         {
             get { return _Label774; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label774 = value; }
         }
+        private System.Windows.Forms.Label _Label775;
         private System.Windows.Forms.Label Label775
         {
             get { return _Label775; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label775 = value; }
         }
+        private System.Windows.Forms.Label _Label776;
         private System.Windows.Forms.Label Label776
         {
             get { return _Label776; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label776 = value; }
         }
+        private System.Windows.Forms.Label _Label777;
         private System.Windows.Forms.Label Label777
         {
             get { return _Label777; }
@@ -350,12 +390,14 @@ namespace peltara
             set { _Label777 = value; }
         }
 
+        private System.Windows.Forms.Panel _Panel227;
         internal virtual System.Windows.Forms.Panel Panel227
         {
             get { return _Panel227; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel227 = value; }
         }
+        private System.Windows.Forms.Button _Button30;
         internal virtual System.Windows.Forms.Button Button30
         {
             get { return _Button30; }
@@ -371,6 +413,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Button _Button31;
         internal virtual System.Windows.Forms.Button Button31
         {
             get { return _Button31; }
@@ -386,24 +429,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel228;
         internal virtual System.Windows.Forms.Panel Panel228
         {
             get { return _Panel228; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel228 = value; }
         }
+        private System.Windows.Forms.Label _Label778;
         private System.Windows.Forms.Label Label778
         {
             get { return _Label778; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label778 = value; }
         }
+        private System.Windows.Forms.Label _Label779;
         private System.Windows.Forms.Label Label779
         {
             get { return _Label779; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label779 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown431;
         private System.Windows.Forms.NumericUpDown NumericUpDown431
         {
             get { return _NumericUpDown431; }
@@ -419,6 +466,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown432;
         private System.Windows.Forms.NumericUpDown NumericUpDown432
         {
             get { return _NumericUpDown432; }
@@ -434,24 +482,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel229;
         internal virtual System.Windows.Forms.Panel Panel229
         {
             get { return _Panel229; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel229 = value; }
         }
+        private System.Windows.Forms.Label _Label780;
         private System.Windows.Forms.Label Label780
         {
             get { return _Label780; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label780 = value; }
         }
+        private System.Windows.Forms.Label _Label781;
         private System.Windows.Forms.Label Label781
         {
             get { return _Label781; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label781 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown433;
         private System.Windows.Forms.NumericUpDown NumericUpDown433
         {
             get { return _NumericUpDown433; }
@@ -467,6 +519,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown434;
         private System.Windows.Forms.NumericUpDown NumericUpDown434
         {
             get { return _NumericUpDown434; }
@@ -482,24 +535,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Label _Label782;
         private System.Windows.Forms.Label Label782
         {
             get { return _Label782; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label782 = value; }
         }
+        private System.Windows.Forms.Label _Label783;
         private System.Windows.Forms.Label Label783
         {
             get { return _Label783; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label783 = value; }
         }
+        private System.Windows.Forms.Label _Label784;
         private System.Windows.Forms.Label Label784
         {
             get { return _Label784; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label784 = value; }
         }
+        private System.Windows.Forms.Label _Label785;
         private System.Windows.Forms.Label Label785
         {
             get { return _Label785; }
@@ -507,6 +564,7 @@ namespace peltara
             set { _Label785 = value; }
         }
 
+        private System.Windows.Forms.PictureBox _PictureBox223;
         internal virtual System.Windows.Forms.PictureBox PictureBox223
         {
             get { return _PictureBox223; }
@@ -522,24 +580,28 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel230;
         internal virtual System.Windows.Forms.Panel Panel230
         {
             get { return _Panel230; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel230 = value; }
         }
+        private System.Windows.Forms.Label _Label786;
         private System.Windows.Forms.Label Label786
         {
             get { return _Label786; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label786 = value; }
         }
+        private System.Windows.Forms.Label _Label787;
         private System.Windows.Forms.Label Label787
         {
             get { return _Label787; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Label787 = value; }
         }
+        private System.Windows.Forms.NumericUpDown _NumericUpDown435;
         private System.Windows.Forms.NumericUpDown NumericUpDown435
         {
             get { return _NumericUpDown435; }
@@ -555,6 +617,7 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.NumericUpDown _NumericUpDown436;
         private System.Windows.Forms.NumericUpDown NumericUpDown436
         {
             get { return _NumericUpDown436; }
@@ -570,12 +633,14 @@ namespace peltara
             }
         }
 
+        private System.Windows.Forms.Panel _Panel231;
         internal virtual System.Windows.Forms.Panel Panel231
         {
             get { return _Panel231; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _Panel231 = value; }
         }
+        private System.Windows.Forms.Label _Label788;
         private System.Windows.Forms.Label Label788
         {
             get { return _Label788; }

@@ -2,6 +2,7 @@ namespace peltara
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private System.Windows.Forms.Panel _Panel75;
 		internal virtual System.Windows.Forms.Panel Panel75 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel75; }
@@ -11,6 +12,7 @@ namespace peltara
 				_Panel75 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label274;
 		private System.Windows.Forms.Label Label274 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label274; }
@@ -20,6 +22,7 @@ namespace peltara
 				_Label274 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label275;
 		private System.Windows.Forms.Label Label275 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label275; }
@@ -29,6 +32,7 @@ namespace peltara
 				_Label275 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown161;
 		private System.Windows.Forms.NumericUpDown NumericUpDown161 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown161; }
@@ -45,6 +49,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown162;
 		private System.Windows.Forms.NumericUpDown NumericUpDown162 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown162; }
@@ -61,6 +66,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel76;
 		internal virtual System.Windows.Forms.Panel Panel76 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel76; }
@@ -70,6 +76,7 @@ namespace peltara
 				_Panel76 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label276;
 		private System.Windows.Forms.Label Label276 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label276; }
@@ -79,6 +86,7 @@ namespace peltara
 				_Label276 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label277;
 		private System.Windows.Forms.Label Label277 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label277; }
@@ -88,6 +96,7 @@ namespace peltara
 				_Label277 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown163;
 		private System.Windows.Forms.NumericUpDown NumericUpDown163 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown163; }
@@ -104,6 +113,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown164;
 		private System.Windows.Forms.NumericUpDown NumericUpDown164 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown164; }
@@ -120,6 +130,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label278;
 		private System.Windows.Forms.Label Label278 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label278; }
@@ -129,6 +140,7 @@ namespace peltara
 				_Label278 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label279;
 		private System.Windows.Forms.Label Label279 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label279; }
@@ -138,6 +150,7 @@ namespace peltara
 				_Label279 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label280;
 		private System.Windows.Forms.Label Label280 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label280; }
@@ -147,6 +160,7 @@ namespace peltara
 				_Label280 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label281;
 		private System.Windows.Forms.Label Label281 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label281; }
@@ -156,6 +170,7 @@ namespace peltara
 				_Label281 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox70;
 		internal virtual System.Windows.Forms.PictureBox PictureBox70 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _PictureBox70; }
@@ -172,6 +187,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel77;
 		internal virtual System.Windows.Forms.Panel Panel77 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel77; }
@@ -181,6 +197,7 @@ namespace peltara
 				_Panel77 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label282;
 		private System.Windows.Forms.Label Label282 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label282; }
@@ -190,6 +207,7 @@ namespace peltara
 				_Label282 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label283;
 		private System.Windows.Forms.Label Label283 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label283; }
@@ -199,6 +217,7 @@ namespace peltara
 				_Label283 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown165;
 		private System.Windows.Forms.NumericUpDown NumericUpDown165 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown165; }
@@ -215,6 +234,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown166;
 		private System.Windows.Forms.NumericUpDown NumericUpDown166 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown166; }
@@ -231,6 +251,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel78;
 		internal virtual System.Windows.Forms.Panel Panel78 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel78; }
@@ -240,6 +261,7 @@ namespace peltara
 				_Panel78 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label284;
 		private System.Windows.Forms.Label Label284 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label284; }
@@ -249,6 +271,7 @@ namespace peltara
 				_Label284 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label285;
 		private System.Windows.Forms.Label Label285 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label285; }
@@ -258,6 +281,7 @@ namespace peltara
 				_Label285 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown167;
 		private System.Windows.Forms.NumericUpDown NumericUpDown167 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown167; }
@@ -274,6 +298,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown168;
 		private System.Windows.Forms.NumericUpDown NumericUpDown168 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown168; }
@@ -290,6 +315,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel79;
 		internal virtual System.Windows.Forms.Panel Panel79 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel79; }
@@ -299,6 +325,7 @@ namespace peltara
 				_Panel79 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label286;
 		private System.Windows.Forms.Label Label286 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label286; }
@@ -308,6 +335,7 @@ namespace peltara
 				_Label286 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label287;
 		private System.Windows.Forms.Label Label287 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label287; }
@@ -317,6 +345,7 @@ namespace peltara
 				_Label287 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown169;
 		private System.Windows.Forms.NumericUpDown NumericUpDown169 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown169; }
@@ -333,6 +362,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown170;
 		private System.Windows.Forms.NumericUpDown NumericUpDown170 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown170; }
@@ -349,6 +379,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel80;
 		internal virtual System.Windows.Forms.Panel Panel80 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel80; }
@@ -358,6 +389,7 @@ namespace peltara
 				_Panel80 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label288;
 		private System.Windows.Forms.Label Label288 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label288; }
@@ -367,6 +399,7 @@ namespace peltara
 				_Label288 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label289;
 		private System.Windows.Forms.Label Label289 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label289; }
@@ -376,6 +409,7 @@ namespace peltara
 				_Label289 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown171;
 		private System.Windows.Forms.NumericUpDown NumericUpDown171 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown171; }
@@ -392,6 +426,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown172;
 		private System.Windows.Forms.NumericUpDown NumericUpDown172 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown172; }
@@ -408,6 +443,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel81;
 		internal virtual System.Windows.Forms.Panel Panel81 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel81; }
@@ -417,6 +453,7 @@ namespace peltara
 				_Panel81 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label290;
 		private System.Windows.Forms.Label Label290 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label290; }
@@ -426,6 +463,7 @@ namespace peltara
 				_Label290 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label291;
 		private System.Windows.Forms.Label Label291 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label291; }
@@ -435,6 +473,7 @@ namespace peltara
 				_Label291 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown173;
 		private System.Windows.Forms.NumericUpDown NumericUpDown173 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown173; }
@@ -451,6 +490,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown174;
 		private System.Windows.Forms.NumericUpDown NumericUpDown174 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown174; }
@@ -467,6 +507,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel82;
 		internal virtual System.Windows.Forms.Panel Panel82 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel82; }
@@ -476,6 +517,7 @@ namespace peltara
 				_Panel82 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label292;
 		private System.Windows.Forms.Label Label292 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label292; }
@@ -485,6 +527,7 @@ namespace peltara
 				_Label292 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label293;
 		private System.Windows.Forms.Label Label293 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label293; }
@@ -494,6 +537,7 @@ namespace peltara
 				_Label293 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label294;
 		private System.Windows.Forms.Label Label294 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label294; }
@@ -503,6 +547,7 @@ namespace peltara
 				_Label294 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label295;
 		private System.Windows.Forms.Label Label295 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label295; }
@@ -512,6 +557,7 @@ namespace peltara
 				_Label295 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel83;
 		internal virtual System.Windows.Forms.Panel Panel83 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel83; }
@@ -521,6 +567,7 @@ namespace peltara
 				_Panel83 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label296;
 		private System.Windows.Forms.Label Label296 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label296; }
@@ -530,6 +577,7 @@ namespace peltara
 				_Label296 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label297;
 		private System.Windows.Forms.Label Label297 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label297; }
@@ -539,6 +587,7 @@ namespace peltara
 				_Label297 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown175;
 		private System.Windows.Forms.NumericUpDown NumericUpDown175 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown175; }
@@ -555,6 +604,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown176;
 		private System.Windows.Forms.NumericUpDown NumericUpDown176 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown176; }
@@ -571,6 +621,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Panel _Panel84;
 		internal virtual System.Windows.Forms.Panel Panel84 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel84; }
@@ -580,6 +631,7 @@ namespace peltara
 				_Panel84 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label298;
 		private System.Windows.Forms.Label Label298 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label298; }
@@ -589,6 +641,7 @@ namespace peltara
 				_Label298 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label299;
 		private System.Windows.Forms.Label Label299 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label299; }
@@ -598,6 +651,7 @@ namespace peltara
 				_Label299 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown177;
 		private System.Windows.Forms.NumericUpDown NumericUpDown177 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown177; }
@@ -614,6 +668,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown178;
 		private System.Windows.Forms.NumericUpDown NumericUpDown178 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown178; }
@@ -630,6 +685,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.Label _Label300;
 		private System.Windows.Forms.Label Label300 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label300; }
@@ -639,6 +695,7 @@ namespace peltara
 				_Label300 = value;
 			}
 		}
+		private System.Windows.Forms.Panel _Panel85;
 		internal virtual System.Windows.Forms.Panel Panel85 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Panel85; }
@@ -648,6 +705,7 @@ namespace peltara
 				_Panel85 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label301;
 		private System.Windows.Forms.Label Label301 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label301; }
@@ -657,6 +715,7 @@ namespace peltara
 				_Label301 = value;
 			}
 		}
+		private System.Windows.Forms.Label _Label302;
 		private System.Windows.Forms.Label Label302 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _Label302; }
@@ -666,6 +725,7 @@ namespace peltara
 				_Label302 = value;
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown179;
 		private System.Windows.Forms.NumericUpDown NumericUpDown179 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown179; }
@@ -682,6 +742,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.NumericUpDown _NumericUpDown180;
 		private System.Windows.Forms.NumericUpDown NumericUpDown180 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _NumericUpDown180; }
@@ -698,6 +759,7 @@ namespace peltara
 				}
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox71;
 		internal virtual System.Windows.Forms.PictureBox PictureBox71 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _PictureBox71; }
@@ -707,6 +769,7 @@ namespace peltara
 				_PictureBox71 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox72;
 		internal virtual System.Windows.Forms.PictureBox PictureBox72 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _PictureBox72; }
@@ -716,6 +779,7 @@ namespace peltara
 				_PictureBox72 = value;
 			}
 		}
+		private System.Windows.Forms.PictureBox _PictureBox73;
 		internal virtual System.Windows.Forms.PictureBox PictureBox73 {
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get { return _PictureBox73; }

@@ -8,9 +8,681 @@ using System.Windows.Forms;
 
 namespace peltara
 {
-	[DesignerGenerated()]
 	public partial class Form1 : Form
 	{
+		private NumericUpDown _NumericUpDown181;
+		private NumericUpDown NumericUpDown181
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown181;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown181_ValueChanged;
+				if (_NumericUpDown181 != null)
+				{
+					_NumericUpDown181.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown181 = value;
+				if (_NumericUpDown181 != null)
+				{
+					_NumericUpDown181.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown182;
+		private NumericUpDown NumericUpDown182
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown182;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown182_ValueChanged;
+				if (_NumericUpDown182 != null)
+				{
+					_NumericUpDown182.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown182 = value;
+				if (_NumericUpDown182 != null)
+				{
+					_NumericUpDown182.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown183;
+		private NumericUpDown NumericUpDown183
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown183;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown183_ValueChanged;
+				if (_NumericUpDown183 != null)
+				{
+					_NumericUpDown183.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown183 = value;
+				if (_NumericUpDown183 != null)
+				{
+					_NumericUpDown183.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown184;
+		private NumericUpDown NumericUpDown184
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown184;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown184_ValueChanged;
+				if (_NumericUpDown184 != null)
+				{
+					_NumericUpDown184.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown184 = value;
+				if (_NumericUpDown184 != null)
+				{
+					_NumericUpDown184.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown185;
+		private NumericUpDown NumericUpDown185
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown185;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown185_ValueChanged;
+				if (_NumericUpDown185 != null)
+				{
+					_NumericUpDown185.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown185 = value;
+				if (_NumericUpDown185 != null)
+				{
+					_NumericUpDown185.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown186;
+		private NumericUpDown NumericUpDown186
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown186;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown186_ValueChanged;
+				if (_NumericUpDown186 != null)
+				{
+					_NumericUpDown186.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown186 = value;
+				if (_NumericUpDown186 != null)
+				{
+					_NumericUpDown186.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown187;
+		private NumericUpDown NumericUpDown187
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown187;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown187_ValueChanged;
+				if (_NumericUpDown187 != null)
+				{
+					_NumericUpDown187.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown187 = value;
+				if (_NumericUpDown187 != null)
+				{
+					_NumericUpDown187.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown188;
+		private NumericUpDown NumericUpDown188
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown188;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown188_ValueChanged;
+				if (_NumericUpDown188 != null)
+				{
+					_NumericUpDown188.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown188 = value;
+				if (_NumericUpDown188 != null)
+				{
+					_NumericUpDown188.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown189;
+		private NumericUpDown NumericUpDown189
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown189;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown189_ValueChanged;
+				if (_NumericUpDown189 != null)
+				{
+					_NumericUpDown189.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown189 = value;
+				if (_NumericUpDown189 != null)
+				{
+					_NumericUpDown189.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown190;
+		private NumericUpDown NumericUpDown190
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown190;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown190_ValueChanged;
+				if (_NumericUpDown190 != null)
+				{
+					_NumericUpDown190.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown190 = value;
+				if (_NumericUpDown190 != null)
+				{
+					_NumericUpDown190.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown191;
+		private NumericUpDown NumericUpDown191
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown191;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown191_ValueChanged;
+				if (_NumericUpDown191 != null)
+				{
+					_NumericUpDown191.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown191 = value;
+				if (_NumericUpDown191 != null)
+				{
+					_NumericUpDown191.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown192;
+		private NumericUpDown NumericUpDown192
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown192;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown192_ValueChanged;
+				if (_NumericUpDown192 != null)
+				{
+					_NumericUpDown192.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown192 = value;
+				if (_NumericUpDown192 != null)
+				{
+					_NumericUpDown192.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown193;
+		private NumericUpDown NumericUpDown193
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _NumericUpDown193;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = NumericUpDown193_ValueChanged;
+				if (_NumericUpDown193 != null)
+				{
+					_NumericUpDown193.ValueChanged -= eventHandler;
+				}
+
+				_NumericUpDown193 = value;
+				if (_NumericUpDown193 != null)
+				{
+					_NumericUpDown193.ValueChanged += eventHandler;
+				}
+			}
+		}
+		private Label _Label316;
+		private Label Label316
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label316;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label316 = value;
+			}
+		}
+		private Label _Label317;
+		private Label Label317
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label317;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label317 = value;
+			}
+		}
+		private Label _Label318;
+		private Label Label318
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label318;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label318 = value;
+			}
+		}
+		private Label _Label319;
+		private Label Label319
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label319;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label319 = value;
+			}
+		}
+		private Label _Label320;
+		private Label Label320
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label320;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label320 = value;
+			}
+		}
+		private Label _Label321;
+		private Label Label321
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label321;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label321 = value;
+			}
+		}
+		private Label _Label322;
+		private Label Label322
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label322;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label322 = value;
+			}
+		}
+		private Label _Label323;
+		private Label Label323
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label323;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label323 = value;
+			}
+		}
+		private Label _Label324;
+		private Label Label324
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label324;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label324 = value;
+			}
+		}
+		private Label _Label325;
+		private Label Label325
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label325;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label325 = value;
+			}
+		}
+		private Label _Label326;
+		private Label Label326
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label326;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label326 = value;
+			}
+		}
+		private Label _Label327;
+		private Label Label327
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label327;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label327 = value;
+			}
+		}
+		private Label _Label328;
+		private Label Label328
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label328;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label328 = value;
+			}
+		}
+		private Label _Label330;
+		private Label Label330
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label330;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label330 = value;
+			}
+		}
+		private Label _Label331;
+		private Label Label331
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label331;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label331 = value;
+			}
+		}
+		private Label _Label332;
+		private Label Label332
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label332;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label332 = value;
+			}
+		}
+		private Label _Label333;
+		private Label Label333
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Label333;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+
+				_Label333 = value;
+			}
+		}
+		private Button _Button14;
+		internal virtual Button Button14
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Button14;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = Button14_Click;
+				if (_Button14 != null)
+				{
+					_Button14.Click -= eventHandler;
+				}
+
+				_Button14 = value;
+				if (_Button14 != null)
+				{
+					_Button14.Click += eventHandler;
+				}
+			}
+		}
+		private Button _Button15;
+		internal virtual Button Button15
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _Button15;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				EventHandler eventHandler = Button1_Click;
+				if (_Button15 != null)
+				{
+					_Button15.Click -= eventHandler;
+				}
+
+				_Button15 = value;
+				if (_Button15 != null)
+				{
+					_Button15.Click += eventHandler;
+				}
+			}
+		}
+		private PictureBox _PictureBox86;
+		internal virtual PictureBox PictureBox86
+		{
+			[DebuggerNonUserCode()]
+			get
+			{
+				return _PictureBox86;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set
+			{
+				PaintEventHandler eventHandler = PictureBox17_Paint;
+				if (_PictureBox86 != null)
+				{
+					_PictureBox86.Paint -= eventHandler;
+				}
+
+				_PictureBox86 = value;
+				if (_PictureBox86 != null)
+				{
+					_PictureBox86.Paint += eventHandler;
+				}
+			}
+		}
+		private NumericUpDown _NumericUpDown194;
 		private NumericUpDown NumericUpDown194
 		{
 			[DebuggerNonUserCode()]
@@ -36,6 +708,7 @@ namespace peltara
 			}
 		}
 
+		private Label _Label334;
 		private Label Label334
 		{
 			[DebuggerNonUserCode()]
@@ -51,6 +724,7 @@ namespace peltara
 				_Label334 = value;
 			}
 		}
+		private Label _Label335;
 		private Label Label335
 		{
 			[DebuggerNonUserCode()]
@@ -66,6 +740,7 @@ namespace peltara
 				_Label335 = value;
 			}
 		}
+		private Label _Label336;
 		private Label Label336
 		{
 			[DebuggerNonUserCode()]
@@ -81,6 +756,7 @@ namespace peltara
 				_Label336 = value;
 			}
 		}
+		private Label _Label337;
 		private Label Label337
 		{
 			[DebuggerNonUserCode()]
@@ -96,6 +772,7 @@ namespace peltara
 				_Label337 = value;
 			}
 		}
+		private PictureBox _PictureBox87;
 		internal virtual PictureBox PictureBox87
 		{
 			[DebuggerNonUserCode()]
@@ -121,6 +798,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel94;
 		internal virtual Panel Panel94
 		{
 			[DebuggerNonUserCode()]
@@ -135,6 +813,7 @@ namespace peltara
 				_Panel94 = value;
 			}
 		}
+		private Label _Label338;
 		private Label Label338
 		{
 			[DebuggerNonUserCode()]
@@ -150,6 +829,7 @@ namespace peltara
 				_Label338 = value;
 			}
 		}
+		private Label _Label339;
 		private Label Label339
 		{
 			[DebuggerNonUserCode()]
@@ -166,6 +846,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown195;
 		private NumericUpDown NumericUpDown195
 		{
 			[DebuggerNonUserCode()]
@@ -191,6 +872,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown196;
 		private NumericUpDown NumericUpDown196
 		{
 			[DebuggerNonUserCode()]
@@ -216,6 +898,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel95;
 		internal virtual Panel Panel95
 		{
 			[DebuggerNonUserCode()]
@@ -230,6 +913,7 @@ namespace peltara
 				_Panel95 = value;
 			}
 		}
+		private Label _Label340;
 		private Label Label340
 		{
 			[DebuggerNonUserCode()]
@@ -245,6 +929,7 @@ namespace peltara
 				_Label340 = value;
 			}
 		}
+		private Label _Label341;
 		private Label Label341
 		{
 			[DebuggerNonUserCode()]
@@ -261,6 +946,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown197;
 		private NumericUpDown NumericUpDown197
 		{
 			[DebuggerNonUserCode()]
@@ -286,6 +972,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown198;
 		private NumericUpDown NumericUpDown198
 		{
 			[DebuggerNonUserCode()]
@@ -311,6 +998,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel96;
 		internal virtual Panel Panel96
 		{
 			[DebuggerNonUserCode()]
@@ -325,6 +1013,7 @@ namespace peltara
 				_Panel96 = value;
 			}
 		}
+		private Label _Label342;
 		private Label Label342
 		{
 			[DebuggerNonUserCode()]
@@ -340,6 +1029,7 @@ namespace peltara
 				_Label342 = value;
 			}
 		}
+		private Label _Label343;
 		private Label Label343
 		{
 			[DebuggerNonUserCode()]
@@ -356,6 +1046,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown199;
 		private NumericUpDown NumericUpDown199
 		{
 			[DebuggerNonUserCode()]
@@ -381,6 +1072,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown200;
 		private NumericUpDown NumericUpDown200
 		{
 			[DebuggerNonUserCode()]
@@ -406,6 +1098,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel97;
 		internal virtual Panel Panel97
 		{
 			[DebuggerNonUserCode()]
@@ -420,6 +1113,7 @@ namespace peltara
 				_Panel97 = value;
 			}
 		}
+		private Label _Label344;
 		private Label Label344
 		{
 			[DebuggerNonUserCode()]
@@ -435,6 +1129,7 @@ namespace peltara
 				_Label344 = value;
 			}
 		}
+		private Label _Label345;
 		private Label Label345
 		{
 			[DebuggerNonUserCode()]
@@ -451,6 +1146,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown201;
 		private NumericUpDown NumericUpDown201
 		{
 			[DebuggerNonUserCode()]
@@ -476,6 +1172,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown202;
 		private NumericUpDown NumericUpDown202
 		{
 			[DebuggerNonUserCode()]
@@ -501,6 +1198,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel98;
 		internal virtual Panel Panel98
 		{
 			[DebuggerNonUserCode()]
@@ -515,6 +1213,7 @@ namespace peltara
 				_Panel98 = value;
 			}
 		}
+		private Label _Label346;
 		private Label Label346
 		{
 			[DebuggerNonUserCode()]
@@ -530,6 +1229,7 @@ namespace peltara
 				_Label346 = value;
 			}
 		}
+		private Label _Label347;
 		private Label Label347
 		{
 			[DebuggerNonUserCode()]
@@ -546,6 +1246,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown203;
 		private NumericUpDown NumericUpDown203
 		{
 			[DebuggerNonUserCode()]
@@ -571,6 +1272,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown204;
 		private NumericUpDown NumericUpDown204
 		{
 			[DebuggerNonUserCode()]
@@ -596,6 +1298,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel99;
 		internal virtual Panel Panel99
 		{
 			[DebuggerNonUserCode()]
@@ -610,6 +1313,7 @@ namespace peltara
 				_Panel99 = value;
 			}
 		}
+		private Label _Label348;
 		private Label Label348
 		{
 			[DebuggerNonUserCode()]
@@ -625,6 +1329,7 @@ namespace peltara
 				_Label348 = value;
 			}
 		}
+		private Label _Label349;
 		private Label Label349
 		{
 			[DebuggerNonUserCode()]
@@ -640,6 +1345,7 @@ namespace peltara
 				_Label349 = value;
 			}
 		}
+		private Label _Label350;
 		private Label Label350
 		{
 			[DebuggerNonUserCode()]
@@ -655,6 +1361,7 @@ namespace peltara
 				_Label350 = value;
 			}
 		}
+		private Label _Label351;
 		private Label Label351
 		{
 			[DebuggerNonUserCode()]
@@ -671,6 +1378,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel100;
 		internal virtual Panel Panel100
 		{
 			[DebuggerNonUserCode()]
@@ -685,6 +1393,7 @@ namespace peltara
 				_Panel100 = value;
 			}
 		}
+		private Label _Label352;
 		private Label Label352
 		{
 			[DebuggerNonUserCode()]
@@ -700,6 +1409,7 @@ namespace peltara
 				_Label352 = value;
 			}
 		}
+		private Label _Label353;
 		private Label Label353
 		{
 			[DebuggerNonUserCode()]
@@ -716,6 +1426,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown205;
 		private NumericUpDown NumericUpDown205
 		{
 			[DebuggerNonUserCode()]
@@ -741,6 +1452,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown206;
 		private NumericUpDown NumericUpDown206
 		{
 			[DebuggerNonUserCode()]
@@ -766,6 +1478,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel101;
 		internal virtual Panel Panel101
 		{
 			[DebuggerNonUserCode()]
@@ -780,6 +1493,7 @@ namespace peltara
 				_Panel101 = value;
 			}
 		}
+		private Label _Label354;
 		private Label Label354
 		{
 			[DebuggerNonUserCode()]
@@ -795,6 +1509,7 @@ namespace peltara
 				_Label354 = value;
 			}
 		}
+		private Label _Label355;
 		private Label Label355
 		{
 			[DebuggerNonUserCode()]
@@ -811,6 +1526,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown207;
 		private NumericUpDown NumericUpDown207
 		{
 			[DebuggerNonUserCode()]
@@ -836,6 +1552,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown208;
 		private NumericUpDown NumericUpDown208
 		{
 			[DebuggerNonUserCode()]
@@ -860,6 +1577,7 @@ namespace peltara
 				}
 			}
 		}
+		private Label _Label356;
 		private Label Label356
 		{
 			[DebuggerNonUserCode()]
@@ -876,6 +1594,7 @@ namespace peltara
 			}
 		}
 
+		private Panel _Panel102;
 		internal virtual Panel Panel102
 		{
 			[DebuggerNonUserCode()]
@@ -890,6 +1609,7 @@ namespace peltara
 				_Panel102 = value;
 			}
 		}
+		private Label _Label357;
 		private Label Label357
 		{
 			[DebuggerNonUserCode()]
@@ -905,6 +1625,7 @@ namespace peltara
 				_Label357 = value;
 			}
 		}
+		private Label _Label358;
 		private Label Label358
 		{
 			[DebuggerNonUserCode()]
@@ -921,6 +1642,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown209;
 		private NumericUpDown NumericUpDown209
 		{
 			[DebuggerNonUserCode()]
@@ -946,6 +1668,7 @@ namespace peltara
 			}
 		}
 
+		private NumericUpDown _NumericUpDown210;
 		private NumericUpDown NumericUpDown210
 		{
 			[DebuggerNonUserCode()]
@@ -971,6 +1694,7 @@ namespace peltara
 			}
 		}
 
+		private PictureBox _PictureBox88;
 		internal virtual PictureBox PictureBox88
 		{
 			[DebuggerNonUserCode()]
@@ -985,6 +1709,7 @@ namespace peltara
 				_PictureBox88 = value;
 			}
 		}
+		private PictureBox _PictureBox89;
 		internal virtual PictureBox PictureBox89
 		{
 			[DebuggerNonUserCode()]
@@ -999,6 +1724,7 @@ namespace peltara
 				_PictureBox89 = value;
 			}
 		}
+		private PictureBox _PictureBox90;
 		internal virtual PictureBox PictureBox90
 		{
 			[DebuggerNonUserCode()]
@@ -1013,6 +1739,7 @@ namespace peltara
 				_PictureBox90 = value;
 			}
 		}
+		private Label _Label359;
 		private Label Label359
 		{
 			[DebuggerNonUserCode()]
@@ -1028,6 +1755,7 @@ namespace peltara
 				_Label359 = value;
 			}
 		}
+		private Label _Label360;
 		private Label Label360
 		{
 			[DebuggerNonUserCode()]
@@ -1043,6 +1771,7 @@ namespace peltara
 				_Label360 = value;
 			}
 		}
+		private Label _Label361;
 		private Label Label361
 		{
 			[DebuggerNonUserCode()]
@@ -1058,6 +1787,7 @@ namespace peltara
 				_Label361 = value;
 			}
 		}
+		private Label _Label362;
 		private Label Label362
 		{
 			[DebuggerNonUserCode()]
@@ -1073,6 +1803,7 @@ namespace peltara
 				_Label362 = value;
 			}
 		}
+		private Label _Label363;
 		private Label Label363
 		{
 			[DebuggerNonUserCode()]
@@ -1088,6 +1819,7 @@ namespace peltara
 				_Label363 = value;
 			}
 		}
+		private Label _Label364;
 		private Label Label364
 		{
 			[DebuggerNonUserCode()]
@@ -1103,6 +1835,7 @@ namespace peltara
 				_Label364 = value;
 			}
 		}
+		private Label _Label365;
 		private Label Label365
 		{
 			[DebuggerNonUserCode()]
@@ -1118,6 +1851,7 @@ namespace peltara
 				_Label365 = value;
 			}
 		}
+		private Label _Label366;
 		private Label Label366
 		{
 			[DebuggerNonUserCode()]
@@ -1133,6 +1867,7 @@ namespace peltara
 				_Label366 = value;
 			}
 		}
+		private Label _Label367;
 		private Label Label367
 		{
 			[DebuggerNonUserCode()]
@@ -1148,6 +1883,7 @@ namespace peltara
 				_Label367 = value;
 			}
 		}
+		private Label _Label368;
 		private Label Label368
 		{
 			[DebuggerNonUserCode()]
@@ -1163,6 +1899,7 @@ namespace peltara
 				_Label368 = value;
 			}
 		}
+		private Label _Label369;
 		private Label Label369
 		{
 			[DebuggerNonUserCode()]
@@ -1179,6 +1916,7 @@ namespace peltara
 			}
 		}
 
+		private PictureBox _PictureBox91;
 		internal virtual PictureBox PictureBox91
 		{
 			[DebuggerNonUserCode()]

@@ -10,6 +10,7 @@ namespace peltara;
 
 public partial class Form1 : Form
 {
+    private NumericUpDown _NumericUpDown226;
     private NumericUpDown NumericUpDown226
     {
         [DebuggerNonUserCode]
@@ -62,6 +63,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown227;
     private NumericUpDown NumericUpDown227
     {
         [DebuggerNonUserCode]
@@ -87,6 +89,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown228;
     private NumericUpDown NumericUpDown228
     {
         [DebuggerNonUserCode]
@@ -139,6 +142,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown229;
     private NumericUpDown NumericUpDown229
     {
         [DebuggerNonUserCode]
@@ -164,6 +168,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown230;
     private NumericUpDown NumericUpDown230
     {
         [DebuggerNonUserCode]
@@ -216,6 +221,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown231;
     private NumericUpDown NumericUpDown231
     {
         [DebuggerNonUserCode]
@@ -241,6 +247,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown232;
     private NumericUpDown NumericUpDown232
     {
         [DebuggerNonUserCode]
@@ -293,6 +300,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown233;
     private NumericUpDown NumericUpDown233
     {
         [DebuggerNonUserCode]
@@ -318,6 +326,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown234;
     private NumericUpDown NumericUpDown234
     {
         [DebuggerNonUserCode]
@@ -415,6 +424,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown235;
     private NumericUpDown NumericUpDown235
     {
         [DebuggerNonUserCode]
@@ -440,6 +450,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown236;
     private NumericUpDown NumericUpDown236
     {
         [DebuggerNonUserCode]
@@ -492,6 +503,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown237;
     private NumericUpDown NumericUpDown237
     {
         [DebuggerNonUserCode]
@@ -517,6 +529,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown238;
     private NumericUpDown NumericUpDown238
     {
         [DebuggerNonUserCode]
@@ -578,6 +591,7 @@ public partial class Form1 : Form
         set;
     }
 
+    private NumericUpDown _NumericUpDown239;
     private NumericUpDown NumericUpDown239
     {
         [DebuggerNonUserCode]
@@ -603,6 +617,7 @@ public partial class Form1 : Form
         }
     }
 
+    private NumericUpDown _NumericUpDown240;
     private NumericUpDown NumericUpDown240
     {
         [DebuggerNonUserCode]

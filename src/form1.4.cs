@@ -6,7 +6,6 @@ namespace peltara
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 
-	[DesignerGenerated()]
 	public partial class Form1 : Form
 	{
 		private NumericUpDown _NumericUpDown259;

@@ -10,6 +10,7 @@ namespace peltara
 
     public partial class Form1 : Form
     {
+        private Panel _Panel38;
         internal virtual Panel Panel38
         {
             [DebuggerNonUserCode]
@@ -18,6 +19,7 @@ namespace peltara
             set { _Panel38 = value; }
         }
 
+        private Label _Label154;
         private Label Label154
         {
             [DebuggerNonUserCode]
@@ -26,6 +28,7 @@ namespace peltara
             set { _Label154 = value; }
         }
 
+        private Label _Label155;
         private Label Label155
         {
             [DebuggerNonUserCode]
@@ -34,6 +37,7 @@ namespace peltara
             set { _Label155 = value; }
         }
 
+        private NumericUpDown _NumericUpDown97;
         private NumericUpDown NumericUpDown97
         {
             [DebuggerNonUserCode]
@@ -54,6 +58,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown98;
         private NumericUpDown NumericUpDown98
         {
             [DebuggerNonUserCode]
@@ -74,6 +79,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel39;
         internal virtual Panel Panel39
         {
             [DebuggerNonUserCode]
@@ -82,6 +88,7 @@ namespace peltara
             set { _Panel39 = value; }
         }
 
+        private Label _Label156;
         private Label Label156
         {
             [DebuggerNonUserCode]
@@ -90,6 +97,7 @@ namespace peltara
             set { _Label156 = value; }
         }
 
+        private Label _Label157;
         private Label Label157
         {
             [DebuggerNonUserCode]
@@ -98,6 +106,7 @@ namespace peltara
             set { _Label157 = value; }
         }
 
+        private NumericUpDown _NumericUpDown99;
         private NumericUpDown NumericUpDown99
         {
             [DebuggerNonUserCode]
@@ -118,6 +127,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown100;
         private NumericUpDown NumericUpDown100
         {
             [DebuggerNonUserCode]
@@ -138,6 +148,7 @@ namespace peltara
             }
         }
 
+        private Label _Label158;
         private Label Label158
         {
             [DebuggerNonUserCode]
@@ -146,6 +157,7 @@ namespace peltara
             set { _Label158 = value; }
         }
 
+        private Label _Label159;
         private Label Label159
         {
             [DebuggerNonUserCode]
@@ -154,6 +166,7 @@ namespace peltara
             set { _Label159 = value; }
         }
 
+        private Label _Label160;
         private Label Label160
         {
             [DebuggerNonUserCode]
@@ -162,6 +175,7 @@ namespace peltara
             set { _Label160 = value; }
         }
 
+        private Label _Label161;
         private Label Label161
         {
             [DebuggerNonUserCode]
@@ -170,6 +184,7 @@ namespace peltara
             set { _Label161 = value; }
         }
 
+        private Panel _Panel40;
         internal virtual Panel Panel40
         {
             [DebuggerNonUserCode]
@@ -178,6 +193,7 @@ namespace peltara
             set { _Panel40 = value; }
         }
 
+        private Button _Button3;
         internal virtual Button Button3
         {
             [DebuggerNonUserCode]
@@ -198,6 +214,7 @@ namespace peltara
             }
         }
 
+        private Button _Button8;
         internal virtual Button Button8
         {
             [DebuggerNonUserCode]
@@ -218,6 +235,7 @@ namespace peltara
             }
         }
 
+        private PictureBox _PictureBox35;
         internal virtual PictureBox PictureBox35
         {
             [DebuggerNonUserCode]
@@ -238,6 +256,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel41;
         internal virtual Panel Panel41
         {
             [DebuggerNonUserCode]
@@ -246,6 +265,7 @@ namespace peltara
             set { _Panel41 = value; }
         }
 
+        private Label _Label162;
         private Label Label162
         {
             [DebuggerNonUserCode]
@@ -254,6 +274,7 @@ namespace peltara
             set { _Label162 = value; }
         }
 
+        private Label _Label163;
         private Label Label163
         {
             [DebuggerNonUserCode]
@@ -262,6 +283,7 @@ namespace peltara
             set { _Label163 = value; }
         }
 
+        private NumericUpDown _NumericUpDown101;
         private NumericUpDown NumericUpDown101
         {
             [DebuggerNonUserCode]
@@ -282,6 +304,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown102;
         private NumericUpDown NumericUpDown102
         {
             [DebuggerNonUserCode]
@@ -302,6 +325,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel42;
         internal virtual Panel Panel42
         {
             [DebuggerNonUserCode]
@@ -310,6 +334,7 @@ namespace peltara
             set { _Panel42 = value; }
         }
 
+        private Label _Label164;
         private Label Label164
         {
             [DebuggerNonUserCode]
@@ -318,6 +343,7 @@ namespace peltara
             set { _Label164 = value; }
         }
 
+        private Label _Label165;
         private Label Label165
         {
             [DebuggerNonUserCode]
@@ -326,6 +352,7 @@ namespace peltara
             set { _Label165 = value; }
         }
 
+        private NumericUpDown _NumericUpDown103;
         private NumericUpDown NumericUpDown103
         {
             [DebuggerNonUserCode]
@@ -346,6 +373,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown104;
         private NumericUpDown NumericUpDown104
         {
             [DebuggerNonUserCode]
@@ -366,6 +394,7 @@ namespace peltara
             }
         }
 
+        private Label _Label166;
         private Label Label166
         {
             [DebuggerNonUserCode]
@@ -374,6 +403,7 @@ namespace peltara
             set { _Label166 = value; }
         }
 
+        private Label _Label167;
         private Label Label167
         {
             [DebuggerNonUserCode]
@@ -382,6 +412,7 @@ namespace peltara
             set { _Label167 = value; }
         }
 
+        private Label _Label168;
         private Label Label168
         {
             [DebuggerNonUserCode]
@@ -390,6 +421,7 @@ namespace peltara
             set { _Label168 = value; }
         }
 
+        private Label _Label169;
         private Label Label169
         {
             [DebuggerNonUserCode]
@@ -398,6 +430,7 @@ namespace peltara
             set { _Label169 = value; }
         }
 
+        private PictureBox _PictureBox36;
         internal virtual PictureBox PictureBox36
         {
             [DebuggerNonUserCode]
@@ -418,6 +451,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel43;
         internal virtual Panel Panel43
         {
             [DebuggerNonUserCode]
@@ -426,6 +460,7 @@ namespace peltara
             set { _Panel43 = value; }
         }
 
+        private Label _Label170;
         private Label Label170
         {
             [DebuggerNonUserCode]
@@ -434,6 +469,7 @@ namespace peltara
             set { _Label170 = value; }
         }
 
+        private Label _Label171;
         private Label Label171
         {
             [DebuggerNonUserCode]
@@ -442,6 +478,7 @@ namespace peltara
             set { _Label171 = value; }
         }
 
+        private NumericUpDown _NumericUpDown105;
         private NumericUpDown NumericUpDown105
         {
             [DebuggerNonUserCode]
@@ -462,6 +499,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown106;
         private NumericUpDown NumericUpDown106
         {
             [DebuggerNonUserCode]
@@ -482,6 +520,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel44;
         internal virtual Panel Panel44
         {
             [DebuggerNonUserCode]
@@ -490,6 +529,7 @@ namespace peltara
             set { _Panel44 = value; }
         }
 
+        private Label _Label172;
         private Label Label172
         {
             [DebuggerNonUserCode]
@@ -498,6 +538,7 @@ namespace peltara
             set { _Label172 = value; }
         }
 
+        private Label _Label173;
         private Label Label173
         {
             [DebuggerNonUserCode]
@@ -506,6 +547,7 @@ namespace peltara
             set { _Label173 = value; }
         }
 
+        private NumericUpDown _NumericUpDown107;
         private NumericUpDown NumericUpDown107
         {
             [DebuggerNonUserCode]
@@ -526,6 +568,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown108;
         private NumericUpDown NumericUpDown108
         {
             [DebuggerNonUserCode]
@@ -546,6 +589,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel45;
         internal virtual Panel Panel45
         {
             [DebuggerNonUserCode]
@@ -554,6 +598,7 @@ namespace peltara
             set { _Panel45 = value; }
         }
 
+        private Label _Label174;
         private Label Label174
         {
             [DebuggerNonUserCode]
@@ -562,6 +607,7 @@ namespace peltara
             set { _Label174 = value; }
         }
 
+        private Label _Label175;
         private Label Label175
         {
             [DebuggerNonUserCode]
@@ -570,6 +616,7 @@ namespace peltara
             set { _Label175 = value; }
         }
 
+        private NumericUpDown _NumericUpDown109;
         private NumericUpDown NumericUpDown109
         {
             [DebuggerNonUserCode]
@@ -590,6 +637,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown110;
         private NumericUpDown NumericUpDown110
         {
             [DebuggerNonUserCode]
@@ -610,6 +658,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel46;
         internal virtual Panel Panel46
         {
             [DebuggerNonUserCode]
@@ -618,6 +667,7 @@ namespace peltara
             set { _Panel46 = value; }
         }
 
+        private Label _Label176;
         private Label Label176
         {
             [DebuggerNonUserCode]
@@ -626,6 +676,7 @@ namespace peltara
             set { _Label176 = value; }
         }
 
+        private Label _Label177;
         private Label Label177
         {
             [DebuggerNonUserCode]
@@ -634,6 +685,7 @@ namespace peltara
             set { _Label177 = value; }
         }
 
+        private NumericUpDown _NumericUpDown111;
         private NumericUpDown NumericUpDown111
         {
             [DebuggerNonUserCode]
@@ -654,6 +706,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown112;
         private NumericUpDown NumericUpDown112
         {
             [DebuggerNonUserCode]
@@ -674,6 +727,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel47;
         internal virtual Panel Panel47
         {
             [DebuggerNonUserCode]
@@ -682,6 +736,7 @@ namespace peltara
             set { _Panel47 = value; }
         }
 
+        private Label _Label178;
         private Label Label178
         {
             [DebuggerNonUserCode]
@@ -690,6 +745,7 @@ namespace peltara
             set { _Label178 = value; }
         }
 
+        private Label _Label179;
         private Label Label179
         {
             [DebuggerNonUserCode]
@@ -698,6 +754,7 @@ namespace peltara
             set { _Label179 = value; }
         }
 
+        private NumericUpDown _NumericUpDown113;
         private NumericUpDown NumericUpDown113
         {
             [DebuggerNonUserCode]
@@ -718,6 +775,7 @@ namespace peltara
             }
         }
 
+        private NumericUpDown _NumericUpDown114;
         private NumericUpDown NumericUpDown114
         {
             [DebuggerNonUserCode]
@@ -738,6 +796,7 @@ namespace peltara
             }
         }
 
+        private Panel _Panel48;
         internal virtual Panel Panel48
         {
             [DebuggerNonUserCode]
@@ -746,6 +805,7 @@ namespace peltara
             set { _Panel48 = value; }
         }
 
+        private Label _Label180;
         private Label Label180
         {
             [DebuggerNonUserCode]
@@ -754,6 +814,7 @@ namespace peltara
             set { _Label180 = value; }
         }
 
+        private Label _Label181;
         private Label Label181
         {
             [DebuggerNonUserCode]
@@ -762,6 +823,7 @@ namespace peltara
             set { _Label181 = value; }
         }
 
+        private Label _Label182;
         private Label Label182
         {
             [DebuggerNonUserCode]
@@ -770,6 +832,7 @@ namespace peltara
             set { _Label182 = value; }
         }
 
+        private Label _Label183;
         private Label Label183
         {
             [DebuggerNonUserCode]
@@ -778,6 +841,7 @@ namespace peltara
             set { _Label183 = value; }
         }
 
+        private Panel _Panel49;
         internal virtual Panel Panel49
         {
             [DebuggerNonUserCode]
