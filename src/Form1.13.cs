@@ -243,21 +243,7 @@ namespace peltara
 
         private void NumericUpDown307_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown307.Value + NumericUpDown308.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown307.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label546.Text = Convert.ToString(sMatches) + " 戦";
-            Label547.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown308_ValueChanged(sender, e);
         }
 
         private void NumericUpDown309_ValueChanged(object sender, System.EventArgs e)
@@ -281,21 +267,7 @@ namespace peltara
 
         private void NumericUpDown310_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown309.Value + NumericUpDown310.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown309.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label548.Text = Convert.ToString(sMatches) + " 戦";
-            Label549.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown309_ValueChanged(sender, e);
         }
 
         private void NumericUpDown313_ValueChanged(object sender, System.EventArgs e)
@@ -319,21 +291,7 @@ namespace peltara
 
         private void NumericUpDown314_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown313.Value + NumericUpDown314.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown313.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label556.Text = Convert.ToString(sMatches) + " 戦";
-            Label557.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown313_ValueChanged(sender, e);
         }
 
         private void NumericUpDown315_ValueChanged(object sender, System.EventArgs e)
@@ -357,21 +315,7 @@ namespace peltara
 
         private void NumericUpDown316_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown315.Value + NumericUpDown316.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown315.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label562.Text = Convert.ToString(sMatches) + " 戦";
-            Label563.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown315_ValueChanged(sender, e);
         }
 
         private void NumericUpDown317_ValueChanged(object sender, System.EventArgs e)
@@ -395,21 +339,7 @@ namespace peltara
 
         private void NumericUpDown318_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown317.Value + NumericUpDown318.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown317.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label564.Text = Convert.ToString(sMatches) + " 戦";
-            Label565.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown317_ValueChanged(sender, e);
         }
 
         private void NumericUpDown319_ValueChanged(object sender, System.EventArgs e)
@@ -433,21 +363,7 @@ namespace peltara
 
         private void NumericUpDown320_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown319.Value + NumericUpDown320.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown319.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label566.Text = Convert.ToString(sMatches) + " 戦";
-            Label567.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown319_ValueChanged(sender, e);
         }
 
         private void NumericUpDown321_ValueChanged(object sender, System.EventArgs e)
@@ -471,21 +387,7 @@ namespace peltara
 
         private void NumericUpDown322_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown321.Value + NumericUpDown322.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown321.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label568.Text = Convert.ToString(sMatches) + " 戦";
-            Label569.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown321_ValueChanged(sender, e);
         }
 
         private void NumericUpDown323_ValueChanged(object sender, System.EventArgs e)
@@ -509,21 +411,7 @@ namespace peltara
 
         private void NumericUpDown324_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown323.Value + NumericUpDown324.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown323.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label570.Text = Convert.ToString(sMatches) + " 戦";
-            Label571.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown323_ValueChanged(sender, e);
         }
 
         private void NumericUpDown325_ValueChanged(object sender, System.EventArgs e)
@@ -547,21 +435,7 @@ namespace peltara
 
         private void NumericUpDown326_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown325.Value + NumericUpDown326.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown325.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label576.Text = Convert.ToString(sMatches) + " 戦";
-            Label577.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown325_ValueChanged(sender, e);
         }
 
         private void NumericUpDown327_ValueChanged(object sender, System.EventArgs e)
@@ -585,21 +459,7 @@ namespace peltara
 
         private void NumericUpDown328_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown327.Value + NumericUpDown328.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown327.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label578.Text = Convert.ToString(sMatches) + " 戦";
-            Label579.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown327_ValueChanged(sender, e);
         }
 
         private void NumericUpDown329_ValueChanged(object sender, System.EventArgs e)
@@ -623,21 +483,7 @@ namespace peltara
 
         private void NumericUpDown330_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal sRate;
-            decimal sMatches = NumericUpDown329.Value + NumericUpDown330.Value;
-
-            if (sMatches != 0m)
-            {
-                sRate = Math.Floor(NumericUpDown329.Value / sMatches * 10000m);
-                sRate /= 100m;
-            }
-            else
-                sRate = 0m;
-
-            Label581.Text = Convert.ToString(sMatches) + " 戦";
-            Label582.Text = Convert.ToString(sRate) + " %";
-
-            GCount10();
+            NumericUpDown329_ValueChanged(sender, e);
         }
 
         private void Button22_Click(object sender, System.EventArgs e)

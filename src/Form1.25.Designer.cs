@@ -698,19 +698,7 @@ namespace peltara
 
         private void NumericUpDown290_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown289.Value + NumericUpDown290.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown289.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label510.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label511.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown289_ValueChanged(sender, e);
         }
 
         private void NumericUpDown271_ValueChanged(object sender, EventArgs e)
@@ -732,19 +720,7 @@ namespace peltara
 
         private void NumericUpDown272_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown271.Value + NumericUpDown272.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown271.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label484.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label485.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown271_ValueChanged(sender, e);
         }
 
         private void NumericUpDown273_ValueChanged(object sender, EventArgs e)
@@ -766,19 +742,7 @@ namespace peltara
 
         private void NumericUpDown274_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown273.Value + NumericUpDown274.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown273.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label486.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label487.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown273_ValueChanged(sender, e);
         }
 
         private void NumericUpDown275_ValueChanged(object sender, EventArgs e)
@@ -800,19 +764,7 @@ namespace peltara
 
         private void NumericUpDown276_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown275.Value + NumericUpDown276.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown275.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label488.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label489.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown275_ValueChanged(sender, e);
         }
 
         private void NumericUpDown277_ValueChanged(object sender, EventArgs e)
@@ -834,19 +786,7 @@ namespace peltara
 
         private void NumericUpDown278_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown277.Value + NumericUpDown278.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown277.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label490.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label491.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown277_ValueChanged(sender, e);
         }
 
         private void NumericUpDown279_ValueChanged(object sender, EventArgs e)
@@ -868,19 +808,7 @@ namespace peltara
 
         private void NumericUpDown280_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown279.Value + NumericUpDown280.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown279.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label492.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label493.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown279_ValueChanged(sender, e);
         }
 
         private void NumericUpDown281_ValueChanged(object sender, EventArgs e)
@@ -902,19 +830,7 @@ namespace peltara
 
         private void NumericUpDown282_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown281.Value + NumericUpDown282.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown281.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label498.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label499.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown281_ValueChanged(sender, e);
         }
 
         private void NumericUpDown283_ValueChanged(object sender, EventArgs e)
@@ -936,19 +852,7 @@ namespace peltara
 
         private void NumericUpDown284_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown283.Value + NumericUpDown284.Value;
-            decimal num2;
-            if (num != 0m)
-            {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown283.Value / num, 10000m)), 100m));
-            }
-            else
-            {
-                num2 = default(decimal);
-            }
-            Label500.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label501.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
-            GCount9();
+            NumericUpDown283_ValueChanged(sender, e);
         }
 
         private void Button20_Click(object sender, EventArgs e)
