@@ -11,8 +11,8 @@ namespace peltara {
         }
 
         private System.Windows.Forms.Control Place(System.Windows.Forms.TabPage page, int column, int row, System.Windows.Forms.Control control) {
-            control.Location = new System.Drawing.Point(10 + column * 105, 10 + row * 26);
-            control.Size = new System.Drawing.Size(100, 24);
+            control.Location = new System.Drawing.Point(10 + column * 105, 10 + row * 26 + (control is System.Windows.Forms.Button ? (row - 10) * 8 : 0));
+            control.Size = new System.Drawing.Size(100, control is System.Windows.Forms.Button ? 30 : 24);
             page.Controls.Add(control);
             return control;
         }
