@@ -13,6 +13,7 @@ using System.Windows.Forms;
 
             if (System.IO.File.Exists(File)) {
                 Microsoft.VisualBasic.FileSystem.FileOpen(FileNum, File, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
+                try {
 
                 while (Microsoft.VisualBasic.FileSystem.EOF(FileNum) == false) {
                     NumericUpDown temp;
@@ -1371,7 +1372,9 @@ using System.Windows.Forms;
                         temp.Value = t;
                     }
                 }
+                } finally {
                 Microsoft.VisualBasic.FileSystem.FileClose(new int[] {FileNum});
+                }
                 MessageBox.Show("戦歴を読み込みました。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 

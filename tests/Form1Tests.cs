@@ -146,6 +146,11 @@ namespace peltara.Tests {
                 Assert.Equal("確認", Click(Get<Button>(form, "Button35")));
                 Assert.Equal(record, counts.Select(c => c.Value));
                 Assert.Equal(saved, labels.Select(l => l.Text));
+                // a cut-off file stops the load, and leaves the file free to save and load again
+                File.WriteAllText("senreki.dat", "1,2");
+                Assert.ThrowsAny<Exception>(() => Click(Get<Button>(form, "Button35")));
+                Assert.Equal("確認", Click(Get<Button>(form, "Button34")));
+                Assert.Equal("確認", Click(Get<Button>(form, "Button35")));
             } finally {
                 Environment.CurrentDirectory = before;
                 Directory.Delete(folder, true);
