@@ -52,7 +52,7 @@ namespace peltara
             }
         }
 
-        public int GCount5() // 一つ目
+        public int GCount5()
         {
             int GCount5 = default;
             decimal win, lose, per, tgame;
@@ -90,7 +90,7 @@ namespace peltara
             return GCount5;
         }
 
-        private void NumericUpDown177_ValueChanged(object sender, System.EventArgs e) // 二つ目
+        private void NumericUpDown177_ValueChanged(object sender, System.EventArgs e)
         {
             decimal per, tgame;
             tgame = NumericUpDown177.Value + NumericUpDown178.Value;
@@ -111,7 +111,7 @@ namespace peltara
             GCount5();
         }
 
-        private void NumericUpDown178_ValueChanged(object sender, System.EventArgs e) // 三つ目
+        private void NumericUpDown178_ValueChanged(object sender, System.EventArgs e)
         {
             decimal per, tgame;
             tgame = NumericUpDown177.Value + NumericUpDown178.Value;
