@@ -7,19 +7,19 @@ namespace peltara {
             decimal lose;
             decimal total;
             decimal rate;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown417.Value, NumericUpDown407.Value), NumericUpDown413.Value), NumericUpDown411.Value), NumericUpDown405.Value), NumericUpDown419.Value), NumericUpDown415.Value), NumericUpDown409.Value), NumericUpDown403.Value), NumericUpDown399.Value), NumericUpDown397.Value), NumericUpDown395.Value), NumericUpDown391.Value), NumericUpDown393.Value), NumericUpDown401.Value);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown418.Value, NumericUpDown408.Value), NumericUpDown414.Value), NumericUpDown412.Value), NumericUpDown406.Value), NumericUpDown420.Value), NumericUpDown416.Value), NumericUpDown410.Value), NumericUpDown404.Value), NumericUpDown400.Value), NumericUpDown398.Value), NumericUpDown396.Value), NumericUpDown392.Value), NumericUpDown394.Value), NumericUpDown402.Value);
-            total = decimal.Add(win, lose);
+            win = NumericUpDown417.Value + NumericUpDown407.Value + NumericUpDown413.Value + NumericUpDown411.Value + NumericUpDown405.Value + NumericUpDown419.Value + NumericUpDown415.Value + NumericUpDown409.Value + NumericUpDown403.Value + NumericUpDown399.Value + NumericUpDown397.Value + NumericUpDown395.Value + NumericUpDown391.Value + NumericUpDown393.Value + NumericUpDown401.Value;
+            lose = NumericUpDown418.Value + NumericUpDown408.Value + NumericUpDown414.Value + NumericUpDown412.Value + NumericUpDown406.Value + NumericUpDown420.Value + NumericUpDown416.Value + NumericUpDown410.Value + NumericUpDown404.Value + NumericUpDown400.Value + NumericUpDown398.Value + NumericUpDown396.Value + NumericUpDown392.Value + NumericUpDown394.Value + NumericUpDown402.Value;
+            total = win + lose;
             peltara.My.MySettingsProperty.Settings.total_win13 = win;
             peltara.My.MySettingsProperty.Settings.total_lose13 = lose;
             Label726.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
             Label719.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(win) + " 勝";
             Label718.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(lose) + " 敗";
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(win, total), new decimal(10000L));
+                rate = win / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
                 Label720.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             }
             else
@@ -33,16 +33,16 @@ namespace peltara {
         private void NumericUpDown417_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown417.Value, NumericUpDown418.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown417.Value + NumericUpDown418.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown417.Value, total), new decimal(10000L));
+                rate = NumericUpDown417.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label746.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -53,16 +53,16 @@ namespace peltara {
         private void NumericUpDown418_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown417.Value, NumericUpDown418.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown417.Value + NumericUpDown418.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown417.Value, total), new decimal(10000L));
+                rate = NumericUpDown417.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label746.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -73,16 +73,16 @@ namespace peltara {
         private void NumericUpDown407_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown407.Value, NumericUpDown408.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown407.Value + NumericUpDown408.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown407.Value, total), new decimal(10000L));
+                rate = NumericUpDown407.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label732.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -93,16 +93,16 @@ namespace peltara {
         private void NumericUpDown408_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown407.Value, NumericUpDown408.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown407.Value + NumericUpDown408.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown407.Value, total), new decimal(10000L));
+                rate = NumericUpDown407.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label732.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -113,16 +113,16 @@ namespace peltara {
         private void NumericUpDown413_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown413.Value, NumericUpDown414.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown413.Value + NumericUpDown414.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown413.Value, total), new decimal(10000L));
+                rate = NumericUpDown413.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label738.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -133,16 +133,16 @@ namespace peltara {
         private void NumericUpDown414_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown413.Value, NumericUpDown414.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown413.Value + NumericUpDown414.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown413.Value, total), new decimal(10000L));
+                rate = NumericUpDown413.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label738.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -153,16 +153,16 @@ namespace peltara {
         private void NumericUpDown411_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown411.Value, NumericUpDown412.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown411.Value + NumericUpDown412.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown411.Value, total), new decimal(10000L));
+                rate = NumericUpDown411.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label736.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -173,16 +173,16 @@ namespace peltara {
         private void NumericUpDown412_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown411.Value, NumericUpDown412.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown411.Value + NumericUpDown412.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown411.Value, total), new decimal(10000L));
+                rate = NumericUpDown411.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label736.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -193,16 +193,16 @@ namespace peltara {
         private void NumericUpDown405_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown405.Value, NumericUpDown406.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown405.Value + NumericUpDown406.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown405.Value, total), new decimal(10000L));
+                rate = NumericUpDown405.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label730.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -213,16 +213,16 @@ namespace peltara {
         private void NumericUpDown406_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown405.Value, NumericUpDown406.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown405.Value + NumericUpDown406.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown405.Value, total), new decimal(10000L));
+                rate = NumericUpDown405.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label730.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -233,16 +233,16 @@ namespace peltara {
         private void NumericUpDown419_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown419.Value, NumericUpDown420.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown419.Value + NumericUpDown420.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown419.Value, total), new decimal(10000L));
+                rate = NumericUpDown419.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label749.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -253,16 +253,16 @@ namespace peltara {
         private void NumericUpDown420_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown419.Value, NumericUpDown420.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown419.Value + NumericUpDown420.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown419.Value, total), new decimal(10000L));
+                rate = NumericUpDown419.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label749.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -273,16 +273,16 @@ namespace peltara {
         private void NumericUpDown415_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown415.Value, NumericUpDown416.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown415.Value + NumericUpDown416.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown415.Value, total), new decimal(10000L));
+                rate = NumericUpDown415.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label744.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -293,16 +293,16 @@ namespace peltara {
         private void NumericUpDown416_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown415.Value, NumericUpDown416.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown415.Value + NumericUpDown416.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown415.Value, total), new decimal(10000L));
+                rate = NumericUpDown415.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label744.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -313,16 +313,16 @@ namespace peltara {
         private void NumericUpDown409_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown409.Value, NumericUpDown410.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown409.Value + NumericUpDown410.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown409.Value, total), new decimal(10000L));
+                rate = NumericUpDown409.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label734.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -333,16 +333,16 @@ namespace peltara {
         private void NumericUpDown410_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown409.Value, NumericUpDown410.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown409.Value + NumericUpDown410.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown409.Value, total), new decimal(10000L));
+                rate = NumericUpDown409.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label734.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -353,16 +353,16 @@ namespace peltara {
         private void NumericUpDown403_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown403.Value, NumericUpDown404.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown403.Value + NumericUpDown404.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown403.Value, total), new decimal(10000L));
+                rate = NumericUpDown403.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label724.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -373,16 +373,16 @@ namespace peltara {
         private void NumericUpDown404_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown403.Value, NumericUpDown404.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown403.Value + NumericUpDown404.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown403.Value, total), new decimal(10000L));
+                rate = NumericUpDown403.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label724.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -393,16 +393,16 @@ namespace peltara {
         private void NumericUpDown399_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown399.Value, NumericUpDown400.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown399.Value + NumericUpDown400.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown399.Value, total), new decimal(10000L));
+                rate = NumericUpDown399.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label716.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -413,16 +413,16 @@ namespace peltara {
         private void NumericUpDown400_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown399.Value, NumericUpDown400.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown399.Value + NumericUpDown400.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown399.Value, total), new decimal(10000L));
+                rate = NumericUpDown399.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label716.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -433,16 +433,16 @@ namespace peltara {
         private void NumericUpDown397_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown397.Value, NumericUpDown398.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown397.Value + NumericUpDown398.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown397.Value, total), new decimal(10000L));
+                rate = NumericUpDown397.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label714.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -453,16 +453,16 @@ namespace peltara {
         private void NumericUpDown398_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown397.Value, NumericUpDown398.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown397.Value + NumericUpDown398.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown397.Value, total), new decimal(10000L));
+                rate = NumericUpDown397.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label714.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -473,16 +473,16 @@ namespace peltara {
         private void NumericUpDown395_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown395.Value, NumericUpDown396.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown395.Value + NumericUpDown396.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown395.Value, total), new decimal(10000L));
+                rate = NumericUpDown395.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label712.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -493,16 +493,16 @@ namespace peltara {
         private void NumericUpDown396_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown395.Value, NumericUpDown396.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown395.Value + NumericUpDown396.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown395.Value, total), new decimal(10000L));
+                rate = NumericUpDown395.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label712.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -513,16 +513,16 @@ namespace peltara {
         private void NumericUpDown391_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown391.Value, NumericUpDown392.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown391.Value + NumericUpDown392.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown391.Value, total), new decimal(10000L));
+                rate = NumericUpDown391.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label708.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -533,16 +533,16 @@ namespace peltara {
         private void NumericUpDown392_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown391.Value, NumericUpDown392.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown391.Value + NumericUpDown392.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown391.Value, total), new decimal(10000L));
+                rate = NumericUpDown391.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label708.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -553,16 +553,16 @@ namespace peltara {
         private void NumericUpDown393_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown393.Value, NumericUpDown394.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown393.Value + NumericUpDown394.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown393.Value, total), new decimal(10000L));
+                rate = NumericUpDown393.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label710.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -573,16 +573,16 @@ namespace peltara {
         private void NumericUpDown394_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown393.Value, NumericUpDown394.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown393.Value + NumericUpDown394.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown393.Value, total), new decimal(10000L));
+                rate = NumericUpDown393.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label710.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -593,16 +593,16 @@ namespace peltara {
         private void NumericUpDown401_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown401.Value, NumericUpDown402.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown401.Value + NumericUpDown402.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown401.Value, total), new decimal(10000L));
+                rate = NumericUpDown401.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label722.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -613,16 +613,16 @@ namespace peltara {
         private void NumericUpDown402_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown401.Value, NumericUpDown402.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown401.Value + NumericUpDown402.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown401.Value, total), new decimal(10000L));
+                rate = NumericUpDown401.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label722.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -634,42 +634,42 @@ namespace peltara {
         {
             if (global::System.Windows.Forms.MessageBox.Show("データをリセットしますか？", "選択", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::System.Windows.Forms.MessageBoxIcon.Question) == global::System.Windows.Forms.DialogResult.Yes)
             {
-                NumericUpDown417.Value = decimal.Zero;
-                NumericUpDown418.Value = decimal.Zero;
-                NumericUpDown407.Value = decimal.Zero;
-                NumericUpDown408.Value = decimal.Zero;
-                NumericUpDown413.Value = decimal.Zero;
-                NumericUpDown414.Value = decimal.Zero;
-                NumericUpDown411.Value = decimal.Zero;
-                NumericUpDown412.Value = decimal.Zero;
-                NumericUpDown405.Value = decimal.Zero;
-                NumericUpDown406.Value = decimal.Zero;
-                NumericUpDown419.Value = decimal.Zero;
-                NumericUpDown420.Value = decimal.Zero;
-                NumericUpDown415.Value = decimal.Zero;
-                NumericUpDown416.Value = decimal.Zero;
-                NumericUpDown409.Value = decimal.Zero;
-                NumericUpDown410.Value = decimal.Zero;
-                NumericUpDown403.Value = decimal.Zero;
-                NumericUpDown404.Value = decimal.Zero;
-                NumericUpDown399.Value = decimal.Zero;
-                NumericUpDown400.Value = decimal.Zero;
-                NumericUpDown397.Value = decimal.Zero;
-                NumericUpDown398.Value = decimal.Zero;
-                NumericUpDown395.Value = decimal.Zero;
-                NumericUpDown396.Value = decimal.Zero;
-                NumericUpDown391.Value = decimal.Zero;
-                NumericUpDown392.Value = decimal.Zero;
-                NumericUpDown393.Value = decimal.Zero;
-                NumericUpDown394.Value = decimal.Zero;
-                NumericUpDown401.Value = decimal.Zero;
-                NumericUpDown402.Value = decimal.Zero;
+                NumericUpDown417.Value = 0m;
+                NumericUpDown418.Value = 0m;
+                NumericUpDown407.Value = 0m;
+                NumericUpDown408.Value = 0m;
+                NumericUpDown413.Value = 0m;
+                NumericUpDown414.Value = 0m;
+                NumericUpDown411.Value = 0m;
+                NumericUpDown412.Value = 0m;
+                NumericUpDown405.Value = 0m;
+                NumericUpDown406.Value = 0m;
+                NumericUpDown419.Value = 0m;
+                NumericUpDown420.Value = 0m;
+                NumericUpDown415.Value = 0m;
+                NumericUpDown416.Value = 0m;
+                NumericUpDown409.Value = 0m;
+                NumericUpDown410.Value = 0m;
+                NumericUpDown403.Value = 0m;
+                NumericUpDown404.Value = 0m;
+                NumericUpDown399.Value = 0m;
+                NumericUpDown400.Value = 0m;
+                NumericUpDown397.Value = 0m;
+                NumericUpDown398.Value = 0m;
+                NumericUpDown395.Value = 0m;
+                NumericUpDown396.Value = 0m;
+                NumericUpDown391.Value = 0m;
+                NumericUpDown392.Value = 0m;
+                NumericUpDown393.Value = 0m;
+                NumericUpDown394.Value = 0m;
+                NumericUpDown401.Value = 0m;
+                NumericUpDown402.Value = 0m;
                 Label726.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " 戦";
                 Label719.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " 勝";
                 Label718.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " 敗";
                 Label720.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " %";
-                peltara.My.MySettingsProperty.Settings.total_win13 = decimal.Zero;
-                peltara.My.MySettingsProperty.Settings.total_lose13 = decimal.Zero;
+                peltara.My.MySettingsProperty.Settings.total_win13 = 0m;
+                peltara.My.MySettingsProperty.Settings.total_lose13 = 0m;
                 TotalCount();
             }
         }
@@ -681,19 +681,19 @@ namespace peltara {
             decimal lose;
             decimal total;
             decimal rate;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown447.Value, NumericUpDown437.Value), NumericUpDown443.Value), NumericUpDown441.Value), NumericUpDown435.Value), NumericUpDown449.Value), NumericUpDown445.Value), NumericUpDown439.Value), NumericUpDown433.Value), NumericUpDown429.Value), NumericUpDown427.Value), NumericUpDown425.Value), NumericUpDown421.Value), NumericUpDown423.Value), NumericUpDown431.Value);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown448.Value, NumericUpDown438.Value), NumericUpDown444.Value), NumericUpDown442.Value), NumericUpDown436.Value), NumericUpDown450.Value), NumericUpDown446.Value), NumericUpDown440.Value), NumericUpDown434.Value), NumericUpDown430.Value), NumericUpDown428.Value), NumericUpDown426.Value), NumericUpDown422.Value), NumericUpDown424.Value), NumericUpDown432.Value);
-            total = decimal.Add(win, lose);
+            win = NumericUpDown447.Value + NumericUpDown437.Value + NumericUpDown443.Value + NumericUpDown441.Value + NumericUpDown435.Value + NumericUpDown449.Value + NumericUpDown445.Value + NumericUpDown439.Value + NumericUpDown433.Value + NumericUpDown429.Value + NumericUpDown427.Value + NumericUpDown425.Value + NumericUpDown421.Value + NumericUpDown423.Value + NumericUpDown431.Value;
+            lose = NumericUpDown448.Value + NumericUpDown438.Value + NumericUpDown444.Value + NumericUpDown442.Value + NumericUpDown436.Value + NumericUpDown450.Value + NumericUpDown446.Value + NumericUpDown440.Value + NumericUpDown434.Value + NumericUpDown430.Value + NumericUpDown428.Value + NumericUpDown426.Value + NumericUpDown422.Value + NumericUpDown424.Value + NumericUpDown432.Value;
+            total = win + lose;
             peltara.My.MySettingsProperty.Settings.total_win14 = win;
             peltara.My.MySettingsProperty.Settings.total_lose14 = lose;
             Label782.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
             Label775.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(win) + " 勝";
             Label774.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(lose) + " 敗";
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(win, total), new decimal(10000L));
+                rate = win / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
                 Label776.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             }
             else
@@ -707,16 +707,16 @@ namespace peltara {
         private void NumericUpDown447_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown447.Value, NumericUpDown448.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown447.Value + NumericUpDown448.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown447.Value, total), new decimal(10000L));
+                rate = NumericUpDown447.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label802.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -727,16 +727,16 @@ namespace peltara {
         private void NumericUpDown448_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown447.Value, NumericUpDown448.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown447.Value + NumericUpDown448.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown447.Value, total), new decimal(10000L));
+                rate = NumericUpDown447.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label802.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
@@ -747,16 +747,16 @@ namespace peltara {
         private void NumericUpDown437_ValueChanged (object sender, global::System.EventArgs e)
         {
             decimal rate;
-            decimal total = decimal.Add(NumericUpDown437.Value, NumericUpDown438.Value);
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            decimal total = NumericUpDown437.Value + NumericUpDown438.Value;
+            if (total != 0m)
             {
-                rate = decimal.Multiply(decimal.Divide(NumericUpDown437.Value, total), new decimal(10000L));
+                rate = NumericUpDown437.Value / total * 10000m;
                 rate = global::System.Math.Floor(rate);
-                rate = decimal.Divide(rate, new decimal(100L));
+                rate = rate / 100m;
             }
             else
             {
-                rate = new decimal();
+                rate = 0m;
             }
 
             Label788.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";

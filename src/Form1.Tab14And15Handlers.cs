@@ -10,12 +10,12 @@ namespace peltara
         private void NumericUpDown438_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown437.Value, NumericUpDown438.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown437.Value + NumericUpDown438.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown437.Value, d), 10000m);
+                decimal value = NumericUpDown437.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -29,12 +29,12 @@ namespace peltara
         private void NumericUpDown443_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown443.Value, NumericUpDown444.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown443.Value + NumericUpDown444.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown443.Value, d), 10000m);
+                decimal value = NumericUpDown443.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -48,12 +48,12 @@ namespace peltara
         private void NumericUpDown444_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown443.Value, NumericUpDown444.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown443.Value + NumericUpDown444.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown443.Value, d), 10000m);
+                decimal value = NumericUpDown443.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -67,12 +67,12 @@ namespace peltara
         private void NumericUpDown441_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown441.Value, NumericUpDown442.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown441.Value + NumericUpDown442.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown441.Value, d), 10000m);
+                decimal value = NumericUpDown441.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -86,12 +86,12 @@ namespace peltara
         private void NumericUpDown442_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown441.Value, NumericUpDown442.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown441.Value + NumericUpDown442.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown441.Value, d), 10000m);
+                decimal value = NumericUpDown441.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -105,12 +105,12 @@ namespace peltara
         private void NumericUpDown435_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown435.Value, NumericUpDown436.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown435.Value + NumericUpDown436.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown435.Value, d), 10000m);
+                decimal value = NumericUpDown435.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -124,12 +124,12 @@ namespace peltara
         private void NumericUpDown436_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown435.Value, NumericUpDown436.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown435.Value + NumericUpDown436.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown435.Value, d), 10000m);
+                decimal value = NumericUpDown435.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -143,12 +143,12 @@ namespace peltara
         private void NumericUpDown449_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown449.Value, NumericUpDown450.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown449.Value + NumericUpDown450.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown449.Value, d), 10000m);
+                decimal value = NumericUpDown449.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -162,12 +162,12 @@ namespace peltara
         private void NumericUpDown450_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown449.Value, NumericUpDown450.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown449.Value + NumericUpDown450.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown449.Value, d), 10000m);
+                decimal value = NumericUpDown449.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -181,12 +181,12 @@ namespace peltara
         private void NumericUpDown445_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown445.Value, NumericUpDown446.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown445.Value + NumericUpDown446.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown445.Value, d), 10000m);
+                decimal value = NumericUpDown445.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -200,12 +200,12 @@ namespace peltara
         private void NumericUpDown446_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown445.Value, NumericUpDown446.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown445.Value + NumericUpDown446.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown445.Value, d), 10000m);
+                decimal value = NumericUpDown445.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -219,12 +219,12 @@ namespace peltara
         private void NumericUpDown439_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown439.Value, NumericUpDown440.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown439.Value + NumericUpDown440.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown439.Value, d), 10000m);
+                decimal value = NumericUpDown439.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -238,12 +238,12 @@ namespace peltara
         private void NumericUpDown440_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown439.Value, NumericUpDown440.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown439.Value + NumericUpDown440.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown439.Value, d), 10000m);
+                decimal value = NumericUpDown439.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -257,12 +257,12 @@ namespace peltara
         private void NumericUpDown433_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown433.Value, NumericUpDown434.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown433.Value + NumericUpDown434.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown433.Value, d), 10000m);
+                decimal value = NumericUpDown433.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -276,12 +276,12 @@ namespace peltara
         private void NumericUpDown434_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown433.Value, NumericUpDown434.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown433.Value + NumericUpDown434.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown433.Value, d), 10000m);
+                decimal value = NumericUpDown433.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -295,12 +295,12 @@ namespace peltara
         private void NumericUpDown429_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown429.Value, NumericUpDown430.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown429.Value + NumericUpDown430.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown429.Value, d), 10000m);
+                decimal value = NumericUpDown429.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -314,12 +314,12 @@ namespace peltara
         private void NumericUpDown430_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown429.Value, NumericUpDown430.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown429.Value + NumericUpDown430.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown429.Value, d), 10000m);
+                decimal value = NumericUpDown429.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -333,12 +333,12 @@ namespace peltara
         private void NumericUpDown427_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown427.Value, NumericUpDown428.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown427.Value + NumericUpDown428.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown427.Value, d), 10000m);
+                decimal value = NumericUpDown427.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -352,12 +352,12 @@ namespace peltara
         private void NumericUpDown428_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown427.Value, NumericUpDown428.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown427.Value + NumericUpDown428.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown427.Value, d), 10000m);
+                decimal value = NumericUpDown427.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -371,12 +371,12 @@ namespace peltara
         private void NumericUpDown425_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown425.Value, NumericUpDown426.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown425.Value + NumericUpDown426.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown425.Value, d), 10000m);
+                decimal value = NumericUpDown425.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -390,12 +390,12 @@ namespace peltara
         private void NumericUpDown426_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown425.Value, NumericUpDown426.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown425.Value + NumericUpDown426.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown425.Value, d), 10000m);
+                decimal value = NumericUpDown425.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -409,12 +409,12 @@ namespace peltara
         private void NumericUpDown421_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown421.Value, NumericUpDown422.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown421.Value + NumericUpDown422.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown421.Value, d), 10000m);
+                decimal value = NumericUpDown421.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -428,12 +428,12 @@ namespace peltara
         private void NumericUpDown422_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown421.Value, NumericUpDown422.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown421.Value + NumericUpDown422.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown421.Value, d), 10000m);
+                decimal value = NumericUpDown421.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -447,12 +447,12 @@ namespace peltara
         private void NumericUpDown423_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown423.Value, NumericUpDown424.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown423.Value + NumericUpDown424.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown423.Value, d), 10000m);
+                decimal value = NumericUpDown423.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -466,12 +466,12 @@ namespace peltara
         private void NumericUpDown424_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown423.Value, NumericUpDown424.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown423.Value + NumericUpDown424.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown423.Value, d), 10000m);
+                decimal value = NumericUpDown423.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -485,12 +485,12 @@ namespace peltara
         private void NumericUpDown431_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown431.Value, NumericUpDown432.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown431.Value + NumericUpDown432.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown431.Value, d), 10000m);
+                decimal value = NumericUpDown431.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -504,12 +504,12 @@ namespace peltara
         private void NumericUpDown432_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown431.Value, NumericUpDown432.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown431.Value + NumericUpDown432.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown431.Value, d), 10000m);
+                decimal value = NumericUpDown431.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -565,19 +565,19 @@ namespace peltara
 
         public int GCount15()
         {
-            decimal d3 = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown477.Value, NumericUpDown467.Value), NumericUpDown473.Value), NumericUpDown471.Value), NumericUpDown465.Value), NumericUpDown479.Value), NumericUpDown475.Value), NumericUpDown469.Value), NumericUpDown463.Value), NumericUpDown459.Value), NumericUpDown457.Value), NumericUpDown455.Value), NumericUpDown451.Value), NumericUpDown453.Value), NumericUpDown461.Value);
-            decimal d4 = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown478.Value, NumericUpDown468.Value), NumericUpDown474.Value), NumericUpDown472.Value), NumericUpDown466.Value), NumericUpDown480.Value), NumericUpDown476.Value), NumericUpDown470.Value), NumericUpDown464.Value), NumericUpDown460.Value), NumericUpDown458.Value), NumericUpDown456.Value), NumericUpDown452.Value), NumericUpDown454.Value), NumericUpDown462.Value);
-            decimal num3 = decimal.Add(d3, d4);
+            decimal d3 = NumericUpDown477.Value + NumericUpDown467.Value + NumericUpDown473.Value + NumericUpDown471.Value + NumericUpDown465.Value + NumericUpDown479.Value + NumericUpDown475.Value + NumericUpDown469.Value + NumericUpDown463.Value + NumericUpDown459.Value + NumericUpDown457.Value + NumericUpDown455.Value + NumericUpDown451.Value + NumericUpDown453.Value + NumericUpDown461.Value;
+            decimal d4 = NumericUpDown478.Value + NumericUpDown468.Value + NumericUpDown474.Value + NumericUpDown472.Value + NumericUpDown466.Value + NumericUpDown480.Value + NumericUpDown476.Value + NumericUpDown470.Value + NumericUpDown464.Value + NumericUpDown460.Value + NumericUpDown458.Value + NumericUpDown456.Value + NumericUpDown452.Value + NumericUpDown454.Value + NumericUpDown462.Value;
+            decimal num3 = d3 + d4;
             MySettingsProperty.Settings.total_win15 = d3;
             MySettingsProperty.Settings.total_lose15 = d4;
             Label838.Text = Conversions.ToString(num3) + " 戦";
             Label831.Text = Conversions.ToString(d3) + " 勝";
             Label830.Text = Conversions.ToString(d4) + " 敗";
-            if (decimal.Compare(num3, decimal.Zero) != 0)
+            if (num3 != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(d3, num3), 10000m);
+                decimal value = d3 / num3 * 10000m;
                 decimal number = Math.Floor(value);
-                decimal num = decimal.Divide(number, 100m);
+                decimal num = number / 100m;
                 Label832.Text = Conversions.ToString(num) + " %";
             }
             else
@@ -591,12 +591,12 @@ namespace peltara
         private void NumericUpDown477_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown477.Value, NumericUpDown478.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown477.Value + NumericUpDown478.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown477.Value, d), 10000m);
+                decimal value = NumericUpDown477.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -610,12 +610,12 @@ namespace peltara
         private void NumericUpDown478_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown477.Value, NumericUpDown478.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown477.Value + NumericUpDown478.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown477.Value, d), 10000m);
+                decimal value = NumericUpDown477.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -629,12 +629,12 @@ namespace peltara
         private void NumericUpDown467_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown467.Value, NumericUpDown468.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown467.Value + NumericUpDown468.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown467.Value, d), 10000m);
+                decimal value = NumericUpDown467.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -648,12 +648,12 @@ namespace peltara
         private void NumericUpDown468_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown467.Value, NumericUpDown468.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown467.Value + NumericUpDown468.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown467.Value, d), 10000m);
+                decimal value = NumericUpDown467.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -667,12 +667,12 @@ namespace peltara
         private void NumericUpDown473_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown473.Value, NumericUpDown474.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown473.Value + NumericUpDown474.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown473.Value, d), 10000m);
+                decimal value = NumericUpDown473.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -686,12 +686,12 @@ namespace peltara
         private void NumericUpDown474_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown473.Value, NumericUpDown474.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown473.Value + NumericUpDown474.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown473.Value, d), 10000m);
+                decimal value = NumericUpDown473.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -705,12 +705,12 @@ namespace peltara
         private void NumericUpDown471_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown471.Value, NumericUpDown472.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown471.Value + NumericUpDown472.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown471.Value, d), 10000m);
+                decimal value = NumericUpDown471.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -724,12 +724,12 @@ namespace peltara
         private void NumericUpDown472_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown471.Value, NumericUpDown472.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown471.Value + NumericUpDown472.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown471.Value, d), 10000m);
+                decimal value = NumericUpDown471.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {
@@ -743,12 +743,12 @@ namespace peltara
         private void NumericUpDown465_ValueChanged(object sender, EventArgs e)
         {
             decimal num;
-            decimal d = decimal.Add(NumericUpDown465.Value, NumericUpDown466.Value);
-            if (decimal.Compare(d, decimal.Zero) != 0)
+            decimal d = NumericUpDown465.Value + NumericUpDown466.Value;
+            if (d != 0m)
             {
-                decimal value = decimal.Multiply(decimal.Divide(NumericUpDown465.Value, d), 10000m);
+                decimal value = NumericUpDown465.Value / d * 10000m;
                 decimal number = Math.Floor(value);
-                num = decimal.Divide(number, 100m);
+                num = number / 100m;
             }
             else
             {

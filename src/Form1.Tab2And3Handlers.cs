@@ -9,12 +9,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown69.Value, NumericUpDown70.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown69.Value + NumericUpDown70.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown69.Value, gou), new decimal(10000L));
+                num = NumericUpDown69.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -29,12 +29,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown69.Value, NumericUpDown70.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown69.Value + NumericUpDown70.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown69.Value, gou), new decimal(10000L));
+                num = NumericUpDown69.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -49,12 +49,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown67.Value, NumericUpDown68.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown67.Value + NumericUpDown68.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown67.Value, gou), new decimal(10000L));
+                num = NumericUpDown67.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -69,12 +69,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown67.Value, NumericUpDown68.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown67.Value + NumericUpDown68.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown67.Value, gou), new decimal(10000L));
+                num = NumericUpDown67.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -89,12 +89,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown65.Value, NumericUpDown66.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown65.Value + NumericUpDown66.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown65.Value, gou), new decimal(10000L));
+                num = NumericUpDown65.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -109,12 +109,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown65.Value, NumericUpDown66.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown65.Value + NumericUpDown66.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown65.Value, gou), new decimal(10000L));
+                num = NumericUpDown65.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -129,12 +129,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown61.Value, NumericUpDown62.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown61.Value + NumericUpDown62.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown61.Value, gou), new decimal(10000L));
+                num = NumericUpDown61.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -149,12 +149,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown61.Value, NumericUpDown62.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown61.Value + NumericUpDown62.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown61.Value, gou), new decimal(10000L));
+                num = NumericUpDown61.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -169,12 +169,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown63.Value, NumericUpDown64.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown63.Value + NumericUpDown64.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown63.Value, gou), new decimal(10000L));
+                num = NumericUpDown63.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -189,12 +189,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown63.Value, NumericUpDown64.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown63.Value + NumericUpDown64.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown63.Value, gou), new decimal(10000L));
+                num = NumericUpDown63.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -209,12 +209,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown71.Value, NumericUpDown72.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown71.Value + NumericUpDown72.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown71.Value, gou), new decimal(10000L));
+                num = NumericUpDown71.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -229,12 +229,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown71.Value, NumericUpDown72.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown71.Value + NumericUpDown72.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown71.Value, gou), new decimal(10000L));
+                num = NumericUpDown71.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -295,20 +295,20 @@ namespace peltara
             decimal num;
             decimal _num_;
             decimal num2;
-            num = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown117.Value, NumericUpDown107.Value), NumericUpDown113.Value), NumericUpDown111.Value), NumericUpDown105.Value), NumericUpDown119.Value), NumericUpDown115.Value), NumericUpDown109.Value), NumericUpDown103.Value), NumericUpDown99.Value), NumericUpDown97.Value), NumericUpDown95.Value), NumericUpDown91.Value), NumericUpDown93.Value), NumericUpDown101.Value);
-            _num_ = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown118.Value, NumericUpDown108.Value), NumericUpDown114.Value), NumericUpDown112.Value), NumericUpDown106.Value), NumericUpDown120.Value), NumericUpDown116.Value), NumericUpDown110.Value), NumericUpDown104.Value), NumericUpDown100.Value), NumericUpDown98.Value), NumericUpDown96.Value), NumericUpDown92.Value), NumericUpDown94.Value), NumericUpDown102.Value);
-            num2 = decimal.Add(num, _num_);
+            num = NumericUpDown117.Value + NumericUpDown107.Value + NumericUpDown113.Value + NumericUpDown111.Value + NumericUpDown105.Value + NumericUpDown119.Value + NumericUpDown115.Value + NumericUpDown109.Value + NumericUpDown103.Value + NumericUpDown99.Value + NumericUpDown97.Value + NumericUpDown95.Value + NumericUpDown91.Value + NumericUpDown93.Value + NumericUpDown101.Value;
+            _num_ = NumericUpDown118.Value + NumericUpDown108.Value + NumericUpDown114.Value + NumericUpDown112.Value + NumericUpDown106.Value + NumericUpDown120.Value + NumericUpDown116.Value + NumericUpDown110.Value + NumericUpDown104.Value + NumericUpDown100.Value + NumericUpDown98.Value + NumericUpDown96.Value + NumericUpDown92.Value + NumericUpDown94.Value + NumericUpDown102.Value;
+            num2 = num + _num_;
             My.MySettingsProperty.Settings.total_win3 = num;
             My.MySettingsProperty.Settings.total_lose3 = _num_;
             Label159.Text = Conversions.ToString(num) + " 勝";
             Label158.Text = Conversions.ToString(_num_) + " 敗";
             Label166.Text = Conversions.ToString(num2) + " 戦";
-            if (decimal.Compare(num2, decimal.Zero) != 0)
+            if (num2 != 0m)
             {
                 decimal num3;
-                num3 = decimal.Multiply(decimal.Divide(num, num2), new decimal(10000L));
+                num3 = num / num2 * 10000m;
                 num3 = global::System.Math.Floor(num3);
-                num3 = decimal.Divide(num3, new decimal(100L));
+                num3 = num3 / 100m;
                 Label160.Text = Conversions.ToString(num3) + " %";
             }
             else
@@ -323,12 +323,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown117.Value, NumericUpDown118.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown117.Value + NumericUpDown118.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown117.Value, gou), new decimal(10000L));
+                num = NumericUpDown117.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -343,12 +343,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown117.Value, NumericUpDown118.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown117.Value + NumericUpDown118.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown117.Value, gou), new decimal(10000L));
+                num = NumericUpDown117.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -363,12 +363,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown107.Value, NumericUpDown108.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown107.Value + NumericUpDown108.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown107.Value, gou), new decimal(10000L));
+                num = NumericUpDown107.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -383,12 +383,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown107.Value, NumericUpDown108.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown107.Value + NumericUpDown108.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown107.Value, gou), new decimal(10000L));
+                num = NumericUpDown107.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -403,12 +403,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown113.Value, NumericUpDown114.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown113.Value + NumericUpDown114.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown113.Value, gou), new decimal(10000L));
+                num = NumericUpDown113.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -423,12 +423,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown113.Value, NumericUpDown114.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown113.Value + NumericUpDown114.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown113.Value, gou), new decimal(10000L));
+                num = NumericUpDown113.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -443,12 +443,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown111.Value, NumericUpDown112.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown111.Value + NumericUpDown112.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown111.Value, gou), new decimal(10000L));
+                num = NumericUpDown111.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -463,12 +463,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown111.Value, NumericUpDown112.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown111.Value + NumericUpDown112.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown111.Value, gou), new decimal(10000L));
+                num = NumericUpDown111.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -483,12 +483,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown105.Value, NumericUpDown106.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown105.Value + NumericUpDown106.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown105.Value, gou), new decimal(10000L));
+                num = NumericUpDown105.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -503,12 +503,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown105.Value, NumericUpDown106.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown105.Value + NumericUpDown106.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown105.Value, gou), new decimal(10000L));
+                num = NumericUpDown105.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -523,12 +523,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown119.Value, NumericUpDown120.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown119.Value + NumericUpDown120.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown119.Value, gou), new decimal(10000L));
+                num = NumericUpDown119.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -543,12 +543,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown119.Value, NumericUpDown120.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown119.Value + NumericUpDown120.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown119.Value, gou), new decimal(10000L));
+                num = NumericUpDown119.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -563,12 +563,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown115.Value, NumericUpDown116.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown115.Value + NumericUpDown116.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown115.Value, gou), new decimal(10000L));
+                num = NumericUpDown115.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -583,12 +583,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown115.Value, NumericUpDown116.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown115.Value + NumericUpDown116.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown115.Value, gou), new decimal(10000L));
+                num = NumericUpDown115.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -603,12 +603,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown109.Value, NumericUpDown110.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown109.Value + NumericUpDown110.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown109.Value, gou), new decimal(10000L));
+                num = NumericUpDown109.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -623,12 +623,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown109.Value, NumericUpDown110.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown109.Value + NumericUpDown110.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown109.Value, gou), new decimal(10000L));
+                num = NumericUpDown109.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -643,12 +643,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown103.Value, NumericUpDown104.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown103.Value + NumericUpDown104.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown103.Value, gou), new decimal(10000L));
+                num = NumericUpDown103.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -663,12 +663,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown103.Value, NumericUpDown104.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown103.Value + NumericUpDown104.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown103.Value, gou), new decimal(10000L));
+                num = NumericUpDown103.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -683,12 +683,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown99.Value, NumericUpDown100.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown99.Value + NumericUpDown100.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown99.Value, gou), new decimal(10000L));
+                num = NumericUpDown99.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -703,12 +703,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown99.Value, NumericUpDown100.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown99.Value + NumericUpDown100.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown99.Value, gou), new decimal(10000L));
+                num = NumericUpDown99.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -723,12 +723,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown97.Value, NumericUpDown98.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown97.Value + NumericUpDown98.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown97.Value, gou), new decimal(10000L));
+                num = NumericUpDown97.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -743,12 +743,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown97.Value, NumericUpDown98.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown97.Value + NumericUpDown98.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown97.Value, gou), new decimal(10000L));
+                num = NumericUpDown97.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -763,12 +763,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown95.Value, NumericUpDown96.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown95.Value + NumericUpDown96.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown95.Value, gou), new decimal(10000L));
+                num = NumericUpDown95.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {
@@ -783,12 +783,12 @@ namespace peltara
         {
             decimal gou;
             decimal num;
-            gou = decimal.Add(NumericUpDown95.Value, NumericUpDown96.Value);
-            if (decimal.Compare(gou, decimal.Zero) != 0)
+            gou = NumericUpDown95.Value + NumericUpDown96.Value;
+            if (gou != 0m)
             {
-                num = decimal.Multiply(decimal.Divide(NumericUpDown95.Value, gou), new decimal(10000L));
+                num = NumericUpDown95.Value / gou * 10000m;
                 num = global::System.Math.Floor(num);
-                num = decimal.Divide(num, new decimal(100L));
+                num = num / 100m;
             }
             else
             {

@@ -11,19 +11,19 @@ namespace peltara
             decimal lose;
             decimal total;
             decimal percentage;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown207.Value, NumericUpDown197.Value), NumericUpDown203.Value), NumericUpDown201.Value), NumericUpDown195.Value), NumericUpDown209.Value), NumericUpDown205.Value), NumericUpDown199.Value), NumericUpDown193.Value), NumericUpDown189.Value), NumericUpDown187.Value), NumericUpDown185.Value), NumericUpDown181.Value), NumericUpDown183.Value), NumericUpDown191.Value);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown208.Value, NumericUpDown198.Value), NumericUpDown204.Value), NumericUpDown202.Value), NumericUpDown196.Value), NumericUpDown210.Value), NumericUpDown206.Value), NumericUpDown200.Value), NumericUpDown194.Value), NumericUpDown190.Value), NumericUpDown188.Value), NumericUpDown186.Value), NumericUpDown182.Value), NumericUpDown184.Value), NumericUpDown192.Value);
-            total = decimal.Add(win, lose);
+            win = NumericUpDown207.Value + NumericUpDown197.Value + NumericUpDown203.Value + NumericUpDown201.Value + NumericUpDown195.Value + NumericUpDown209.Value + NumericUpDown205.Value + NumericUpDown199.Value + NumericUpDown193.Value + NumericUpDown189.Value + NumericUpDown187.Value + NumericUpDown185.Value + NumericUpDown181.Value + NumericUpDown183.Value + NumericUpDown191.Value;
+            lose = NumericUpDown208.Value + NumericUpDown198.Value + NumericUpDown204.Value + NumericUpDown202.Value + NumericUpDown196.Value + NumericUpDown210.Value + NumericUpDown206.Value + NumericUpDown200.Value + NumericUpDown194.Value + NumericUpDown190.Value + NumericUpDown188.Value + NumericUpDown186.Value + NumericUpDown182.Value + NumericUpDown184.Value + NumericUpDown192.Value;
+            total = win + lose;
             My.MySettingsProperty.Settings.total_win6 = win;
             My.MySettingsProperty.Settings.total_lose6 = lose;
             Label334.Text = Conversions.ToString(total) + " 戦";
             Label327.Text = Conversions.ToString(win) + " 勝";
             Label326.Text = Conversions.ToString(lose) + " 敗";
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            if (total != 0m)
             {
-                percentage = decimal.Multiply(decimal.Divide(win, total), new decimal(10000L));
+                percentage = win / total * 10000m;
                 percentage = global::System.Math.Floor(percentage);
-                percentage = decimal.Divide(percentage, new decimal(100L));
+                percentage = percentage / 100m;
                 Label328.Text = Conversions.ToString(percentage) + " %";
             }
             else
@@ -40,13 +40,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown207.Value, NumericUpDown208.Value);
+                decimal total = NumericUpDown207.Value + NumericUpDown208.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown207.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown207.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -65,13 +65,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown207.Value, NumericUpDown208.Value);
+                decimal total = NumericUpDown207.Value + NumericUpDown208.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown207.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown207.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -90,13 +90,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown197.Value, NumericUpDown198.Value);
+                decimal total = NumericUpDown197.Value + NumericUpDown198.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown197.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown197.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -115,13 +115,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown197.Value, NumericUpDown198.Value);
+                decimal total = NumericUpDown197.Value + NumericUpDown198.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown197.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown197.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -140,13 +140,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown203.Value, NumericUpDown204.Value);
+                decimal total = NumericUpDown203.Value + NumericUpDown204.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown203.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown203.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -165,13 +165,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown203.Value, NumericUpDown204.Value);
+                decimal total = NumericUpDown203.Value + NumericUpDown204.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown203.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown203.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -190,13 +190,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown201.Value, NumericUpDown202.Value);
+                decimal total = NumericUpDown201.Value + NumericUpDown202.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown201.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown201.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -215,13 +215,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown201.Value, NumericUpDown202.Value);
+                decimal total = NumericUpDown201.Value + NumericUpDown202.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown201.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown201.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -240,13 +240,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown195.Value, NumericUpDown196.Value);
+                decimal total = NumericUpDown195.Value + NumericUpDown196.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown195.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown195.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -265,13 +265,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown195.Value, NumericUpDown196.Value);
+                decimal total = NumericUpDown195.Value + NumericUpDown196.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown195.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown195.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -290,13 +290,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown209.Value, NumericUpDown210.Value);
+                decimal total = NumericUpDown209.Value + NumericUpDown210.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown209.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown209.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -315,13 +315,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown209.Value, NumericUpDown210.Value);
+                decimal total = NumericUpDown209.Value + NumericUpDown210.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown209.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown209.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -340,13 +340,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown205.Value, NumericUpDown206.Value);
+                decimal total = NumericUpDown205.Value + NumericUpDown206.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown205.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown205.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -365,13 +365,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown205.Value, NumericUpDown206.Value);
+                decimal total = NumericUpDown205.Value + NumericUpDown206.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown205.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown205.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -390,13 +390,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown199.Value, NumericUpDown200.Value);
+                decimal total = NumericUpDown199.Value + NumericUpDown200.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown199.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown199.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -415,13 +415,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown199.Value, NumericUpDown200.Value);
+                decimal total = NumericUpDown199.Value + NumericUpDown200.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown199.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown199.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -440,13 +440,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown193.Value, NumericUpDown194.Value);
+                decimal total = NumericUpDown193.Value + NumericUpDown194.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown193.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown193.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -465,13 +465,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown193.Value, NumericUpDown194.Value);
+                decimal total = NumericUpDown193.Value + NumericUpDown194.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown193.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown193.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -490,13 +490,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown189.Value, NumericUpDown190.Value);
+                decimal total = NumericUpDown189.Value + NumericUpDown190.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown189.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown189.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -515,13 +515,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown189.Value, NumericUpDown190.Value);
+                decimal total = NumericUpDown189.Value + NumericUpDown190.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown189.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown189.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -540,13 +540,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown187.Value, NumericUpDown188.Value);
+                decimal total = NumericUpDown187.Value + NumericUpDown188.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown187.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown187.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -565,13 +565,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown187.Value, NumericUpDown188.Value);
+                decimal total = NumericUpDown187.Value + NumericUpDown188.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown187.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown187.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -590,13 +590,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown185.Value, NumericUpDown186.Value);
+                decimal total = NumericUpDown185.Value + NumericUpDown186.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown185.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown185.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -615,13 +615,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown185.Value, NumericUpDown186.Value);
+                decimal total = NumericUpDown185.Value + NumericUpDown186.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown185.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown185.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -640,13 +640,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown181.Value, NumericUpDown182.Value);
+                decimal total = NumericUpDown181.Value + NumericUpDown182.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown181.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown181.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -665,13 +665,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown181.Value, NumericUpDown182.Value);
+                decimal total = NumericUpDown181.Value + NumericUpDown182.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown181.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown181.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -690,13 +690,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown183.Value, NumericUpDown184.Value);
+                decimal total = NumericUpDown183.Value + NumericUpDown184.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown183.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown183.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -715,13 +715,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown183.Value, NumericUpDown184.Value);
+                decimal total = NumericUpDown183.Value + NumericUpDown184.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown183.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown183.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -740,13 +740,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown191.Value, NumericUpDown192.Value);
+                decimal total = NumericUpDown191.Value + NumericUpDown192.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown191.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown191.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -765,13 +765,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown191.Value, NumericUpDown192.Value);
+                decimal total = NumericUpDown191.Value + NumericUpDown192.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown191.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown191.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -837,19 +837,19 @@ namespace peltara
             decimal lose;
             decimal total;
             decimal percentage;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown237.Value, NumericUpDown227.Value), NumericUpDown233.Value), NumericUpDown231.Value), NumericUpDown225.Value), NumericUpDown239.Value), NumericUpDown235.Value), NumericUpDown229.Value), NumericUpDown223.Value), NumericUpDown219.Value), NumericUpDown217.Value), NumericUpDown215.Value), NumericUpDown211.Value), NumericUpDown213.Value), NumericUpDown221.Value);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown238.Value, NumericUpDown228.Value), NumericUpDown234.Value), NumericUpDown232.Value), NumericUpDown226.Value), NumericUpDown240.Value), NumericUpDown236.Value), NumericUpDown230.Value), NumericUpDown224.Value), NumericUpDown220.Value), NumericUpDown218.Value), NumericUpDown216.Value), NumericUpDown212.Value), NumericUpDown214.Value), NumericUpDown222.Value);
-            total = decimal.Add(win, lose);
+            win = NumericUpDown237.Value + NumericUpDown227.Value + NumericUpDown233.Value + NumericUpDown231.Value + NumericUpDown225.Value + NumericUpDown239.Value + NumericUpDown235.Value + NumericUpDown229.Value + NumericUpDown223.Value + NumericUpDown219.Value + NumericUpDown217.Value + NumericUpDown215.Value + NumericUpDown211.Value + NumericUpDown213.Value + NumericUpDown221.Value;
+            lose = NumericUpDown238.Value + NumericUpDown228.Value + NumericUpDown234.Value + NumericUpDown232.Value + NumericUpDown226.Value + NumericUpDown240.Value + NumericUpDown236.Value + NumericUpDown230.Value + NumericUpDown224.Value + NumericUpDown220.Value + NumericUpDown218.Value + NumericUpDown216.Value + NumericUpDown212.Value + NumericUpDown214.Value + NumericUpDown222.Value;
+            total = win + lose;
             My.MySettingsProperty.Settings.total_win7 = win;
             My.MySettingsProperty.Settings.total_lose7 = lose;
             Label390.Text = Conversions.ToString(total) + " 戦";
             Label383.Text = Conversions.ToString(win) + " 勝";
             Label382.Text = Conversions.ToString(lose) + " 敗";
-            if (decimal.Compare(total, decimal.Zero) != 0)
+            if (total != 0m)
             {
-                percentage = decimal.Multiply(decimal.Divide(win, total), new decimal(10000L));
+                percentage = win / total * 10000m;
                 percentage = global::System.Math.Floor(percentage);
-                percentage = decimal.Divide(percentage, new decimal(100L));
+                percentage = percentage / 100m;
                 Label384.Text = Conversions.ToString(percentage) + " %";
             }
             else
@@ -866,13 +866,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown237.Value, NumericUpDown238.Value);
+                decimal total = NumericUpDown237.Value + NumericUpDown238.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown237.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown237.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -891,13 +891,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown237.Value, NumericUpDown238.Value);
+                decimal total = NumericUpDown237.Value + NumericUpDown238.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown237.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown237.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else
@@ -916,13 +916,13 @@ namespace peltara
             decimal percentage;
             {
 
-                decimal total = decimal.Add(NumericUpDown227.Value, NumericUpDown228.Value);
+                decimal total = NumericUpDown227.Value + NumericUpDown228.Value;
 
-                if (!(decimal.Compare(total, decimal.Zero) == 0))
+                if (total != 0m)
                 {
-                    percentage = decimal.Multiply(decimal.Divide(NumericUpDown227.Value, total), new decimal(10000L));
+                    percentage = NumericUpDown227.Value / total * 10000m;
                     percentage = global::System.Math.Floor(percentage);
-                    percentage = decimal.Divide(percentage, new decimal(100L));
+                    percentage = percentage / 100m;
                 }
 
                 else

@@ -6,12 +6,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown227.Value, NumericUpDown228.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown227.Value + NumericUpDown228.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown227.Value, d3), 10000m);
+                dVal = NumericUpDown227.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -27,12 +27,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown233.Value, NumericUpDown234.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown233.Value + NumericUpDown234.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown233.Value, d3), 10000m);
+                dVal = NumericUpDown233.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -48,12 +48,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown233.Value, NumericUpDown234.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown233.Value + NumericUpDown234.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown233.Value, d3), 10000m);
+                dVal = NumericUpDown233.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -69,12 +69,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown231.Value, NumericUpDown232.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown231.Value + NumericUpDown232.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown231.Value, d3), 10000m);
+                dVal = NumericUpDown231.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -90,12 +90,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown231.Value, NumericUpDown232.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown231.Value + NumericUpDown232.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown231.Value, d3), 10000m);
+                dVal = NumericUpDown231.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -111,12 +111,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown225.Value, NumericUpDown226.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown225.Value + NumericUpDown226.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown225.Value, d3), 10000m);
+                dVal = NumericUpDown225.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -132,12 +132,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown225.Value, NumericUpDown226.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown225.Value + NumericUpDown226.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown225.Value, d3), 10000m);
+                dVal = NumericUpDown225.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -153,12 +153,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown239.Value, NumericUpDown240.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown239.Value + NumericUpDown240.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown239.Value, d3), 10000m);
+                dVal = NumericUpDown239.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -174,12 +174,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown239.Value, NumericUpDown240.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown239.Value + NumericUpDown240.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown239.Value, d3), 10000m);
+                dVal = NumericUpDown239.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -195,12 +195,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown235.Value, NumericUpDown236.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown235.Value + NumericUpDown236.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown235.Value, d3), 10000m);
+                dVal = NumericUpDown235.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -216,12 +216,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown235.Value, NumericUpDown236.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown235.Value + NumericUpDown236.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown235.Value, d3), 10000m);
+                dVal = NumericUpDown235.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -237,12 +237,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown229.Value, NumericUpDown230.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown229.Value + NumericUpDown230.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown229.Value, d3), 10000m);
+                dVal = NumericUpDown229.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -258,12 +258,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown229.Value, NumericUpDown230.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown229.Value + NumericUpDown230.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown229.Value, d3), 10000m);
+                dVal = NumericUpDown229.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -279,12 +279,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown223.Value, NumericUpDown224.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown223.Value + NumericUpDown224.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown223.Value, d3), 10000m);
+                dVal = NumericUpDown223.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -300,12 +300,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown223.Value, NumericUpDown224.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown223.Value + NumericUpDown224.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown223.Value, d3), 10000m);
+                dVal = NumericUpDown223.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -321,12 +321,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown219.Value, NumericUpDown220.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown219.Value + NumericUpDown220.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown219.Value, d3), 10000m);
+                dVal = NumericUpDown219.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -342,12 +342,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown219.Value, NumericUpDown220.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown219.Value + NumericUpDown220.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown219.Value, d3), 10000m);
+                dVal = NumericUpDown219.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -363,12 +363,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown217.Value, NumericUpDown218.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown217.Value + NumericUpDown218.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown217.Value, d3), 10000m);
+                dVal = NumericUpDown217.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -384,12 +384,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown217.Value, NumericUpDown218.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown217.Value + NumericUpDown218.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown217.Value, d3), 10000m);
+                dVal = NumericUpDown217.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -405,12 +405,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown215.Value, NumericUpDown216.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown215.Value + NumericUpDown216.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown215.Value, d3), 10000m);
+                dVal = NumericUpDown215.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -426,12 +426,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown215.Value, NumericUpDown216.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown215.Value + NumericUpDown216.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown215.Value, d3), 10000m);
+                dVal = NumericUpDown215.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -447,12 +447,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown211.Value, NumericUpDown212.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown211.Value + NumericUpDown212.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown211.Value, d3), 10000m);
+                dVal = NumericUpDown211.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -468,12 +468,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown211.Value, NumericUpDown212.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown211.Value + NumericUpDown212.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown211.Value, d3), 10000m);
+                dVal = NumericUpDown211.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -489,12 +489,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown213.Value, NumericUpDown214.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown213.Value + NumericUpDown214.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown213.Value, d3), 10000m);
+                dVal = NumericUpDown213.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -510,12 +510,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown213.Value, NumericUpDown214.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown213.Value + NumericUpDown214.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown213.Value, d3), 10000m);
+                dVal = NumericUpDown213.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -531,12 +531,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown221.Value, NumericUpDown222.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown221.Value + NumericUpDown222.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown221.Value, d3), 10000m);
+                dVal = NumericUpDown221.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -552,12 +552,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown221.Value, NumericUpDown222.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown221.Value + NumericUpDown222.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown221.Value, d3), 10000m);
+                dVal = NumericUpDown221.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -620,19 +620,19 @@ namespace peltara
             decimal l;
             decimal total;
             decimal par;
-            w = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown267.Value, NumericUpDown257.Value), NumericUpDown263.Value), NumericUpDown261.Value), NumericUpDown255.Value), NumericUpDown269.Value), NumericUpDown265.Value), NumericUpDown259.Value), NumericUpDown253.Value), NumericUpDown249.Value), NumericUpDown247.Value), NumericUpDown245.Value), NumericUpDown241.Value), NumericUpDown243.Value), NumericUpDown251.Value);
-            l = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown268.Value, NumericUpDown258.Value), NumericUpDown264.Value), NumericUpDown262.Value), NumericUpDown256.Value), NumericUpDown270.Value), NumericUpDown266.Value), NumericUpDown260.Value), NumericUpDown254.Value), NumericUpDown250.Value), NumericUpDown248.Value), NumericUpDown246.Value), NumericUpDown242.Value), NumericUpDown244.Value), NumericUpDown252.Value);
-            total = decimal.Add(w, l);
+            w = NumericUpDown267.Value + NumericUpDown257.Value + NumericUpDown263.Value + NumericUpDown261.Value + NumericUpDown255.Value + NumericUpDown269.Value + NumericUpDown265.Value + NumericUpDown259.Value + NumericUpDown253.Value + NumericUpDown249.Value + NumericUpDown247.Value + NumericUpDown245.Value + NumericUpDown241.Value + NumericUpDown243.Value + NumericUpDown251.Value;
+            l = NumericUpDown268.Value + NumericUpDown258.Value + NumericUpDown264.Value + NumericUpDown262.Value + NumericUpDown256.Value + NumericUpDown270.Value + NumericUpDown266.Value + NumericUpDown260.Value + NumericUpDown254.Value + NumericUpDown250.Value + NumericUpDown248.Value + NumericUpDown246.Value + NumericUpDown242.Value + NumericUpDown244.Value + NumericUpDown252.Value;
+            total = w + l;
             peltara.My.MySettingsProperty.Settings.total_win8 = w;
             peltara.My.MySettingsProperty.Settings.total_lose8 = l;
             Label446.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
             Label439.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(w) + " 勝";
             Label438.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(l) + " 敗";
-            if (decimal.Compare(total, 0m) != 0)
+            if (total != 0m)
             {
-                par = decimal.Multiply(decimal.Divide(w, total), 10000m);
+                par = w / total * 10000m;
                 par = System.Math.Floor(par);
-                par = decimal.Divide(par, 100);
+                par = par / 100;
                 Label440.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(par) + " %";
             }
             else
@@ -648,12 +648,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown267.Value, NumericUpDown268.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown267.Value + NumericUpDown268.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown267.Value, d3), 10000m);
+                dVal = NumericUpDown267.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -669,12 +669,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown267.Value, NumericUpDown268.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown267.Value + NumericUpDown268.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown267.Value, d3), 10000m);
+                dVal = NumericUpDown267.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -690,12 +690,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown257.Value, NumericUpDown258.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown257.Value + NumericUpDown258.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown257.Value, d3), 10000m);
+                dVal = NumericUpDown257.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -711,12 +711,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown257.Value, NumericUpDown258.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown257.Value + NumericUpDown258.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown257.Value, d3), 10000m);
+                dVal = NumericUpDown257.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -732,12 +732,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown263.Value, NumericUpDown264.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown263.Value + NumericUpDown264.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown263.Value, d3), 10000m);
+                dVal = NumericUpDown263.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -753,12 +753,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown263.Value, NumericUpDown264.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown263.Value + NumericUpDown264.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown263.Value, d3), 10000m);
+                dVal = NumericUpDown263.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -774,12 +774,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown261.Value, NumericUpDown262.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown261.Value + NumericUpDown262.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown261.Value, d3), 10000m);
+                dVal = NumericUpDown261.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -795,12 +795,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown261.Value, NumericUpDown262.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown261.Value + NumericUpDown262.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown261.Value, d3), 10000m);
+                dVal = NumericUpDown261.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {
@@ -816,12 +816,12 @@ namespace peltara
         {
             decimal dVal;
             decimal d3;
-            d3 = decimal.Add(NumericUpDown255.Value, NumericUpDown256.Value);
-            if (decimal.Compare(d3, 0m) != 0)
+            d3 = NumericUpDown255.Value + NumericUpDown256.Value;
+            if (d3 != 0m)
             {
-                dVal = decimal.Multiply(decimal.Divide(NumericUpDown255.Value, d3), 10000m);
+                dVal = NumericUpDown255.Value / d3 * 10000m;
                 dVal = System.Math.Floor(dVal);
-                dVal = decimal.Divide(dVal, 100m);
+                dVal = dVal / 100m;
             }
             else
             {

@@ -11,14 +11,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown255.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown255.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label450.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label451.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label450.Text = Conversions.ToString(num) + " 戦";
+            Label451.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -28,14 +28,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown269.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown269.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label469.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label470.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label469.Text = Conversions.ToString(num) + " 戦";
+            Label470.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -45,14 +45,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown269.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown269.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label469.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label470.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label469.Text = Conversions.ToString(num) + " 戦";
+            Label470.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -62,14 +62,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown265.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown265.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label464.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label465.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label464.Text = Conversions.ToString(num) + " 戦";
+            Label465.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -79,14 +79,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown265.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown265.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label464.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label465.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label464.Text = Conversions.ToString(num) + " 戦";
+            Label465.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -96,14 +96,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown259.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown259.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label454.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label455.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label454.Text = Conversions.ToString(num) + " 戦";
+            Label455.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -113,14 +113,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown259.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown259.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label454.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label455.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label454.Text = Conversions.ToString(num) + " 戦";
+            Label455.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -130,14 +130,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown253.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown253.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label444.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label445.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label444.Text = Conversions.ToString(num) + " 戦";
+            Label445.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -147,14 +147,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown253.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown253.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label444.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label445.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label444.Text = Conversions.ToString(num) + " 戦";
+            Label445.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -164,14 +164,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown249.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown249.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label436.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label437.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label436.Text = Conversions.ToString(num) + " 戦";
+            Label437.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -181,14 +181,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown249.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown249.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label436.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label437.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label436.Text = Conversions.ToString(num) + " 戦";
+            Label437.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -198,14 +198,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown247.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown247.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label434.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label435.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label434.Text = Conversions.ToString(num) + " 戦";
+            Label435.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -215,14 +215,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown247.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown247.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label434.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label435.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label434.Text = Conversions.ToString(num) + " 戦";
+            Label435.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -232,14 +232,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown245.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown245.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label432.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label433.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label432.Text = Conversions.ToString(num) + " 戦";
+            Label433.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -249,14 +249,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown245.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown245.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label432.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label433.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label432.Text = Conversions.ToString(num) + " 戦";
+            Label433.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -266,14 +266,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown241.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown241.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label428.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label429.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label428.Text = Conversions.ToString(num) + " 戦";
+            Label429.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -283,14 +283,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown241.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown241.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label428.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label429.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label428.Text = Conversions.ToString(num) + " 戦";
+            Label429.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -300,14 +300,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown243.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown243.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label430.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label431.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label430.Text = Conversions.ToString(num) + " 戦";
+            Label431.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -317,14 +317,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown243.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown243.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label430.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label431.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label430.Text = Conversions.ToString(num) + " 戦";
+            Label431.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -334,14 +334,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown251.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown251.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label442.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label443.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label442.Text = Conversions.ToString(num) + " 戦";
+            Label443.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -351,14 +351,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown251.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown251.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label442.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label443.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label442.Text = Conversions.ToString(num) + " 戦";
+            Label443.Text = Conversions.ToString(num2) + " %";
             GCount8();
         }
 
@@ -397,10 +397,10 @@ namespace peltara
                 NumericUpDown244.Value = 0m;
                 NumericUpDown251.Value = 0m;
                 NumericUpDown252.Value = 0m;
-                Label446.Text = decimal.Parse(System.Convert.ToString(0)) + " 戦";
-                Label439.Text = decimal.Parse(System.Convert.ToString(0)) + " 勝";
-                Label438.Text = decimal.Parse(System.Convert.ToString(0)) + " 敗";
-                Label440.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+                Label446.Text = Conversions.ToString(0) + " 戦";
+                Label439.Text = Conversions.ToString(0) + " 勝";
+                Label438.Text = Conversions.ToString(0) + " 敗";
+                Label440.Text = Conversions.ToString(0) + " %";
                 My.MySettingsProperty.Settings.total_win8 = 0m;
                 My.MySettingsProperty.Settings.total_lose8 = 0m;
                 TotalCount();
@@ -423,18 +423,18 @@ namespace peltara
             decimal num3 = num + num2;
             My.MySettingsProperty.Settings.total_win9 = num;
             My.MySettingsProperty.Settings.total_lose9 = num2;
-            Label502.Text = decimal.Parse(System.Convert.ToString(num3)) + " 戦";
-            Label495.Text = decimal.Parse(System.Convert.ToString(num)) + " 勝";
-            Label494.Text = decimal.Parse(System.Convert.ToString(num2)) + " 敗";
+            Label502.Text = Conversions.ToString(num3) + " 戦";
+            Label495.Text = Conversions.ToString(num) + " 勝";
+            Label494.Text = Conversions.ToString(num2) + " 敗";
             if (num3 != 0m)
             {
                 decimal num4 =
-                    unchecked(decimal.Divide(Math.Floor(decimal.Multiply(num / num3, 10000m)), 100m));
-                Label496.Text = decimal.Parse(System.Convert.ToString(num4)) + " %";
+                    Math.Floor(num / num3 * 10000m) / 100m;
+                Label496.Text = Conversions.ToString(num4) + " %";
             }
             else
             {
-                Label496.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+                Label496.Text = Conversions.ToString(0) + " %";
             }
 
             TotalCount();
@@ -447,14 +447,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown297.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown297.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label522.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label523.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label522.Text = Conversions.ToString(num) + " 戦";
+            Label523.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -464,14 +464,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown297.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown297.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label522.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label523.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label522.Text = Conversions.ToString(num) + " 戦";
+            Label523.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -481,14 +481,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown287.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown287.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label508.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label509.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label508.Text = Conversions.ToString(num) + " 戦";
+            Label509.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -498,14 +498,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown287.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown287.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label508.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label509.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label508.Text = Conversions.ToString(num) + " 戦";
+            Label509.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -515,14 +515,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown293.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown293.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label514.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label515.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label514.Text = Conversions.ToString(num) + " 戦";
+            Label515.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -532,14 +532,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown293.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown293.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label514.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label515.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label514.Text = Conversions.ToString(num) + " 戦";
+            Label515.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -549,14 +549,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown291.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown291.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label512.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label513.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label512.Text = Conversions.ToString(num) + " 戦";
+            Label513.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -566,14 +566,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown291.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown291.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label512.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label513.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label512.Text = Conversions.ToString(num) + " 戦";
+            Label513.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -583,14 +583,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown285.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown285.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label506.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label507.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label506.Text = Conversions.ToString(num) + " 戦";
+            Label507.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -600,14 +600,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown285.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown285.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label506.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label507.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label506.Text = Conversions.ToString(num) + " 戦";
+            Label507.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -617,14 +617,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown299.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown299.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label525.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label526.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label525.Text = Conversions.ToString(num) + " 戦";
+            Label526.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -634,14 +634,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown299.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown299.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label525.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label526.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label525.Text = Conversions.ToString(num) + " 戦";
+            Label526.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -651,14 +651,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown295.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown295.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label520.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label521.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label520.Text = Conversions.ToString(num) + " 戦";
+            Label521.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -668,14 +668,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown295.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown295.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label520.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label521.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label520.Text = Conversions.ToString(num) + " 戦";
+            Label521.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -685,14 +685,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown289.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown289.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label510.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label511.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label510.Text = Conversions.ToString(num) + " 戦";
+            Label511.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -707,14 +707,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown271.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown271.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label484.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label485.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label484.Text = Conversions.ToString(num) + " 戦";
+            Label485.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -729,14 +729,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown273.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown273.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label486.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label487.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label486.Text = Conversions.ToString(num) + " 戦";
+            Label487.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -751,14 +751,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown275.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown275.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label488.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label489.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label488.Text = Conversions.ToString(num) + " 戦";
+            Label489.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -773,14 +773,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown277.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown277.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label490.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label491.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label490.Text = Conversions.ToString(num) + " 戦";
+            Label491.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -795,14 +795,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown279.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown279.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label492.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label493.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label492.Text = Conversions.ToString(num) + " 戦";
+            Label493.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -817,14 +817,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown281.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown281.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label498.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label499.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label498.Text = Conversions.ToString(num) + " 戦";
+            Label499.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -839,14 +839,14 @@ namespace peltara
             decimal num2;
             if (num != 0m)
             {
-                num2 = unchecked(decimal.Divide(Math.Floor(decimal.Multiply(NumericUpDown283.Value / num, 10000m)), 100m));
+                num2 = Math.Floor(NumericUpDown283.Value / num * 10000m) / 100m;
             }
             else
             {
                 num2 = default(decimal);
             }
-            Label500.Text = decimal.Parse(System.Convert.ToString(num)) + " 戦";
-            Label501.Text = decimal.Parse(System.Convert.ToString(num2)) + " %";
+            Label500.Text = Conversions.ToString(num) + " 戦";
+            Label501.Text = Conversions.ToString(num2) + " %";
             GCount9();
         }
 
@@ -890,10 +890,10 @@ namespace peltara
                 NumericUpDown274.Value = 0m;
                 NumericUpDown281.Value = 0m;
                 NumericUpDown282.Value = 0m;
-                Label502.Text = decimal.Parse(System.Convert.ToString(0)) + " 戦";
-                Label495.Text = decimal.Parse(System.Convert.ToString(0)) + " 勝";
-                Label494.Text = decimal.Parse(System.Convert.ToString(0)) + " 敗";
-                Label496.Text = decimal.Parse(System.Convert.ToString(0)) + " %";
+                Label502.Text = Conversions.ToString(0) + " 戦";
+                Label495.Text = Conversions.ToString(0) + " 勝";
+                Label494.Text = Conversions.ToString(0) + " 敗";
+                Label496.Text = Conversions.ToString(0) + " %";
                 My.MySettingsProperty.Settings.total_win9 = 0m;
                 My.MySettingsProperty.Settings.total_lose9 = 0m;
                 TotalCount();

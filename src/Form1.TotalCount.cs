@@ -379,9 +379,9 @@ namespace peltara
             decimal lose;
             decimal def;
             decimal all;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(My.MySettingsProperty.Settings.total_win1, My.MySettingsProperty.Settings.total_win2), My.MySettingsProperty.Settings.total_win3), My.MySettingsProperty.Settings.total_win4), My.MySettingsProperty.Settings.total_win5), My.MySettingsProperty.Settings.total_win6), My.MySettingsProperty.Settings.total_win7), My.MySettingsProperty.Settings.total_win8), My.MySettingsProperty.Settings.total_win9), My.MySettingsProperty.Settings.total_win10), My.MySettingsProperty.Settings.total_win11), My.MySettingsProperty.Settings.total_win12), My.MySettingsProperty.Settings.total_win13), My.MySettingsProperty.Settings.total_win14), My.MySettingsProperty.Settings.total_win15);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(My.MySettingsProperty.Settings.total_lose1, My.MySettingsProperty.Settings.total_lose2), My.MySettingsProperty.Settings.total_lose3), My.MySettingsProperty.Settings.total_lose4), My.MySettingsProperty.Settings.total_lose5), My.MySettingsProperty.Settings.total_lose6), My.MySettingsProperty.Settings.total_lose7), My.MySettingsProperty.Settings.total_lose8), My.MySettingsProperty.Settings.total_lose9), My.MySettingsProperty.Settings.total_lose10), My.MySettingsProperty.Settings.total_lose11), My.MySettingsProperty.Settings.total_lose12), My.MySettingsProperty.Settings.total_lose13), My.MySettingsProperty.Settings.total_lose14), My.MySettingsProperty.Settings.total_lose15);
-            all = decimal.Add(win, lose);
+            win = My.MySettingsProperty.Settings.total_win1 + My.MySettingsProperty.Settings.total_win2 + My.MySettingsProperty.Settings.total_win3 + My.MySettingsProperty.Settings.total_win4 + My.MySettingsProperty.Settings.total_win5 + My.MySettingsProperty.Settings.total_win6 + My.MySettingsProperty.Settings.total_win7 + My.MySettingsProperty.Settings.total_win8 + My.MySettingsProperty.Settings.total_win9 + My.MySettingsProperty.Settings.total_win10 + My.MySettingsProperty.Settings.total_win11 + My.MySettingsProperty.Settings.total_win12 + My.MySettingsProperty.Settings.total_win13 + My.MySettingsProperty.Settings.total_win14 + My.MySettingsProperty.Settings.total_win15;
+            lose = My.MySettingsProperty.Settings.total_lose1 + My.MySettingsProperty.Settings.total_lose2 + My.MySettingsProperty.Settings.total_lose3 + My.MySettingsProperty.Settings.total_lose4 + My.MySettingsProperty.Settings.total_lose5 + My.MySettingsProperty.Settings.total_lose6 + My.MySettingsProperty.Settings.total_lose7 + My.MySettingsProperty.Settings.total_lose8 + My.MySettingsProperty.Settings.total_lose9 + My.MySettingsProperty.Settings.total_lose10 + My.MySettingsProperty.Settings.total_lose11 + My.MySettingsProperty.Settings.total_lose12 + My.MySettingsProperty.Settings.total_lose13 + My.MySettingsProperty.Settings.total_lose14 + My.MySettingsProperty.Settings.total_lose15;
+            all = win + lose;
             Label880.Text = Conversions.ToString(all) + " 戦";
             Label878.Text = Conversions.ToString(win) + " 勝";
             Label877.Text = Conversions.ToString(lose) + " 敗";
@@ -427,11 +427,11 @@ namespace peltara
             Label948.Text = Conversions.ToString(all) + " 戦";
             Label946.Text = Conversions.ToString(win) + " 勝";
             Label945.Text = Conversions.ToString(lose) + " 敗";
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
                 Label879.Text = Conversions.ToString(def) + " %";
                 Label882.Text = Conversions.ToString(def) + " %";
                 Label887.Text = Conversions.ToString(def) + " %";
@@ -478,20 +478,20 @@ namespace peltara
             decimal lose;
             decimal all;
             decimal def;
-            win = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown1.Value, NumericUpDown2.Value), NumericUpDown5.Value), NumericUpDown7.Value), NumericUpDown9.Value), NumericUpDown11.Value), NumericUpDown13.Value), NumericUpDown15.Value), NumericUpDown17.Value), NumericUpDown19.Value), NumericUpDown21.Value), NumericUpDown23.Value), NumericUpDown25.Value), NumericUpDown27.Value), NumericUpDown29.Value);
-            lose = decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(decimal.Add(NumericUpDown3.Value, NumericUpDown4.Value), NumericUpDown6.Value), NumericUpDown8.Value), NumericUpDown10.Value), NumericUpDown12.Value), NumericUpDown14.Value), NumericUpDown16.Value), NumericUpDown18.Value), NumericUpDown20.Value), NumericUpDown22.Value), NumericUpDown24.Value), NumericUpDown26.Value), NumericUpDown28.Value), NumericUpDown30.Value);
-            all = decimal.Add(win, lose);
+            win = NumericUpDown1.Value + NumericUpDown2.Value + NumericUpDown5.Value + NumericUpDown7.Value + NumericUpDown9.Value + NumericUpDown11.Value + NumericUpDown13.Value + NumericUpDown15.Value + NumericUpDown17.Value + NumericUpDown19.Value + NumericUpDown21.Value + NumericUpDown23.Value + NumericUpDown25.Value + NumericUpDown27.Value + NumericUpDown29.Value;
+            lose = NumericUpDown3.Value + NumericUpDown4.Value + NumericUpDown6.Value + NumericUpDown8.Value + NumericUpDown10.Value + NumericUpDown12.Value + NumericUpDown14.Value + NumericUpDown16.Value + NumericUpDown18.Value + NumericUpDown20.Value + NumericUpDown22.Value + NumericUpDown24.Value + NumericUpDown26.Value + NumericUpDown28.Value + NumericUpDown30.Value;
+            all = win + lose;
             def = 0;
             My.MySettingsProperty.Settings.total_win1 = win;
             My.MySettingsProperty.Settings.total_lose1 = lose;
             Label53.Text = Conversions.ToString(win) + " 勝";
             Label54.Text = Conversions.ToString(lose) + " 敗";
             Label52.Text = Conversions.ToString(all) + " 戦";
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
                 Label55.Text = Conversions.ToString(def) + " %";
             }
             else
@@ -510,12 +510,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown2.Value;
             lose = NumericUpDown3.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -534,12 +534,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown2.Value;
             lose = NumericUpDown3.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -558,12 +558,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown1.Value;
             lose = NumericUpDown4.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -582,12 +582,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown1.Value;
             lose = NumericUpDown4.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -606,12 +606,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown5.Value;
             lose = NumericUpDown6.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -630,12 +630,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown5.Value;
             lose = NumericUpDown6.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -655,12 +655,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown7.Value;
             lose = NumericUpDown8.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -679,12 +679,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown7.Value;
             lose = NumericUpDown8.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -704,12 +704,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown9.Value;
             lose = NumericUpDown10.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -728,12 +728,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown9.Value;
             lose = NumericUpDown10.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -752,12 +752,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown11.Value;
             lose = NumericUpDown12.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -776,12 +776,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown11.Value;
             lose = NumericUpDown12.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
@@ -800,12 +800,12 @@ namespace peltara
             decimal def;
             win = NumericUpDown13.Value;
             lose = NumericUpDown14.Value;
-            all = decimal.Add(win, lose);
-            if (decimal.Compare(all, decimal.Zero) != 0)
+            all = win + lose;
+            if (all != 0m)
             {
-                def = decimal.Multiply(decimal.Divide(win, all), new decimal(10000L));
+                def = win / all * 10000m;
                 def = System.Math.Floor(def);
-                def = decimal.Divide(def, new decimal(100L));
+                def = def / 100m;
             }
             else
             {
