@@ -180,8 +180,6 @@ namespace peltara
 
         public int GCount10()
         {
-            int functionReturnValue = 0;
-
             decimal sRate;
 
             {
@@ -238,7 +236,7 @@ namespace peltara
 
             TotalCount();
 
-            return functionReturnValue;
+            return 0;
         }
 
         private void NumericUpDown307_ValueChanged(object sender, System.EventArgs e)
@@ -539,8 +537,6 @@ namespace peltara
 
         public int GCount11()
         {
-            int functionReturnValue = 0;
-
             decimal sRate;
 
             {
@@ -597,7 +593,7 @@ namespace peltara
 
             TotalCount();
 
-            return functionReturnValue;
+            return 0;
         }
 
         private void NumericUpDown357_ValueChanged(object sender, System.EventArgs e)

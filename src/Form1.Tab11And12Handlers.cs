@@ -10,58 +10,58 @@ namespace peltara
 
         private void NumericUpDown334_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown333.Value + NumericUpDown334.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown333.Value + NumericUpDown334.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown333.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown333.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label598.Text = Conversions.ToString(u) + " 戦";
-            Label599.Text = Conversions.ToString(@value) + " %";
+            Label598.Text = Conversions.ToString(total) + " 戦";
+            Label599.Text = Conversions.ToString(rate) + " %";
             GCount11();
         }
 
         private void NumericUpDown341_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown341.Value + NumericUpDown342.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown341.Value + NumericUpDown342.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown341.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown341.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label610.Text = u + " 戦";
-            Label611.Text = @value + " %";
+            Label610.Text = total + " 戦";
+            Label611.Text = rate + " %";
             GCount11();
         }
 
         private void NumericUpDown342_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown341.Value + NumericUpDown342.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown341.Value + NumericUpDown342.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown341.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown341.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label610.Text = u + " 戦";
-            Label611.Text = @value + " %";
+            Label610.Text = total + " 戦";
+            Label611.Text = rate + " %";
             GCount11();
         }
 
@@ -111,24 +111,22 @@ namespace peltara
 
         public int GCount12()
         {
-            int FuncResult12 = default;
+            decimal rate;
+            decimal total;
 
-            decimal alty;
-            decimal gsum2;
-
-            var fsum = NumericUpDown387.Value + NumericUpDown377.Value + NumericUpDown383.Value + NumericUpDown381.Value + NumericUpDown375.Value + NumericUpDown389.Value + NumericUpDown385.Value + NumericUpDown379.Value + NumericUpDown373.Value + NumericUpDown369.Value + NumericUpDown367.Value + NumericUpDown365.Value + NumericUpDown361.Value + NumericUpDown363.Value + NumericUpDown371.Value;
-            var fsum2 = NumericUpDown388.Value + NumericUpDown378.Value + NumericUpDown384.Value + NumericUpDown382.Value + NumericUpDown376.Value + NumericUpDown390.Value + NumericUpDown386.Value + NumericUpDown380.Value + NumericUpDown374.Value + NumericUpDown370.Value + NumericUpDown368.Value + NumericUpDown366.Value + NumericUpDown362.Value + NumericUpDown364.Value + NumericUpDown372.Value;
-            gsum2 = fsum + fsum2;
-            My.MySettingsProperty.Settings.total_win12 = fsum;
-            My.MySettingsProperty.Settings.total_lose12 = fsum2;
-            Label670.Text = gsum2 + " 戦";
-            Label663.Text = fsum + " 勝";
-            Label662.Text = fsum2 + " 敗";
-            if (gsum2 != 0.0m)
+            var win = NumericUpDown387.Value + NumericUpDown377.Value + NumericUpDown383.Value + NumericUpDown381.Value + NumericUpDown375.Value + NumericUpDown389.Value + NumericUpDown385.Value + NumericUpDown379.Value + NumericUpDown373.Value + NumericUpDown369.Value + NumericUpDown367.Value + NumericUpDown365.Value + NumericUpDown361.Value + NumericUpDown363.Value + NumericUpDown371.Value;
+            var lose = NumericUpDown388.Value + NumericUpDown378.Value + NumericUpDown384.Value + NumericUpDown382.Value + NumericUpDown376.Value + NumericUpDown390.Value + NumericUpDown386.Value + NumericUpDown380.Value + NumericUpDown374.Value + NumericUpDown370.Value + NumericUpDown368.Value + NumericUpDown366.Value + NumericUpDown362.Value + NumericUpDown364.Value + NumericUpDown372.Value;
+            total = win + lose;
+            My.MySettingsProperty.Settings.total_win12 = win;
+            My.MySettingsProperty.Settings.total_lose12 = lose;
+            Label670.Text = total + " 戦";
+            Label663.Text = win + " 勝";
+            Label662.Text = lose + " 敗";
+            if (total != 0.0m)
             {
-                alty = Math.Floor(fsum / gsum2 * 10000m);
-                alty = alty / 100m;
-                Label664.Text = alty + " %";
+                rate = Math.Floor(win / total * 10000m);
+                rate = rate / 100m;
+                Label664.Text = rate + " %";
             }
             else
             {
@@ -136,576 +134,576 @@ namespace peltara
             }
 
             TotalCount();
-            return FuncResult12;
+            return 0;
         }
 
         private void NumericUpDown387_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown387.Value + NumericUpDown388.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown387.Value + NumericUpDown388.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown387.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown387.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label690.Text = u + " 戦";
-            Label691.Text = @value + " %";
+            Label690.Text = total + " 戦";
+            Label691.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown388_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown387.Value + NumericUpDown388.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown387.Value + NumericUpDown388.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown387.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown387.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label690.Text = u + " 戦";
-            Label691.Text = @value + " %";
+            Label690.Text = total + " 戦";
+            Label691.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown377_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown377.Value + NumericUpDown378.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown377.Value + NumericUpDown378.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown377.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown377.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label676.Text = u + " 戦";
-            Label677.Text = @value + " %";
+            Label676.Text = total + " 戦";
+            Label677.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown378_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown377.Value + NumericUpDown378.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown377.Value + NumericUpDown378.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown377.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown377.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label676.Text = u + " 戦";
-            Label677.Text = @value + " %";
+            Label676.Text = total + " 戦";
+            Label677.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown383_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown383.Value + NumericUpDown384.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown383.Value + NumericUpDown384.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown383.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown383.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label682.Text = u + " 戦";
-            Label683.Text = @value + " %";
+            Label682.Text = total + " 戦";
+            Label683.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown384_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown383.Value + NumericUpDown384.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown383.Value + NumericUpDown384.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown383.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown383.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label682.Text = u + " 戦";
-            Label683.Text = @value + " %";
+            Label682.Text = total + " 戦";
+            Label683.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown381_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown381.Value + NumericUpDown382.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown381.Value + NumericUpDown382.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown381.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown381.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label680.Text = u + " 戦";
-            Label681.Text = @value + " %";
+            Label680.Text = total + " 戦";
+            Label681.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown382_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown381.Value + NumericUpDown382.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown381.Value + NumericUpDown382.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown381.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown381.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label680.Text = u + " 戦";
-            Label681.Text = @value + " %";
+            Label680.Text = total + " 戦";
+            Label681.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown375_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown375.Value + NumericUpDown376.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown375.Value + NumericUpDown376.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown375.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown375.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label674.Text = u + " 戦";
-            Label675.Text = @value + " %";
+            Label674.Text = total + " 戦";
+            Label675.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown376_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown375.Value + NumericUpDown376.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown375.Value + NumericUpDown376.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown375.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown375.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label674.Text = u + " 戦";
-            Label675.Text = @value + " %";
+            Label674.Text = total + " 戦";
+            Label675.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown389_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown389.Value + NumericUpDown390.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown389.Value + NumericUpDown390.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown389.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown389.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label693.Text = u + " 戦";
-            Label694.Text = @value + " %";
+            Label693.Text = total + " 戦";
+            Label694.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown390_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown389.Value + NumericUpDown390.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown389.Value + NumericUpDown390.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown389.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown389.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label693.Text = u + " 戦";
-            Label694.Text = @value + " %";
+            Label693.Text = total + " 戦";
+            Label694.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown385_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown385.Value + NumericUpDown386.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown385.Value + NumericUpDown386.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown385.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown385.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label688.Text = u + " 戦";
-            Label689.Text = @value + " %";
+            Label688.Text = total + " 戦";
+            Label689.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown386_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown385.Value + NumericUpDown386.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown385.Value + NumericUpDown386.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown385.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown385.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label688.Text = u + " 戦";
-            Label689.Text = @value + " %";
+            Label688.Text = total + " 戦";
+            Label689.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown379_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown379.Value + NumericUpDown380.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown379.Value + NumericUpDown380.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown379.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown379.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label678.Text = u + " 戦";
-            Label679.Text = @value + " %";
+            Label678.Text = total + " 戦";
+            Label679.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown380_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown379.Value + NumericUpDown380.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown379.Value + NumericUpDown380.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown379.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown379.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label678.Text = u + " 戦";
-            Label679.Text = @value + " %";
+            Label678.Text = total + " 戦";
+            Label679.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown373_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown373.Value + NumericUpDown374.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown373.Value + NumericUpDown374.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown373.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown373.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label668.Text = u + " 戦";
-            Label669.Text = @value + " %";
+            Label668.Text = total + " 戦";
+            Label669.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown374_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown373.Value + NumericUpDown374.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown373.Value + NumericUpDown374.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown373.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown373.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label668.Text = u + " 戦";
-            Label669.Text = @value + " %";
+            Label668.Text = total + " 戦";
+            Label669.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown369_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown369.Value + NumericUpDown370.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown369.Value + NumericUpDown370.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown369.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown369.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label660.Text = u + " 戦";
-            Label661.Text = @value + " %";
+            Label660.Text = total + " 戦";
+            Label661.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown370_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown369.Value + NumericUpDown370.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown369.Value + NumericUpDown370.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown369.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown369.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label660.Text = u + " 戦";
-            Label661.Text = @value + " %";
+            Label660.Text = total + " 戦";
+            Label661.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown367_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown367.Value + NumericUpDown368.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown367.Value + NumericUpDown368.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown367.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown367.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label658.Text = u + " 戦";
-            Label659.Text = @value + " %";
+            Label658.Text = total + " 戦";
+            Label659.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown368_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown367.Value + NumericUpDown368.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown367.Value + NumericUpDown368.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown367.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown367.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label658.Text = u + " 戦";
-            Label659.Text = @value + " %";
+            Label658.Text = total + " 戦";
+            Label659.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown365_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown365.Value + NumericUpDown366.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown365.Value + NumericUpDown366.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown365.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown365.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label656.Text = u + " 戦";
-            Label657.Text = @value + " %";
+            Label656.Text = total + " 戦";
+            Label657.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown366_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown365.Value + NumericUpDown366.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown365.Value + NumericUpDown366.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown365.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown365.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label656.Text = u + " 戦";
-            Label657.Text = @value + " %";
+            Label656.Text = total + " 戦";
+            Label657.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown361_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown361.Value + NumericUpDown362.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown361.Value + NumericUpDown362.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown361.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown361.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label652.Text = u + " 戦";
-            Label653.Text = @value + " %";
+            Label652.Text = total + " 戦";
+            Label653.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown362_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown361.Value + NumericUpDown362.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown361.Value + NumericUpDown362.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown361.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown361.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label652.Text = u + " 戦";
-            Label653.Text = @value + " %";
+            Label652.Text = total + " 戦";
+            Label653.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown363_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown363.Value + NumericUpDown364.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown363.Value + NumericUpDown364.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown363.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown363.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label654.Text = u + " 戦";
-            Label655.Text = @value + " %";
+            Label654.Text = total + " 戦";
+            Label655.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown364_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown363.Value + NumericUpDown364.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown363.Value + NumericUpDown364.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown363.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown363.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label654.Text = u + " 戦";
-            Label655.Text = @value + " %";
+            Label654.Text = total + " 戦";
+            Label655.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown371_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown371.Value + NumericUpDown372.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown371.Value + NumericUpDown372.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown371.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown371.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label666.Text = u + " 戦";
-            Label667.Text = @value + " %";
+            Label666.Text = total + " 戦";
+            Label667.Text = rate + " %";
             GCount12();
         }
 
         private void NumericUpDown372_ValueChanged(object sender, EventArgs e)
         {
-            decimal @value;
-            var u = NumericUpDown371.Value + NumericUpDown372.Value;
-            if (u != 0.0m)
+            decimal rate;
+            var total = NumericUpDown371.Value + NumericUpDown372.Value;
+            if (total != 0.0m)
             {
-                @value = Math.Floor(NumericUpDown371.Value / u * 10000m);
-                @value /= 100m;
+                rate = Math.Floor(NumericUpDown371.Value / total * 10000m);
+                rate /= 100m;
             }
             else
             {
-                @value = 0m;
+                rate = 0m;
             }
 
-            Label666.Text = u + " 戦";
-            Label667.Text = @value + " %";
+            Label666.Text = total + " 戦";
+            Label667.Text = rate + " %";
             GCount12();
         }
 

@@ -2,7 +2,6 @@ namespace peltara {
     public partial class Form1 : global::System.Windows.Forms.Form {
         public int GCount13 ()
         {
-            int returnValue = default;
             decimal win;
             decimal lose;
             decimal total;
@@ -27,7 +26,7 @@ namespace peltara {
                 Label720.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " %";
             }
             TotalCount();
-            return returnValue;
+            return 0;
         }
 
         private void NumericUpDown417_ValueChanged (object sender, global::System.EventArgs e)
@@ -676,7 +675,6 @@ namespace peltara {
 
         public int GCount14 ()
         {
-            int returnValue = default;
             decimal win;
             decimal lose;
             decimal total;
@@ -701,7 +699,7 @@ namespace peltara {
                 Label776.Text = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0) + " %";
             }
             TotalCount();
-            return returnValue;
+            return 0;
         }
 
         private void NumericUpDown447_ValueChanged (object sender, global::System.EventArgs e)

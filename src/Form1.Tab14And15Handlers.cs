@@ -9,514 +9,514 @@ namespace peltara
     {
         private void NumericUpDown438_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown437.Value + NumericUpDown438.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown437.Value + NumericUpDown438.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown437.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown437.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label788.Text = Conversions.ToString(d) + " 戦";
-            Label789.Text = Conversions.ToString(num) + " %";
+            Label788.Text = Conversions.ToString(total) + " 戦";
+            Label789.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown443_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown443.Value + NumericUpDown444.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown443.Value + NumericUpDown444.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown443.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown443.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label794.Text = Conversions.ToString(d) + " 戦";
-            Label795.Text = Conversions.ToString(num) + " %";
+            Label794.Text = Conversions.ToString(total) + " 戦";
+            Label795.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown444_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown443.Value + NumericUpDown444.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown443.Value + NumericUpDown444.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown443.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown443.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label794.Text = Conversions.ToString(d) + " 戦";
-            Label795.Text = Conversions.ToString(num) + " %";
+            Label794.Text = Conversions.ToString(total) + " 戦";
+            Label795.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown441_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown441.Value + NumericUpDown442.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown441.Value + NumericUpDown442.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown441.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown441.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label792.Text = Conversions.ToString(d) + " 戦";
-            Label793.Text = Conversions.ToString(num) + " %";
+            Label792.Text = Conversions.ToString(total) + " 戦";
+            Label793.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown442_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown441.Value + NumericUpDown442.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown441.Value + NumericUpDown442.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown441.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown441.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label792.Text = Conversions.ToString(d) + " 戦";
-            Label793.Text = Conversions.ToString(num) + " %";
+            Label792.Text = Conversions.ToString(total) + " 戦";
+            Label793.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown435_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown435.Value + NumericUpDown436.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown435.Value + NumericUpDown436.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown435.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown435.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label786.Text = Conversions.ToString(d) + " 戦";
-            Label787.Text = Conversions.ToString(num) + " %";
+            Label786.Text = Conversions.ToString(total) + " 戦";
+            Label787.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown436_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown435.Value + NumericUpDown436.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown435.Value + NumericUpDown436.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown435.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown435.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label786.Text = Conversions.ToString(d) + " 戦";
-            Label787.Text = Conversions.ToString(num) + " %";
+            Label786.Text = Conversions.ToString(total) + " 戦";
+            Label787.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown449_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown449.Value + NumericUpDown450.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown449.Value + NumericUpDown450.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown449.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown449.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label805.Text = Conversions.ToString(d) + " 戦";
-            Label806.Text = Conversions.ToString(num) + " %";
+            Label805.Text = Conversions.ToString(total) + " 戦";
+            Label806.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown450_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown449.Value + NumericUpDown450.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown449.Value + NumericUpDown450.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown449.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown449.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label805.Text = Conversions.ToString(d) + " 戦";
-            Label806.Text = Conversions.ToString(num) + " %";
+            Label805.Text = Conversions.ToString(total) + " 戦";
+            Label806.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown445_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown445.Value + NumericUpDown446.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown445.Value + NumericUpDown446.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown445.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown445.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label800.Text = Conversions.ToString(d) + " 戦";
-            Label801.Text = Conversions.ToString(num) + " %";
+            Label800.Text = Conversions.ToString(total) + " 戦";
+            Label801.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown446_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown445.Value + NumericUpDown446.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown445.Value + NumericUpDown446.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown445.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown445.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label800.Text = Conversions.ToString(d) + " 戦";
-            Label801.Text = Conversions.ToString(num) + " %";
+            Label800.Text = Conversions.ToString(total) + " 戦";
+            Label801.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown439_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown439.Value + NumericUpDown440.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown439.Value + NumericUpDown440.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown439.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown439.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label790.Text = Conversions.ToString(d) + " 戦";
-            Label791.Text = Conversions.ToString(num) + " %";
+            Label790.Text = Conversions.ToString(total) + " 戦";
+            Label791.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown440_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown439.Value + NumericUpDown440.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown439.Value + NumericUpDown440.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown439.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown439.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label790.Text = Conversions.ToString(d) + " 戦";
-            Label791.Text = Conversions.ToString(num) + " %";
+            Label790.Text = Conversions.ToString(total) + " 戦";
+            Label791.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown433_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown433.Value + NumericUpDown434.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown433.Value + NumericUpDown434.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown433.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown433.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label780.Text = Conversions.ToString(d) + " 戦";
-            Label781.Text = Conversions.ToString(num) + " %";
+            Label780.Text = Conversions.ToString(total) + " 戦";
+            Label781.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown434_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown433.Value + NumericUpDown434.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown433.Value + NumericUpDown434.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown433.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown433.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label780.Text = Conversions.ToString(d) + " 戦";
-            Label781.Text = Conversions.ToString(num) + " %";
+            Label780.Text = Conversions.ToString(total) + " 戦";
+            Label781.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown429_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown429.Value + NumericUpDown430.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown429.Value + NumericUpDown430.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown429.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown429.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label772.Text = Conversions.ToString(d) + " 戦";
-            Label773.Text = Conversions.ToString(num) + " %";
+            Label772.Text = Conversions.ToString(total) + " 戦";
+            Label773.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown430_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown429.Value + NumericUpDown430.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown429.Value + NumericUpDown430.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown429.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown429.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label772.Text = Conversions.ToString(d) + " 戦";
-            Label773.Text = Conversions.ToString(num) + " %";
+            Label772.Text = Conversions.ToString(total) + " 戦";
+            Label773.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown427_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown427.Value + NumericUpDown428.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown427.Value + NumericUpDown428.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown427.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown427.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label770.Text = Conversions.ToString(d) + " 戦";
-            Label771.Text = Conversions.ToString(num) + " %";
+            Label770.Text = Conversions.ToString(total) + " 戦";
+            Label771.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown428_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown427.Value + NumericUpDown428.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown427.Value + NumericUpDown428.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown427.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown427.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label770.Text = Conversions.ToString(d) + " 戦";
-            Label771.Text = Conversions.ToString(num) + " %";
+            Label770.Text = Conversions.ToString(total) + " 戦";
+            Label771.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown425_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown425.Value + NumericUpDown426.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown425.Value + NumericUpDown426.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown425.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown425.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label768.Text = Conversions.ToString(d) + " 戦";
-            Label769.Text = Conversions.ToString(num) + " %";
+            Label768.Text = Conversions.ToString(total) + " 戦";
+            Label769.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown426_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown425.Value + NumericUpDown426.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown425.Value + NumericUpDown426.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown425.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown425.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label768.Text = Conversions.ToString(d) + " 戦";
-            Label769.Text = Conversions.ToString(num) + " %";
+            Label768.Text = Conversions.ToString(total) + " 戦";
+            Label769.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown421_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown421.Value + NumericUpDown422.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown421.Value + NumericUpDown422.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown421.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown421.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label764.Text = Conversions.ToString(d) + " 戦";
-            Label765.Text = Conversions.ToString(num) + " %";
+            Label764.Text = Conversions.ToString(total) + " 戦";
+            Label765.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown422_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown421.Value + NumericUpDown422.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown421.Value + NumericUpDown422.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown421.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown421.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label764.Text = Conversions.ToString(d) + " 戦";
-            Label765.Text = Conversions.ToString(num) + " %";
+            Label764.Text = Conversions.ToString(total) + " 戦";
+            Label765.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown423_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown423.Value + NumericUpDown424.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown423.Value + NumericUpDown424.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown423.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown423.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label766.Text = Conversions.ToString(d) + " 戦";
-            Label767.Text = Conversions.ToString(num) + " %";
+            Label766.Text = Conversions.ToString(total) + " 戦";
+            Label767.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown424_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown423.Value + NumericUpDown424.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown423.Value + NumericUpDown424.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown423.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown423.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label766.Text = Conversions.ToString(d) + " 戦";
-            Label767.Text = Conversions.ToString(num) + " %";
+            Label766.Text = Conversions.ToString(total) + " 戦";
+            Label767.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown431_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown431.Value + NumericUpDown432.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown431.Value + NumericUpDown432.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown431.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown431.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label778.Text = Conversions.ToString(d) + " 戦";
-            Label779.Text = Conversions.ToString(num) + " %";
+            Label778.Text = Conversions.ToString(total) + " 戦";
+            Label779.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
 
         private void NumericUpDown432_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown431.Value + NumericUpDown432.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown431.Value + NumericUpDown432.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown431.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown431.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label778.Text = Conversions.ToString(d) + " 戦";
-            Label779.Text = Conversions.ToString(num) + " %";
+            Label778.Text = Conversions.ToString(total) + " 戦";
+            Label779.Text = Conversions.ToString(rate) + " %";
             GCount14();
         }
         private void Button30_Click(object sender, EventArgs e)
@@ -565,20 +565,20 @@ namespace peltara
 
         public int GCount15()
         {
-            decimal d3 = NumericUpDown477.Value + NumericUpDown467.Value + NumericUpDown473.Value + NumericUpDown471.Value + NumericUpDown465.Value + NumericUpDown479.Value + NumericUpDown475.Value + NumericUpDown469.Value + NumericUpDown463.Value + NumericUpDown459.Value + NumericUpDown457.Value + NumericUpDown455.Value + NumericUpDown451.Value + NumericUpDown453.Value + NumericUpDown461.Value;
-            decimal d4 = NumericUpDown478.Value + NumericUpDown468.Value + NumericUpDown474.Value + NumericUpDown472.Value + NumericUpDown466.Value + NumericUpDown480.Value + NumericUpDown476.Value + NumericUpDown470.Value + NumericUpDown464.Value + NumericUpDown460.Value + NumericUpDown458.Value + NumericUpDown456.Value + NumericUpDown452.Value + NumericUpDown454.Value + NumericUpDown462.Value;
-            decimal num3 = d3 + d4;
-            MySettingsProperty.Settings.total_win15 = d3;
-            MySettingsProperty.Settings.total_lose15 = d4;
-            Label838.Text = Conversions.ToString(num3) + " 戦";
-            Label831.Text = Conversions.ToString(d3) + " 勝";
-            Label830.Text = Conversions.ToString(d4) + " 敗";
-            if (num3 != 0m)
+            decimal win = NumericUpDown477.Value + NumericUpDown467.Value + NumericUpDown473.Value + NumericUpDown471.Value + NumericUpDown465.Value + NumericUpDown479.Value + NumericUpDown475.Value + NumericUpDown469.Value + NumericUpDown463.Value + NumericUpDown459.Value + NumericUpDown457.Value + NumericUpDown455.Value + NumericUpDown451.Value + NumericUpDown453.Value + NumericUpDown461.Value;
+            decimal lose = NumericUpDown478.Value + NumericUpDown468.Value + NumericUpDown474.Value + NumericUpDown472.Value + NumericUpDown466.Value + NumericUpDown480.Value + NumericUpDown476.Value + NumericUpDown470.Value + NumericUpDown464.Value + NumericUpDown460.Value + NumericUpDown458.Value + NumericUpDown456.Value + NumericUpDown452.Value + NumericUpDown454.Value + NumericUpDown462.Value;
+            decimal total = win + lose;
+            MySettingsProperty.Settings.total_win15 = win;
+            MySettingsProperty.Settings.total_lose15 = lose;
+            Label838.Text = Conversions.ToString(total) + " 戦";
+            Label831.Text = Conversions.ToString(win) + " 勝";
+            Label830.Text = Conversions.ToString(lose) + " 敗";
+            if (total != 0m)
             {
-                decimal value = d3 / num3 * 10000m;
-                decimal number = Math.Floor(value);
-                decimal num = number / 100m;
-                Label832.Text = Conversions.ToString(num) + " %";
+                decimal rate = win / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
+                Label832.Text = Conversions.ToString(rate) + " %";
             }
             else
             {
@@ -590,172 +590,172 @@ namespace peltara
 
         private void NumericUpDown477_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown477.Value + NumericUpDown478.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown477.Value + NumericUpDown478.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown477.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown477.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label858.Text = Conversions.ToString(d) + " 戦";
-            Label859.Text = Conversions.ToString(num) + " %";
+            Label858.Text = Conversions.ToString(total) + " 戦";
+            Label859.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown478_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown477.Value + NumericUpDown478.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown477.Value + NumericUpDown478.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown477.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown477.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label858.Text = Conversions.ToString(d) + " 戦";
-            Label859.Text = Conversions.ToString(num) + " %";
+            Label858.Text = Conversions.ToString(total) + " 戦";
+            Label859.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown467_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown467.Value + NumericUpDown468.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown467.Value + NumericUpDown468.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown467.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown467.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label844.Text = Conversions.ToString(d) + " 戦";
-            Label845.Text = Conversions.ToString(num) + " %";
+            Label844.Text = Conversions.ToString(total) + " 戦";
+            Label845.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown468_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown467.Value + NumericUpDown468.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown467.Value + NumericUpDown468.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown467.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown467.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label844.Text = Conversions.ToString(d) + " 戦";
-            Label845.Text = Conversions.ToString(num) + " %";
+            Label844.Text = Conversions.ToString(total) + " 戦";
+            Label845.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown473_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown473.Value + NumericUpDown474.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown473.Value + NumericUpDown474.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown473.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown473.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label850.Text = Conversions.ToString(d) + " 戦";
-            Label851.Text = Conversions.ToString(num) + " %";
+            Label850.Text = Conversions.ToString(total) + " 戦";
+            Label851.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown474_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown473.Value + NumericUpDown474.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown473.Value + NumericUpDown474.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown473.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown473.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label850.Text = Conversions.ToString(d) + " 戦";
-            Label851.Text = Conversions.ToString(num) + " %";
+            Label850.Text = Conversions.ToString(total) + " 戦";
+            Label851.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown471_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown471.Value + NumericUpDown472.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown471.Value + NumericUpDown472.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown471.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown471.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label848.Text = Conversions.ToString(d) + " 戦";
-            Label849.Text = Conversions.ToString(num) + " %";
+            Label848.Text = Conversions.ToString(total) + " 戦";
+            Label849.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown472_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown471.Value + NumericUpDown472.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown471.Value + NumericUpDown472.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown471.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown471.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label848.Text = Conversions.ToString(d) + " 戦";
-            Label849.Text = Conversions.ToString(num) + " %";
+            Label848.Text = Conversions.ToString(total) + " 戦";
+            Label849.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
 
         private void NumericUpDown465_ValueChanged(object sender, EventArgs e)
         {
-            decimal num;
-            decimal d = NumericUpDown465.Value + NumericUpDown466.Value;
-            if (d != 0m)
+            decimal rate;
+            decimal total = NumericUpDown465.Value + NumericUpDown466.Value;
+            if (total != 0m)
             {
-                decimal value = NumericUpDown465.Value / d * 10000m;
-                decimal number = Math.Floor(value);
-                num = number / 100m;
+                rate = NumericUpDown465.Value / total * 10000m;
+                rate = Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label842.Text = Conversions.ToString(d) + " 戦";
-            Label843.Text = Conversions.ToString(num) + " %";
+            Label842.Text = Conversions.ToString(total) + " 戦";
+            Label843.Text = Conversions.ToString(rate) + " %";
             GCount15();
         }
     }

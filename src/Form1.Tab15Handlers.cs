@@ -10,464 +10,464 @@ namespace peltara
 
         private void NumericUpDown466_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = (NumericUpDown465.Value + NumericUpDown466.Value);
+            total = (NumericUpDown465.Value + NumericUpDown466.Value);
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = ((NumericUpDown465.Value / sum) * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = ((NumericUpDown465.Value / total) * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label842.Text = Convert.ToString(sum) + " 戦";
-            Label843.Text = Convert.ToString(draw) + " %";
+            Label842.Text = Convert.ToString(total) + " 戦";
+            Label843.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown479_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = (NumericUpDown479.Value + NumericUpDown480.Value);
+            total = (NumericUpDown479.Value + NumericUpDown480.Value);
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = ((NumericUpDown479.Value / sum) * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = ((NumericUpDown479.Value / total) * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label861.Text = Convert.ToString(sum) + " 戦";
-            Label862.Text = Convert.ToString(draw) + " %";
+            Label861.Text = Convert.ToString(total) + " 戦";
+            Label862.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown480_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown479.Value + NumericUpDown480.Value;
+            total = NumericUpDown479.Value + NumericUpDown480.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown479.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown479.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label861.Text = Convert.ToString(sum) + " 戦";
-            Label862.Text = Convert.ToString(draw) + " %";
+            Label861.Text = Convert.ToString(total) + " 戦";
+            Label862.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown475_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown475.Value + NumericUpDown476.Value;
+            total = NumericUpDown475.Value + NumericUpDown476.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown475.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown475.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label856.Text = Convert.ToString(sum) + " 戦";
-            Label857.Text = Convert.ToString(draw) + " %";
+            Label856.Text = Convert.ToString(total) + " 戦";
+            Label857.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown476_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown475.Value + NumericUpDown476.Value;
+            total = NumericUpDown475.Value + NumericUpDown476.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown475.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown475.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label856.Text = Convert.ToString(sum) + " 戦";
-            Label857.Text = Convert.ToString(draw) + " %";
+            Label856.Text = Convert.ToString(total) + " 戦";
+            Label857.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown469_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown469.Value + NumericUpDown470.Value;
+            total = NumericUpDown469.Value + NumericUpDown470.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown469.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown469.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label846.Text = Convert.ToString(sum) + " 戦";
-            Label847.Text = Convert.ToString(draw) + " %";
+            Label846.Text = Convert.ToString(total) + " 戦";
+            Label847.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown470_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown469.Value + NumericUpDown470.Value;
+            total = NumericUpDown469.Value + NumericUpDown470.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown469.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown469.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label846.Text = Convert.ToString(sum) + " 戦";
-            Label847.Text = Convert.ToString(draw) + " %";
+            Label846.Text = Convert.ToString(total) + " 戦";
+            Label847.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown463_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown463.Value + NumericUpDown464.Value;
+            total = NumericUpDown463.Value + NumericUpDown464.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown463.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown463.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label836.Text = Convert.ToString(sum) + " 戦";
-            Label837.Text = Convert.ToString(draw) + " %";
+            Label836.Text = Convert.ToString(total) + " 戦";
+            Label837.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown464_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown463.Value + NumericUpDown464.Value;
+            total = NumericUpDown463.Value + NumericUpDown464.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown463.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown463.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label836.Text = Convert.ToString(sum) + " 戦";
-            Label837.Text = Convert.ToString(draw) + " %";
+            Label836.Text = Convert.ToString(total) + " 戦";
+            Label837.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown459_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown459.Value + NumericUpDown460.Value;
+            total = NumericUpDown459.Value + NumericUpDown460.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown459.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown459.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label828.Text = Convert.ToString(sum) + " 戦";
-            Label829.Text = Convert.ToString(draw) + " %";
+            Label828.Text = Convert.ToString(total) + " 戦";
+            Label829.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown460_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown459.Value + NumericUpDown460.Value;
+            total = NumericUpDown459.Value + NumericUpDown460.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown459.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown459.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label828.Text = Convert.ToString(sum) + " 戦";
-            Label829.Text = Convert.ToString(draw) + " %";
+            Label828.Text = Convert.ToString(total) + " 戦";
+            Label829.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown457_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown457.Value + NumericUpDown458.Value;
+            total = NumericUpDown457.Value + NumericUpDown458.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown457.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown457.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label826.Text = Convert.ToString(sum) + " 戦";
-            Label827.Text = Convert.ToString(draw) + " %";
+            Label826.Text = Convert.ToString(total) + " 戦";
+            Label827.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown458_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown457.Value + NumericUpDown458.Value;
+            total = NumericUpDown457.Value + NumericUpDown458.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown457.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown457.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label826.Text = Convert.ToString(sum) + " 戦";
-            Label827.Text = Convert.ToString(draw) + " %";
+            Label826.Text = Convert.ToString(total) + " 戦";
+            Label827.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown455_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown455.Value + NumericUpDown456.Value;
+            total = NumericUpDown455.Value + NumericUpDown456.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown455.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown455.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label824.Text = Convert.ToString(sum) + " 戦";
-            Label825.Text = Convert.ToString(draw) + " %";
+            Label824.Text = Convert.ToString(total) + " 戦";
+            Label825.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown456_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown455.Value + NumericUpDown456.Value;
+            total = NumericUpDown455.Value + NumericUpDown456.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown455.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown455.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label824.Text = Convert.ToString(sum) + " 戦";
-            Label825.Text = Convert.ToString(draw) + " %";
+            Label824.Text = Convert.ToString(total) + " 戦";
+            Label825.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown451_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown451.Value + NumericUpDown452.Value;
+            total = NumericUpDown451.Value + NumericUpDown452.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown451.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown451.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label820.Text = Convert.ToString(sum) + " 戦";
-            Label821.Text = Convert.ToString(draw) + " %";
+            Label820.Text = Convert.ToString(total) + " 戦";
+            Label821.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown452_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown451.Value + NumericUpDown452.Value;
+            total = NumericUpDown451.Value + NumericUpDown452.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown451.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown451.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label820.Text = Convert.ToString(sum) + " 戦";
-            Label821.Text = Convert.ToString(draw) + " %";
+            Label820.Text = Convert.ToString(total) + " 戦";
+            Label821.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown453_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown453.Value + NumericUpDown454.Value;
+            total = NumericUpDown453.Value + NumericUpDown454.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown453.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown453.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label822.Text = Convert.ToString(sum) + " 戦";
-            Label823.Text = Convert.ToString(draw) + " %";
+            Label822.Text = Convert.ToString(total) + " 戦";
+            Label823.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown454_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown453.Value + NumericUpDown454.Value;
+            total = NumericUpDown453.Value + NumericUpDown454.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown453.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown453.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label822.Text = Convert.ToString(sum) + " 戦";
-            Label823.Text = Convert.ToString(draw) + " %";
+            Label822.Text = Convert.ToString(total) + " 戦";
+            Label823.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown461_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown461.Value + NumericUpDown462.Value;
+            total = NumericUpDown461.Value + NumericUpDown462.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown461.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown461.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label834.Text = Convert.ToString(sum) + " 戦";
-            Label835.Text = Convert.ToString(draw) + " %";
+            Label834.Text = Convert.ToString(total) + " 戦";
+            Label835.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
         private void NumericUpDown462_ValueChanged(System.Object sender, System.EventArgs e)
         {
-            decimal draw;
-            decimal sum;
+            decimal rate;
+            decimal total;
 
-            sum = NumericUpDown461.Value + NumericUpDown462.Value;
+            total = NumericUpDown461.Value + NumericUpDown462.Value;
 
-            if (sum != 0)
+            if (total != 0)
             {
-                draw = (NumericUpDown461.Value / sum * 10000);
-                draw = Math.Floor(draw);
-                draw = draw / 100;
+                rate = (NumericUpDown461.Value / total * 10000);
+                rate = Math.Floor(rate);
+                rate = rate / 100;
             }
             else
             {
-                draw = 0;
+                rate = 0;
             }
 
-            Label834.Text = Convert.ToString(sum) + " 戦";
-            Label835.Text = Convert.ToString(draw) + " %";
+            Label834.Text = Convert.ToString(total) + " 戦";
+            Label835.Text = Convert.ToString(rate) + " %";
             GCount15();
         }
 

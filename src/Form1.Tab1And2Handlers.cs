@@ -344,8 +344,6 @@ namespace peltara
 		}
 		public int GCount2()
 		{
-            int GCount2 = default;
-			
 			decimal TL_W2 = 0;
 			decimal TL_L2 = 0;
 			decimal TL_T2 = 0;
@@ -375,7 +373,7 @@ namespace peltara
 				}
 			
 				TotalCount();
-			return GCount2;
+			return 0;
 
 
         }

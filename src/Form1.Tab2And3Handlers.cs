@@ -7,241 +7,241 @@ namespace peltara
 
         private void NumericUpDown69_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown69.Value + NumericUpDown70.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown69.Value + NumericUpDown70.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown69.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown69.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label96.Text = Conversions.ToString(gou) + " 戦";
-            Label99.Text = Conversions.ToString(num) + " %";
+            Label96.Text = Conversions.ToString(total) + " 戦";
+            Label99.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown70_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown69.Value + NumericUpDown70.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown69.Value + NumericUpDown70.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown69.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown69.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label96.Text = Conversions.ToString(gou) + " 戦";
-            Label99.Text = Conversions.ToString(num) + " %";
+            Label96.Text = Conversions.ToString(total) + " 戦";
+            Label99.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown67_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown67.Value + NumericUpDown68.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown67.Value + NumericUpDown68.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown67.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown67.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label76.Text = Conversions.ToString(gou) + " 戦";
-            Label77.Text = Conversions.ToString(num) + " %";
+            Label76.Text = Conversions.ToString(total) + " 戦";
+            Label77.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown68_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown67.Value + NumericUpDown68.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown67.Value + NumericUpDown68.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown67.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown67.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label76.Text = Conversions.ToString(gou) + " 戦";
-            Label77.Text = Conversions.ToString(num) + " %";
+            Label76.Text = Conversions.ToString(total) + " 戦";
+            Label77.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown65_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown65.Value + NumericUpDown66.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown65.Value + NumericUpDown66.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown65.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown65.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label74.Text = Conversions.ToString(gou) + " 戦";
-            Label75.Text = Conversions.ToString(num) + " %";
+            Label74.Text = Conversions.ToString(total) + " 戦";
+            Label75.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown66_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown65.Value + NumericUpDown66.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown65.Value + NumericUpDown66.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown65.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown65.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label74.Text = Conversions.ToString(gou) + " 戦";
-            Label75.Text = Conversions.ToString(num) + " %";
+            Label74.Text = Conversions.ToString(total) + " 戦";
+            Label75.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown61_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown61.Value + NumericUpDown62.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown61.Value + NumericUpDown62.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown61.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown61.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label66.Text = Conversions.ToString(gou) + " 戦";
-            Label67.Text = Conversions.ToString(num) + " %";
+            Label66.Text = Conversions.ToString(total) + " 戦";
+            Label67.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown62_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown61.Value + NumericUpDown62.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown61.Value + NumericUpDown62.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown61.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown61.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label66.Text = Conversions.ToString(gou) + " 戦";
-            Label67.Text = Conversions.ToString(num) + " %";
+            Label66.Text = Conversions.ToString(total) + " 戦";
+            Label67.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown63_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown63.Value + NumericUpDown64.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown63.Value + NumericUpDown64.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown63.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown63.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label68.Text = Conversions.ToString(gou) + " 戦";
-            Label69.Text = Conversions.ToString(num) + " %";
+            Label68.Text = Conversions.ToString(total) + " 戦";
+            Label69.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown64_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown63.Value + NumericUpDown64.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown63.Value + NumericUpDown64.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown63.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown63.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label68.Text = Conversions.ToString(gou) + " 戦";
-            Label69.Text = Conversions.ToString(num) + " %";
+            Label68.Text = Conversions.ToString(total) + " 戦";
+            Label69.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown71_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown71.Value + NumericUpDown72.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown71.Value + NumericUpDown72.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown71.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown71.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label104.Text = Conversions.ToString(gou) + " 戦";
-            Label105.Text = Conversions.ToString(num) + " %";
+            Label104.Text = Conversions.ToString(total) + " 戦";
+            Label105.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
         private void NumericUpDown72_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown71.Value + NumericUpDown72.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown71.Value + NumericUpDown72.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown71.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown71.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label104.Text = Conversions.ToString(gou) + " 戦";
-            Label105.Text = Conversions.ToString(num) + " %";
+            Label104.Text = Conversions.ToString(total) + " 戦";
+            Label105.Text = Conversions.ToString(rate) + " %";
             GCount2();
         }
 
@@ -291,511 +291,510 @@ namespace peltara
 
         public int GCount3()
         {
-            int result = default;
-            decimal num;
-            decimal _num_;
-            decimal num2;
-            num = NumericUpDown117.Value + NumericUpDown107.Value + NumericUpDown113.Value + NumericUpDown111.Value + NumericUpDown105.Value + NumericUpDown119.Value + NumericUpDown115.Value + NumericUpDown109.Value + NumericUpDown103.Value + NumericUpDown99.Value + NumericUpDown97.Value + NumericUpDown95.Value + NumericUpDown91.Value + NumericUpDown93.Value + NumericUpDown101.Value;
-            _num_ = NumericUpDown118.Value + NumericUpDown108.Value + NumericUpDown114.Value + NumericUpDown112.Value + NumericUpDown106.Value + NumericUpDown120.Value + NumericUpDown116.Value + NumericUpDown110.Value + NumericUpDown104.Value + NumericUpDown100.Value + NumericUpDown98.Value + NumericUpDown96.Value + NumericUpDown92.Value + NumericUpDown94.Value + NumericUpDown102.Value;
-            num2 = num + _num_;
-            My.MySettingsProperty.Settings.total_win3 = num;
-            My.MySettingsProperty.Settings.total_lose3 = _num_;
-            Label159.Text = Conversions.ToString(num) + " 勝";
-            Label158.Text = Conversions.ToString(_num_) + " 敗";
-            Label166.Text = Conversions.ToString(num2) + " 戦";
-            if (num2 != 0m)
+            decimal win;
+            decimal lose;
+            decimal total;
+            win = NumericUpDown117.Value + NumericUpDown107.Value + NumericUpDown113.Value + NumericUpDown111.Value + NumericUpDown105.Value + NumericUpDown119.Value + NumericUpDown115.Value + NumericUpDown109.Value + NumericUpDown103.Value + NumericUpDown99.Value + NumericUpDown97.Value + NumericUpDown95.Value + NumericUpDown91.Value + NumericUpDown93.Value + NumericUpDown101.Value;
+            lose = NumericUpDown118.Value + NumericUpDown108.Value + NumericUpDown114.Value + NumericUpDown112.Value + NumericUpDown106.Value + NumericUpDown120.Value + NumericUpDown116.Value + NumericUpDown110.Value + NumericUpDown104.Value + NumericUpDown100.Value + NumericUpDown98.Value + NumericUpDown96.Value + NumericUpDown92.Value + NumericUpDown94.Value + NumericUpDown102.Value;
+            total = win + lose;
+            My.MySettingsProperty.Settings.total_win3 = win;
+            My.MySettingsProperty.Settings.total_lose3 = lose;
+            Label159.Text = Conversions.ToString(win) + " 勝";
+            Label158.Text = Conversions.ToString(lose) + " 敗";
+            Label166.Text = Conversions.ToString(total) + " 戦";
+            if (total != 0m)
             {
-                decimal num3;
-                num3 = num / num2 * 10000m;
-                num3 = global::System.Math.Floor(num3);
-                num3 = num3 / 100m;
-                Label160.Text = Conversions.ToString(num3) + " %";
+                decimal rate;
+                rate = win / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
+                Label160.Text = Conversions.ToString(rate) + " %";
             }
             else
             {
                 Label160.Text = Conversions.ToString(0) + " %";
             }
             TotalCount();
-            return result;
+            return 0;
         }
 
         private void NumericUpDown117_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown117.Value + NumericUpDown118.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown117.Value + NumericUpDown118.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown117.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown117.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label186.Text = Conversions.ToString(gou) + " 戦";
-            Label187.Text = Conversions.ToString(num) + " %";
+            Label186.Text = Conversions.ToString(total) + " 戦";
+            Label187.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown118_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown117.Value + NumericUpDown118.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown117.Value + NumericUpDown118.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown117.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown117.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label186.Text = Conversions.ToString(gou) + " 戦";
-            Label187.Text = Conversions.ToString(num) + " %";
+            Label186.Text = Conversions.ToString(total) + " 戦";
+            Label187.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown107_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown107.Value + NumericUpDown108.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown107.Value + NumericUpDown108.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown107.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown107.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label172.Text = Conversions.ToString(gou) + " 戦";
-            Label173.Text = Conversions.ToString(num) + " %";
+            Label172.Text = Conversions.ToString(total) + " 戦";
+            Label173.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown108_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown107.Value + NumericUpDown108.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown107.Value + NumericUpDown108.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown107.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown107.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label172.Text = Conversions.ToString(gou) + " 戦";
-            Label173.Text = Conversions.ToString(num) + " %";
+            Label172.Text = Conversions.ToString(total) + " 戦";
+            Label173.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown113_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown113.Value + NumericUpDown114.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown113.Value + NumericUpDown114.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown113.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown113.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label178.Text = Conversions.ToString(gou) + " 戦";
-            Label179.Text = Conversions.ToString(num) + " %";
+            Label178.Text = Conversions.ToString(total) + " 戦";
+            Label179.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown114_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown113.Value + NumericUpDown114.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown113.Value + NumericUpDown114.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown113.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown113.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label178.Text = Conversions.ToString(gou) + " 戦";
-            Label179.Text = Conversions.ToString(num) + " %";
+            Label178.Text = Conversions.ToString(total) + " 戦";
+            Label179.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown111_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown111.Value + NumericUpDown112.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown111.Value + NumericUpDown112.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown111.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown111.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label176.Text = Conversions.ToString(gou) + " 戦";
-            Label177.Text = Conversions.ToString(num) + " %";
+            Label176.Text = Conversions.ToString(total) + " 戦";
+            Label177.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown112_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown111.Value + NumericUpDown112.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown111.Value + NumericUpDown112.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown111.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown111.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label176.Text = Conversions.ToString(gou) + " 戦";
-            Label177.Text = Conversions.ToString(num) + " %";
+            Label176.Text = Conversions.ToString(total) + " 戦";
+            Label177.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown105_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown105.Value + NumericUpDown106.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown105.Value + NumericUpDown106.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown105.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown105.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label170.Text = Conversions.ToString(gou) + " 戦";
-            Label171.Text = Conversions.ToString(num) + " %";
+            Label170.Text = Conversions.ToString(total) + " 戦";
+            Label171.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown106_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown105.Value + NumericUpDown106.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown105.Value + NumericUpDown106.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown105.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown105.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label170.Text = Conversions.ToString(gou) + " 戦";
-            Label171.Text = Conversions.ToString(num) + " %";
+            Label170.Text = Conversions.ToString(total) + " 戦";
+            Label171.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown119_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown119.Value + NumericUpDown120.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown119.Value + NumericUpDown120.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown119.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown119.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label189.Text = Conversions.ToString(gou) + " 戦";
-            Label190.Text = Conversions.ToString(num) + " %";
+            Label189.Text = Conversions.ToString(total) + " 戦";
+            Label190.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown120_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown119.Value + NumericUpDown120.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown119.Value + NumericUpDown120.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown119.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown119.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label189.Text = Conversions.ToString(gou) + " 戦";
-            Label190.Text = Conversions.ToString(num) + " %";
+            Label189.Text = Conversions.ToString(total) + " 戦";
+            Label190.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown115_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown115.Value + NumericUpDown116.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown115.Value + NumericUpDown116.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown115.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown115.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label184.Text = Conversions.ToString(gou) + " 戦";
-            Label185.Text = Conversions.ToString(num) + " %";
+            Label184.Text = Conversions.ToString(total) + " 戦";
+            Label185.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown116_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown115.Value + NumericUpDown116.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown115.Value + NumericUpDown116.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown115.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown115.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label184.Text = Conversions.ToString(gou) + " 戦";
-            Label185.Text = Conversions.ToString(num) + " %";
+            Label184.Text = Conversions.ToString(total) + " 戦";
+            Label185.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown109_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown109.Value + NumericUpDown110.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown109.Value + NumericUpDown110.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown109.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown109.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label174.Text = Conversions.ToString(gou) + " 戦";
-            Label175.Text = Conversions.ToString(num) + " %";
+            Label174.Text = Conversions.ToString(total) + " 戦";
+            Label175.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown110_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown109.Value + NumericUpDown110.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown109.Value + NumericUpDown110.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown109.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown109.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label174.Text = Conversions.ToString(gou) + " 戦";
-            Label175.Text = Conversions.ToString(num) + " %";
+            Label174.Text = Conversions.ToString(total) + " 戦";
+            Label175.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown103_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown103.Value + NumericUpDown104.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown103.Value + NumericUpDown104.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown103.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown103.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label164.Text = Conversions.ToString(gou) + " 戦";
-            Label165.Text = Conversions.ToString(num) + " %";
+            Label164.Text = Conversions.ToString(total) + " 戦";
+            Label165.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown104_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown103.Value + NumericUpDown104.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown103.Value + NumericUpDown104.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown103.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown103.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label164.Text = Conversions.ToString(gou) + " 戦";
-            Label165.Text = Conversions.ToString(num) + " %";
+            Label164.Text = Conversions.ToString(total) + " 戦";
+            Label165.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown99_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown99.Value + NumericUpDown100.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown99.Value + NumericUpDown100.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown99.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown99.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label156.Text = Conversions.ToString(gou) + " 戦";
-            Label157.Text = Conversions.ToString(num) + " %";
+            Label156.Text = Conversions.ToString(total) + " 戦";
+            Label157.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown100_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown99.Value + NumericUpDown100.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown99.Value + NumericUpDown100.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown99.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown99.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label156.Text = Conversions.ToString(gou) + " 戦";
-            Label157.Text = Conversions.ToString(num) + " %";
+            Label156.Text = Conversions.ToString(total) + " 戦";
+            Label157.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown97_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown97.Value + NumericUpDown98.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown97.Value + NumericUpDown98.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown97.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown97.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label154.Text = Conversions.ToString(gou) + " 戦";
-            Label155.Text = Conversions.ToString(num) + " %";
+            Label154.Text = Conversions.ToString(total) + " 戦";
+            Label155.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown98_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown97.Value + NumericUpDown98.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown97.Value + NumericUpDown98.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown97.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown97.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label154.Text = Conversions.ToString(gou) + " 戦";
-            Label155.Text = Conversions.ToString(num) + " %";
+            Label154.Text = Conversions.ToString(total) + " 戦";
+            Label155.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown95_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown95.Value + NumericUpDown96.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown95.Value + NumericUpDown96.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown95.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown95.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label152.Text = Conversions.ToString(gou) + " 戦";
-            Label153.Text = Conversions.ToString(num) + " %";
+            Label152.Text = Conversions.ToString(total) + " 戦";
+            Label153.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
 
         private void NumericUpDown96_ValueChanged(object sender, global::System.EventArgs e)
         {
-            decimal gou;
-            decimal num;
-            gou = NumericUpDown95.Value + NumericUpDown96.Value;
-            if (gou != 0m)
+            decimal total;
+            decimal rate;
+            total = NumericUpDown95.Value + NumericUpDown96.Value;
+            if (total != 0m)
             {
-                num = NumericUpDown95.Value / gou * 10000m;
-                num = global::System.Math.Floor(num);
-                num = num / 100m;
+                rate = NumericUpDown95.Value / total * 10000m;
+                rate = global::System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                num = 0m;
+                rate = 0m;
             }
-            Label152.Text = Conversions.ToString(gou) + " 戦";
-            Label153.Text = Conversions.ToString(num) + " %";
+            Label152.Text = Conversions.ToString(total) + " 戦";
+            Label153.Text = Conversions.ToString(rate) + " %";
             GCount3();
         }
     }

@@ -151,10 +151,9 @@ namespace peltara
 
         public int GCount4()
         {
-            int g = 0;
             decimal win = NumericUpDown147.Value + NumericUpDown137.Value + NumericUpDown143.Value + NumericUpDown141.Value + NumericUpDown135.Value + NumericUpDown149.Value + NumericUpDown145.Value + NumericUpDown139.Value + NumericUpDown133.Value + NumericUpDown129.Value + NumericUpDown127.Value + NumericUpDown125.Value + NumericUpDown121.Value + NumericUpDown123.Value + NumericUpDown131.Value;
             decimal lose = NumericUpDown148.Value + NumericUpDown138.Value + NumericUpDown144.Value + NumericUpDown142.Value + NumericUpDown136.Value + NumericUpDown150.Value + NumericUpDown146.Value + NumericUpDown140.Value + NumericUpDown134.Value + NumericUpDown130.Value + NumericUpDown128.Value + NumericUpDown126.Value + NumericUpDown122.Value + NumericUpDown124.Value + NumericUpDown132.Value;
-            decimal w = win + lose;
+            decimal total = win + lose;
             var win_p = default(decimal);
 
             //表示用
@@ -162,12 +161,12 @@ namespace peltara
             My.MySettingsProperty.Settings.total_win4 = win;
             My.MySettingsProperty.Settings.total_lose4 = lose;
 
-            Label222.Text = Conversions.ToString(w) + " 戦";
+            Label222.Text = Conversions.ToString(total) + " 戦";
             Label215.Text = Conversions.ToString(win) + " 勝";
             Label214.Text = Conversions.ToString(lose) + " 敗";
-            if (w != 0m)
+            if (total != 0m)
             {
-                win_p = win / w * 10000m;
+                win_p = win / total * 10000m;
                 win_p = Math.Floor(win_p);
                 win_p = win_p / 100m;
                 Label216.Text = Conversions.ToString(win_p) + " %";
@@ -179,7 +178,7 @@ namespace peltara
 
             TotalCount();
 
-            return g;
+            return 0;
         }
 
         private void NumericUpDown147_ValueChanged(object sender, EventArgs e)

@@ -54,7 +54,6 @@ namespace peltara
 
         public int GCount5()
         {
-            int GCount5 = default;
             decimal win, lose, per, tgame;
 
             // total5の値を計算して格納
@@ -87,7 +86,7 @@ namespace peltara
                 }
                 TotalCount();
             }
-            return GCount5;
+            return 0;
         }
 
         private void NumericUpDown177_ValueChanged(object sender, System.EventArgs e)

@@ -6,7 +6,6 @@ namespace peltara
     {
         public int GCount6()
         {
-            int k = 0;
             decimal win;
             decimal lose;
             decimal total;
@@ -32,7 +31,7 @@ namespace peltara
             }
 
             TotalCount();
-            return k;
+            return 0;
         }
 
         private void NumericUpDown207_ValueChanged(object sender, global::System.EventArgs e)
@@ -832,7 +831,6 @@ namespace peltara
 
         public int GCount7()
         {
-            int k = 0;
             decimal win;
             decimal lose;
             decimal total;
@@ -858,7 +856,7 @@ namespace peltara
             }
 
             TotalCount();
-            return k;
+            return 0;
         }
 
         private void NumericUpDown237_ValueChanged(object sender, global::System.EventArgs e)

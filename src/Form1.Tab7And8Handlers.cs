@@ -4,568 +4,568 @@ namespace peltara
     {
         private void NumericUpDown228_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown227.Value + NumericUpDown228.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown227.Value + NumericUpDown228.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown227.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown227.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label396.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label397.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label396.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label397.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown233_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown233.Value + NumericUpDown234.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown233.Value + NumericUpDown234.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown233.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown233.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label402.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label403.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label402.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label403.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown234_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown233.Value + NumericUpDown234.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown233.Value + NumericUpDown234.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown233.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown233.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label402.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label403.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label402.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label403.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown231_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown231.Value + NumericUpDown232.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown231.Value + NumericUpDown232.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown231.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown231.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label400.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label401.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label400.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label401.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown232_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown231.Value + NumericUpDown232.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown231.Value + NumericUpDown232.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown231.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown231.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label400.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label401.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label400.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label401.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown225_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown225.Value + NumericUpDown226.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown225.Value + NumericUpDown226.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown225.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown225.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label394.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label395.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label394.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label395.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown226_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown225.Value + NumericUpDown226.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown225.Value + NumericUpDown226.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown225.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown225.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label394.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label395.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label394.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label395.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown239_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown239.Value + NumericUpDown240.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown239.Value + NumericUpDown240.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown239.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown239.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label413.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label414.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label413.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label414.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown240_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown239.Value + NumericUpDown240.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown239.Value + NumericUpDown240.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown239.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown239.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label413.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label414.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label413.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label414.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown235_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown235.Value + NumericUpDown236.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown235.Value + NumericUpDown236.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown235.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown235.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label408.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label409.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label408.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label409.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown236_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown235.Value + NumericUpDown236.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown235.Value + NumericUpDown236.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown235.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown235.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label408.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label409.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label408.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label409.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown229_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown229.Value + NumericUpDown230.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown229.Value + NumericUpDown230.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown229.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown229.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label398.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label399.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label398.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label399.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown230_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown229.Value + NumericUpDown230.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown229.Value + NumericUpDown230.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown229.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown229.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label398.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label399.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label398.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label399.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown223_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown223.Value + NumericUpDown224.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown223.Value + NumericUpDown224.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown223.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown223.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label388.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label389.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label388.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label389.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown224_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown223.Value + NumericUpDown224.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown223.Value + NumericUpDown224.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown223.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown223.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label388.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label389.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label388.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label389.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown219_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown219.Value + NumericUpDown220.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown219.Value + NumericUpDown220.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown219.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown219.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label380.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label381.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label380.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label381.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown220_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown219.Value + NumericUpDown220.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown219.Value + NumericUpDown220.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown219.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown219.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label380.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label381.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label380.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label381.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown217_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown217.Value + NumericUpDown218.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown217.Value + NumericUpDown218.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown217.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown217.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label378.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label379.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label378.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label379.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown218_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown217.Value + NumericUpDown218.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown217.Value + NumericUpDown218.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown217.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown217.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label378.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label379.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label378.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label379.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown215_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown215.Value + NumericUpDown216.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown215.Value + NumericUpDown216.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown215.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown215.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label376.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label377.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label376.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label377.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown216_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown215.Value + NumericUpDown216.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown215.Value + NumericUpDown216.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown215.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown215.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label376.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label377.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label376.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label377.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown211_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown211.Value + NumericUpDown212.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown211.Value + NumericUpDown212.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown211.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown211.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label372.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label373.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label372.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label373.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown212_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown211.Value + NumericUpDown212.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown211.Value + NumericUpDown212.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown211.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown211.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label372.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label373.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label372.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label373.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown213_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown213.Value + NumericUpDown214.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown213.Value + NumericUpDown214.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown213.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown213.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label374.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label375.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label374.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label375.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown214_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown213.Value + NumericUpDown214.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown213.Value + NumericUpDown214.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown213.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown213.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label374.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label375.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label374.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label375.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown221_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown221.Value + NumericUpDown222.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown221.Value + NumericUpDown222.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown221.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown221.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label386.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label387.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label386.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label387.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
         private void NumericUpDown222_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown221.Value + NumericUpDown222.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown221.Value + NumericUpDown222.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown221.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown221.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label386.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label387.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label386.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label387.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount7();
         }
 
@@ -615,25 +615,24 @@ namespace peltara
 
         public int GCount8()
         {
-            int GCount8 = default;
-            decimal w;
-            decimal l;
+            decimal win;
+            decimal lose;
             decimal total;
-            decimal par;
-            w = NumericUpDown267.Value + NumericUpDown257.Value + NumericUpDown263.Value + NumericUpDown261.Value + NumericUpDown255.Value + NumericUpDown269.Value + NumericUpDown265.Value + NumericUpDown259.Value + NumericUpDown253.Value + NumericUpDown249.Value + NumericUpDown247.Value + NumericUpDown245.Value + NumericUpDown241.Value + NumericUpDown243.Value + NumericUpDown251.Value;
-            l = NumericUpDown268.Value + NumericUpDown258.Value + NumericUpDown264.Value + NumericUpDown262.Value + NumericUpDown256.Value + NumericUpDown270.Value + NumericUpDown266.Value + NumericUpDown260.Value + NumericUpDown254.Value + NumericUpDown250.Value + NumericUpDown248.Value + NumericUpDown246.Value + NumericUpDown242.Value + NumericUpDown244.Value + NumericUpDown252.Value;
-            total = w + l;
-            peltara.My.MySettingsProperty.Settings.total_win8 = w;
-            peltara.My.MySettingsProperty.Settings.total_lose8 = l;
+            decimal rate;
+            win = NumericUpDown267.Value + NumericUpDown257.Value + NumericUpDown263.Value + NumericUpDown261.Value + NumericUpDown255.Value + NumericUpDown269.Value + NumericUpDown265.Value + NumericUpDown259.Value + NumericUpDown253.Value + NumericUpDown249.Value + NumericUpDown247.Value + NumericUpDown245.Value + NumericUpDown241.Value + NumericUpDown243.Value + NumericUpDown251.Value;
+            lose = NumericUpDown268.Value + NumericUpDown258.Value + NumericUpDown264.Value + NumericUpDown262.Value + NumericUpDown256.Value + NumericUpDown270.Value + NumericUpDown266.Value + NumericUpDown260.Value + NumericUpDown254.Value + NumericUpDown250.Value + NumericUpDown248.Value + NumericUpDown246.Value + NumericUpDown242.Value + NumericUpDown244.Value + NumericUpDown252.Value;
+            total = win + lose;
+            peltara.My.MySettingsProperty.Settings.total_win8 = win;
+            peltara.My.MySettingsProperty.Settings.total_lose8 = lose;
             Label446.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
-            Label439.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(w) + " 勝";
-            Label438.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(l) + " 敗";
+            Label439.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(win) + " 勝";
+            Label438.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(lose) + " 敗";
             if (total != 0m)
             {
-                par = w / total * 10000m;
-                par = System.Math.Floor(par);
-                par = par / 100;
-                Label440.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(par) + " %";
+                rate = win / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100;
+                Label440.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             }
             else
             {
@@ -641,195 +640,195 @@ namespace peltara
             }
 
             TotalCount();
-            return GCount8;
+            return 0;
         }
 
         private void NumericUpDown267_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown267.Value + NumericUpDown268.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown267.Value + NumericUpDown268.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown267.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown267.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label466.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label467.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label466.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label467.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown268_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown267.Value + NumericUpDown268.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown267.Value + NumericUpDown268.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown267.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown267.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label466.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label467.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label466.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label467.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown257_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown257.Value + NumericUpDown258.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown257.Value + NumericUpDown258.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown257.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown257.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label452.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label453.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label452.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label453.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown258_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown257.Value + NumericUpDown258.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown257.Value + NumericUpDown258.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown257.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown257.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label452.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label453.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label452.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label453.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown263_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown263.Value + NumericUpDown264.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown263.Value + NumericUpDown264.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown263.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown263.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label458.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label459.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label458.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label459.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown264_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown263.Value + NumericUpDown264.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown263.Value + NumericUpDown264.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown263.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown263.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label458.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label459.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label458.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label459.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown261_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown261.Value + NumericUpDown262.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown261.Value + NumericUpDown262.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown261.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown261.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label456.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label457.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label456.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label457.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown262_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown261.Value + NumericUpDown262.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown261.Value + NumericUpDown262.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown261.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown261.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label456.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label457.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label456.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label457.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown255_ValueChanged(object sender, System.EventArgs e)
         {
-            decimal dVal;
-            decimal d3;
-            d3 = NumericUpDown255.Value + NumericUpDown256.Value;
-            if (d3 != 0m)
+            decimal rate;
+            decimal total;
+            total = NumericUpDown255.Value + NumericUpDown256.Value;
+            if (total != 0m)
             {
-                dVal = NumericUpDown255.Value / d3 * 10000m;
-                dVal = System.Math.Floor(dVal);
-                dVal = dVal / 100m;
+                rate = NumericUpDown255.Value / total * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                dVal = 0m;
+                rate = 0m;
             }
 
-            Label450.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(d3) + " 戦";
-            Label451.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(dVal) + " %";
+            Label450.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(total) + " 戦";
+            Label451.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(rate) + " %";
             GCount8();
         }
     }

@@ -7,358 +7,358 @@ namespace peltara
     {
         private void NumericUpDown256_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown255.Value + NumericUpDown256.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown255.Value + NumericUpDown256.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown255.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown255.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label450.Text = Conversions.ToString(num) + " 戦";
-            Label451.Text = Conversions.ToString(num2) + " %";
+            Label450.Text = Conversions.ToString(total) + " 戦";
+            Label451.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown269_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown269.Value + NumericUpDown270.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown269.Value + NumericUpDown270.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown269.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown269.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label469.Text = Conversions.ToString(num) + " 戦";
-            Label470.Text = Conversions.ToString(num2) + " %";
+            Label469.Text = Conversions.ToString(total) + " 戦";
+            Label470.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown270_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown269.Value + NumericUpDown270.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown269.Value + NumericUpDown270.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown269.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown269.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label469.Text = Conversions.ToString(num) + " 戦";
-            Label470.Text = Conversions.ToString(num2) + " %";
+            Label469.Text = Conversions.ToString(total) + " 戦";
+            Label470.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown265_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown265.Value + NumericUpDown266.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown265.Value + NumericUpDown266.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown265.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown265.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label464.Text = Conversions.ToString(num) + " 戦";
-            Label465.Text = Conversions.ToString(num2) + " %";
+            Label464.Text = Conversions.ToString(total) + " 戦";
+            Label465.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown266_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown265.Value + NumericUpDown266.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown265.Value + NumericUpDown266.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown265.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown265.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label464.Text = Conversions.ToString(num) + " 戦";
-            Label465.Text = Conversions.ToString(num2) + " %";
+            Label464.Text = Conversions.ToString(total) + " 戦";
+            Label465.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown259_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown259.Value + NumericUpDown260.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown259.Value + NumericUpDown260.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown259.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown259.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label454.Text = Conversions.ToString(num) + " 戦";
-            Label455.Text = Conversions.ToString(num2) + " %";
+            Label454.Text = Conversions.ToString(total) + " 戦";
+            Label455.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown260_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown259.Value + NumericUpDown260.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown259.Value + NumericUpDown260.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown259.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown259.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label454.Text = Conversions.ToString(num) + " 戦";
-            Label455.Text = Conversions.ToString(num2) + " %";
+            Label454.Text = Conversions.ToString(total) + " 戦";
+            Label455.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown253_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown253.Value + NumericUpDown254.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown253.Value + NumericUpDown254.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown253.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown253.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label444.Text = Conversions.ToString(num) + " 戦";
-            Label445.Text = Conversions.ToString(num2) + " %";
+            Label444.Text = Conversions.ToString(total) + " 戦";
+            Label445.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown254_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown253.Value + NumericUpDown254.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown253.Value + NumericUpDown254.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown253.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown253.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label444.Text = Conversions.ToString(num) + " 戦";
-            Label445.Text = Conversions.ToString(num2) + " %";
+            Label444.Text = Conversions.ToString(total) + " 戦";
+            Label445.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown249_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown249.Value + NumericUpDown250.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown249.Value + NumericUpDown250.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown249.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown249.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label436.Text = Conversions.ToString(num) + " 戦";
-            Label437.Text = Conversions.ToString(num2) + " %";
+            Label436.Text = Conversions.ToString(total) + " 戦";
+            Label437.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown250_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown249.Value + NumericUpDown250.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown249.Value + NumericUpDown250.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown249.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown249.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label436.Text = Conversions.ToString(num) + " 戦";
-            Label437.Text = Conversions.ToString(num2) + " %";
+            Label436.Text = Conversions.ToString(total) + " 戦";
+            Label437.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown247_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown247.Value + NumericUpDown248.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown247.Value + NumericUpDown248.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown247.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown247.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label434.Text = Conversions.ToString(num) + " 戦";
-            Label435.Text = Conversions.ToString(num2) + " %";
+            Label434.Text = Conversions.ToString(total) + " 戦";
+            Label435.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown248_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown247.Value + NumericUpDown248.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown247.Value + NumericUpDown248.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown247.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown247.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label434.Text = Conversions.ToString(num) + " 戦";
-            Label435.Text = Conversions.ToString(num2) + " %";
+            Label434.Text = Conversions.ToString(total) + " 戦";
+            Label435.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown245_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown245.Value + NumericUpDown246.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown245.Value + NumericUpDown246.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown245.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown245.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label432.Text = Conversions.ToString(num) + " 戦";
-            Label433.Text = Conversions.ToString(num2) + " %";
+            Label432.Text = Conversions.ToString(total) + " 戦";
+            Label433.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown246_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown245.Value + NumericUpDown246.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown245.Value + NumericUpDown246.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown245.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown245.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label432.Text = Conversions.ToString(num) + " 戦";
-            Label433.Text = Conversions.ToString(num2) + " %";
+            Label432.Text = Conversions.ToString(total) + " 戦";
+            Label433.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown241_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown241.Value + NumericUpDown242.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown241.Value + NumericUpDown242.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown241.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown241.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label428.Text = Conversions.ToString(num) + " 戦";
-            Label429.Text = Conversions.ToString(num2) + " %";
+            Label428.Text = Conversions.ToString(total) + " 戦";
+            Label429.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown242_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown241.Value + NumericUpDown242.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown241.Value + NumericUpDown242.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown241.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown241.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label428.Text = Conversions.ToString(num) + " 戦";
-            Label429.Text = Conversions.ToString(num2) + " %";
+            Label428.Text = Conversions.ToString(total) + " 戦";
+            Label429.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown243_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown243.Value + NumericUpDown244.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown243.Value + NumericUpDown244.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown243.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown243.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label430.Text = Conversions.ToString(num) + " 戦";
-            Label431.Text = Conversions.ToString(num2) + " %";
+            Label430.Text = Conversions.ToString(total) + " 戦";
+            Label431.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown244_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown243.Value + NumericUpDown244.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown243.Value + NumericUpDown244.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown243.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown243.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label430.Text = Conversions.ToString(num) + " 戦";
-            Label431.Text = Conversions.ToString(num2) + " %";
+            Label430.Text = Conversions.ToString(total) + " 戦";
+            Label431.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown251_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown251.Value + NumericUpDown252.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown251.Value + NumericUpDown252.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown251.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown251.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label442.Text = Conversions.ToString(num) + " 戦";
-            Label443.Text = Conversions.ToString(num2) + " %";
+            Label442.Text = Conversions.ToString(total) + " 戦";
+            Label443.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
         private void NumericUpDown252_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown251.Value + NumericUpDown252.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown251.Value + NumericUpDown252.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown251.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown251.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label442.Text = Conversions.ToString(num) + " 戦";
-            Label443.Text = Conversions.ToString(num2) + " %";
+            Label442.Text = Conversions.ToString(total) + " 戦";
+            Label443.Text = Conversions.ToString(rate) + " %";
             GCount8();
         }
 
@@ -409,28 +409,27 @@ namespace peltara
 
         public int GCount9()
         {
-            int result = 0;
-            decimal num = NumericUpDown297.Value + NumericUpDown287.Value + NumericUpDown293.Value +
+            decimal win = NumericUpDown297.Value + NumericUpDown287.Value + NumericUpDown293.Value +
                           NumericUpDown291.Value + NumericUpDown285.Value + NumericUpDown299.Value +
                           NumericUpDown295.Value + NumericUpDown289.Value + NumericUpDown283.Value +
                           NumericUpDown279.Value + NumericUpDown277.Value + NumericUpDown275.Value +
                           NumericUpDown271.Value + NumericUpDown273.Value + NumericUpDown281.Value;
-            decimal num2 = NumericUpDown298.Value + NumericUpDown288.Value + NumericUpDown294.Value +
+            decimal lose = NumericUpDown298.Value + NumericUpDown288.Value + NumericUpDown294.Value +
                            NumericUpDown292.Value + NumericUpDown286.Value + NumericUpDown300.Value +
                            NumericUpDown296.Value + NumericUpDown290.Value + NumericUpDown284.Value +
                            NumericUpDown280.Value + NumericUpDown278.Value + NumericUpDown276.Value +
                            NumericUpDown272.Value + NumericUpDown274.Value + NumericUpDown282.Value;
-            decimal num3 = num + num2;
-            My.MySettingsProperty.Settings.total_win9 = num;
-            My.MySettingsProperty.Settings.total_lose9 = num2;
-            Label502.Text = Conversions.ToString(num3) + " 戦";
-            Label495.Text = Conversions.ToString(num) + " 勝";
-            Label494.Text = Conversions.ToString(num2) + " 敗";
-            if (num3 != 0m)
+            decimal total = win + lose;
+            My.MySettingsProperty.Settings.total_win9 = win;
+            My.MySettingsProperty.Settings.total_lose9 = lose;
+            Label502.Text = Conversions.ToString(total) + " 戦";
+            Label495.Text = Conversions.ToString(win) + " 勝";
+            Label494.Text = Conversions.ToString(lose) + " 敗";
+            if (total != 0m)
             {
-                decimal num4 =
-                    Math.Floor(num / num3 * 10000m) / 100m;
-                Label496.Text = Conversions.ToString(num4) + " %";
+                decimal rate =
+                    Math.Floor(win / total * 10000m) / 100m;
+                Label496.Text = Conversions.ToString(rate) + " %";
             }
             else
             {
@@ -438,261 +437,261 @@ namespace peltara
             }
 
             TotalCount();
-            return result;
+            return 0;
         }
 
         private void NumericUpDown297_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown297.Value + NumericUpDown298.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown297.Value + NumericUpDown298.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown297.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown297.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label522.Text = Conversions.ToString(num) + " 戦";
-            Label523.Text = Conversions.ToString(num2) + " %";
+            Label522.Text = Conversions.ToString(total) + " 戦";
+            Label523.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown298_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown297.Value + NumericUpDown298.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown297.Value + NumericUpDown298.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown297.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown297.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label522.Text = Conversions.ToString(num) + " 戦";
-            Label523.Text = Conversions.ToString(num2) + " %";
+            Label522.Text = Conversions.ToString(total) + " 戦";
+            Label523.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown287_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown287.Value + NumericUpDown288.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown287.Value + NumericUpDown288.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown287.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown287.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label508.Text = Conversions.ToString(num) + " 戦";
-            Label509.Text = Conversions.ToString(num2) + " %";
+            Label508.Text = Conversions.ToString(total) + " 戦";
+            Label509.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown288_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown287.Value + NumericUpDown288.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown287.Value + NumericUpDown288.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown287.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown287.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label508.Text = Conversions.ToString(num) + " 戦";
-            Label509.Text = Conversions.ToString(num2) + " %";
+            Label508.Text = Conversions.ToString(total) + " 戦";
+            Label509.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown293_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown293.Value + NumericUpDown294.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown293.Value + NumericUpDown294.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown293.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown293.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label514.Text = Conversions.ToString(num) + " 戦";
-            Label515.Text = Conversions.ToString(num2) + " %";
+            Label514.Text = Conversions.ToString(total) + " 戦";
+            Label515.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown294_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown293.Value + NumericUpDown294.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown293.Value + NumericUpDown294.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown293.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown293.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label514.Text = Conversions.ToString(num) + " 戦";
-            Label515.Text = Conversions.ToString(num2) + " %";
+            Label514.Text = Conversions.ToString(total) + " 戦";
+            Label515.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown291_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown291.Value + NumericUpDown292.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown291.Value + NumericUpDown292.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown291.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown291.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label512.Text = Conversions.ToString(num) + " 戦";
-            Label513.Text = Conversions.ToString(num2) + " %";
+            Label512.Text = Conversions.ToString(total) + " 戦";
+            Label513.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown292_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown291.Value + NumericUpDown292.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown291.Value + NumericUpDown292.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown291.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown291.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label512.Text = Conversions.ToString(num) + " 戦";
-            Label513.Text = Conversions.ToString(num2) + " %";
+            Label512.Text = Conversions.ToString(total) + " 戦";
+            Label513.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown285_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown285.Value + NumericUpDown286.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown285.Value + NumericUpDown286.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown285.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown285.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label506.Text = Conversions.ToString(num) + " 戦";
-            Label507.Text = Conversions.ToString(num2) + " %";
+            Label506.Text = Conversions.ToString(total) + " 戦";
+            Label507.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown286_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown285.Value + NumericUpDown286.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown285.Value + NumericUpDown286.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown285.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown285.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label506.Text = Conversions.ToString(num) + " 戦";
-            Label507.Text = Conversions.ToString(num2) + " %";
+            Label506.Text = Conversions.ToString(total) + " 戦";
+            Label507.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown299_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown299.Value + NumericUpDown300.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown299.Value + NumericUpDown300.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown299.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown299.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label525.Text = Conversions.ToString(num) + " 戦";
-            Label526.Text = Conversions.ToString(num2) + " %";
+            Label525.Text = Conversions.ToString(total) + " 戦";
+            Label526.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown300_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown299.Value + NumericUpDown300.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown299.Value + NumericUpDown300.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown299.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown299.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label525.Text = Conversions.ToString(num) + " 戦";
-            Label526.Text = Conversions.ToString(num2) + " %";
+            Label525.Text = Conversions.ToString(total) + " 戦";
+            Label526.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown295_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown295.Value + NumericUpDown296.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown295.Value + NumericUpDown296.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown295.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown295.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label520.Text = Conversions.ToString(num) + " 戦";
-            Label521.Text = Conversions.ToString(num2) + " %";
+            Label520.Text = Conversions.ToString(total) + " 戦";
+            Label521.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown296_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown295.Value + NumericUpDown296.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown295.Value + NumericUpDown296.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown295.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown295.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label520.Text = Conversions.ToString(num) + " 戦";
-            Label521.Text = Conversions.ToString(num2) + " %";
+            Label520.Text = Conversions.ToString(total) + " 戦";
+            Label521.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
         private void NumericUpDown289_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown289.Value + NumericUpDown290.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown289.Value + NumericUpDown290.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown289.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown289.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label510.Text = Conversions.ToString(num) + " 戦";
-            Label511.Text = Conversions.ToString(num2) + " %";
+            Label510.Text = Conversions.ToString(total) + " 戦";
+            Label511.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -703,18 +702,18 @@ namespace peltara
 
         private void NumericUpDown271_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown271.Value + NumericUpDown272.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown271.Value + NumericUpDown272.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown271.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown271.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label484.Text = Conversions.ToString(num) + " 戦";
-            Label485.Text = Conversions.ToString(num2) + " %";
+            Label484.Text = Conversions.ToString(total) + " 戦";
+            Label485.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -725,18 +724,18 @@ namespace peltara
 
         private void NumericUpDown273_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown273.Value + NumericUpDown274.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown273.Value + NumericUpDown274.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown273.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown273.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label486.Text = Conversions.ToString(num) + " 戦";
-            Label487.Text = Conversions.ToString(num2) + " %";
+            Label486.Text = Conversions.ToString(total) + " 戦";
+            Label487.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -747,18 +746,18 @@ namespace peltara
 
         private void NumericUpDown275_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown275.Value + NumericUpDown276.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown275.Value + NumericUpDown276.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown275.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown275.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label488.Text = Conversions.ToString(num) + " 戦";
-            Label489.Text = Conversions.ToString(num2) + " %";
+            Label488.Text = Conversions.ToString(total) + " 戦";
+            Label489.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -769,18 +768,18 @@ namespace peltara
 
         private void NumericUpDown277_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown277.Value + NumericUpDown278.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown277.Value + NumericUpDown278.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown277.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown277.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label490.Text = Conversions.ToString(num) + " 戦";
-            Label491.Text = Conversions.ToString(num2) + " %";
+            Label490.Text = Conversions.ToString(total) + " 戦";
+            Label491.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -791,18 +790,18 @@ namespace peltara
 
         private void NumericUpDown279_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown279.Value + NumericUpDown280.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown279.Value + NumericUpDown280.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown279.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown279.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label492.Text = Conversions.ToString(num) + " 戦";
-            Label493.Text = Conversions.ToString(num2) + " %";
+            Label492.Text = Conversions.ToString(total) + " 戦";
+            Label493.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -813,18 +812,18 @@ namespace peltara
 
         private void NumericUpDown281_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown281.Value + NumericUpDown282.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown281.Value + NumericUpDown282.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown281.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown281.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label498.Text = Conversions.ToString(num) + " 戦";
-            Label499.Text = Conversions.ToString(num2) + " %";
+            Label498.Text = Conversions.ToString(total) + " 戦";
+            Label499.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 
@@ -835,18 +834,18 @@ namespace peltara
 
         private void NumericUpDown283_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = NumericUpDown283.Value + NumericUpDown284.Value;
-            decimal num2;
-            if (num != 0m)
+            decimal total = NumericUpDown283.Value + NumericUpDown284.Value;
+            decimal rate;
+            if (total != 0m)
             {
-                num2 = Math.Floor(NumericUpDown283.Value / num * 10000m) / 100m;
+                rate = Math.Floor(NumericUpDown283.Value / total * 10000m) / 100m;
             }
             else
             {
-                num2 = default(decimal);
+                rate = default(decimal);
             }
-            Label500.Text = Conversions.ToString(num) + " 戦";
-            Label501.Text = Conversions.ToString(num2) + " %";
+            Label500.Text = Conversions.ToString(total) + " 戦";
+            Label501.Text = Conversions.ToString(rate) + " %";
             GCount9();
         }
 

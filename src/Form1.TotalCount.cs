@@ -374,10 +374,9 @@ namespace peltara
 
         public int TotalCount()
         {
-            int TotalCount = default;
             decimal win;
             decimal lose;
-            decimal def;
+            decimal rate;
             decimal all;
             win = My.MySettingsProperty.Settings.total_win1 + My.MySettingsProperty.Settings.total_win2 + My.MySettingsProperty.Settings.total_win3 + My.MySettingsProperty.Settings.total_win4 + My.MySettingsProperty.Settings.total_win5 + My.MySettingsProperty.Settings.total_win6 + My.MySettingsProperty.Settings.total_win7 + My.MySettingsProperty.Settings.total_win8 + My.MySettingsProperty.Settings.total_win9 + My.MySettingsProperty.Settings.total_win10 + My.MySettingsProperty.Settings.total_win11 + My.MySettingsProperty.Settings.total_win12 + My.MySettingsProperty.Settings.total_win13 + My.MySettingsProperty.Settings.total_win14 + My.MySettingsProperty.Settings.total_win15;
             lose = My.MySettingsProperty.Settings.total_lose1 + My.MySettingsProperty.Settings.total_lose2 + My.MySettingsProperty.Settings.total_lose3 + My.MySettingsProperty.Settings.total_lose4 + My.MySettingsProperty.Settings.total_lose5 + My.MySettingsProperty.Settings.total_lose6 + My.MySettingsProperty.Settings.total_lose7 + My.MySettingsProperty.Settings.total_lose8 + My.MySettingsProperty.Settings.total_lose9 + My.MySettingsProperty.Settings.total_lose10 + My.MySettingsProperty.Settings.total_lose11 + My.MySettingsProperty.Settings.total_lose12 + My.MySettingsProperty.Settings.total_lose13 + My.MySettingsProperty.Settings.total_lose14 + My.MySettingsProperty.Settings.total_lose15;
@@ -429,24 +428,24 @@ namespace peltara
             Label945.Text = Conversions.ToString(lose) + " 敗";
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
-                Label879.Text = Conversions.ToString(def) + " %";
-                Label882.Text = Conversions.ToString(def) + " %";
-                Label887.Text = Conversions.ToString(def) + " %";
-                Label892.Text = Conversions.ToString(def) + " %";
-                Label897.Text = Conversions.ToString(def) + " %";
-                Label902.Text = Conversions.ToString(def) + " %";
-                Label907.Text = Conversions.ToString(def) + " %";
-                Label912.Text = Conversions.ToString(def) + " %";
-                Label917.Text = Conversions.ToString(def) + " %";
-                Label922.Text = Conversions.ToString(def) + " %";
-                Label927.Text = Conversions.ToString(def) + " %";
-                Label932.Text = Conversions.ToString(def) + " %";
-                Label937.Text = Conversions.ToString(def) + " %";
-                Label942.Text = Conversions.ToString(def) + " %";
-                Label947.Text = Conversions.ToString(def) + " %";
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
+                Label879.Text = Conversions.ToString(rate) + " %";
+                Label882.Text = Conversions.ToString(rate) + " %";
+                Label887.Text = Conversions.ToString(rate) + " %";
+                Label892.Text = Conversions.ToString(rate) + " %";
+                Label897.Text = Conversions.ToString(rate) + " %";
+                Label902.Text = Conversions.ToString(rate) + " %";
+                Label907.Text = Conversions.ToString(rate) + " %";
+                Label912.Text = Conversions.ToString(rate) + " %";
+                Label917.Text = Conversions.ToString(rate) + " %";
+                Label922.Text = Conversions.ToString(rate) + " %";
+                Label927.Text = Conversions.ToString(rate) + " %";
+                Label932.Text = Conversions.ToString(rate) + " %";
+                Label937.Text = Conversions.ToString(rate) + " %";
+                Label942.Text = Conversions.ToString(rate) + " %";
+                Label947.Text = Conversions.ToString(rate) + " %";
             }
             else
             {
@@ -467,21 +466,19 @@ namespace peltara
                 Label947.Text = Conversions.ToString(0) + " %";
             }
 
-            TotalCount = 0;
-            return TotalCount;
+            return 0;
         }
 
         public int GCount(int c = 0)
         {
-            int GCount = default;
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown1.Value + NumericUpDown2.Value + NumericUpDown5.Value + NumericUpDown7.Value + NumericUpDown9.Value + NumericUpDown11.Value + NumericUpDown13.Value + NumericUpDown15.Value + NumericUpDown17.Value + NumericUpDown19.Value + NumericUpDown21.Value + NumericUpDown23.Value + NumericUpDown25.Value + NumericUpDown27.Value + NumericUpDown29.Value;
             lose = NumericUpDown3.Value + NumericUpDown4.Value + NumericUpDown6.Value + NumericUpDown8.Value + NumericUpDown10.Value + NumericUpDown12.Value + NumericUpDown14.Value + NumericUpDown16.Value + NumericUpDown18.Value + NumericUpDown20.Value + NumericUpDown22.Value + NumericUpDown24.Value + NumericUpDown26.Value + NumericUpDown28.Value + NumericUpDown30.Value;
             all = win + lose;
-            def = 0;
+            rate = 0;
             My.MySettingsProperty.Settings.total_win1 = win;
             My.MySettingsProperty.Settings.total_lose1 = lose;
             Label53.Text = Conversions.ToString(win) + " 勝";
@@ -489,10 +486,10 @@ namespace peltara
             Label52.Text = Conversions.ToString(all) + " 戦";
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
-                Label55.Text = Conversions.ToString(def) + " %";
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
+                Label55.Text = Conversions.ToString(rate) + " %";
             }
             else
             {
@@ -500,30 +497,30 @@ namespace peltara
             }
 
             TotalCount();
-            return GCount;
+            return 0;
         }
         private void NumericUpDown2_ValueChanged(object sender, EventArgs e)
         {
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown2.Value;
             lose = NumericUpDown3.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label15.Text = Conversions.ToString(all) + " 戦";
-            Label14.Text = Conversions.ToString(def) + " %";
+            Label14.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown3_ValueChanged(object sender, EventArgs e)
@@ -531,23 +528,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown2.Value;
             lose = NumericUpDown3.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label15.Text = Conversions.ToString(all) + " 戦";
-            Label14.Text = Conversions.ToString(def) + " %";
+            Label14.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
@@ -555,23 +552,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown1.Value;
             lose = NumericUpDown4.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label16.Text = Conversions.ToString(all) + " 戦";
-            Label17.Text = Conversions.ToString(def) + " %";
+            Label17.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown4_ValueChanged(object sender, EventArgs e)
@@ -579,23 +576,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown1.Value;
             lose = NumericUpDown4.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label16.Text = Conversions.ToString(all) + " 戦";
-            Label17.Text = Conversions.ToString(def) + " %";
+            Label17.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown5_ValueChanged(object sender, EventArgs e)
@@ -603,23 +600,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown5.Value;
             lose = NumericUpDown6.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label25.Text = Conversions.ToString(all) + " 戦";
-            Label26.Text = Conversions.ToString(def) + " %";
+            Label26.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown6_ValueChanged(object sender, EventArgs e)
@@ -627,23 +624,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown5.Value;
             lose = NumericUpDown6.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label25.Text = Conversions.ToString(all) + " 戦";
-            Label26.Text = Conversions.ToString(def) + " %";
+            Label26.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
 
@@ -652,23 +649,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown7.Value;
             lose = NumericUpDown8.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label27.Text = Conversions.ToString(all) + " 戦";
-            Label28.Text = Conversions.ToString(def) + " %";
+            Label28.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown8_ValueChanged(object sender, EventArgs e)
@@ -676,23 +673,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown7.Value;
             lose = NumericUpDown8.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label27.Text = Conversions.ToString(all) + " 戦";
-            Label28.Text = Conversions.ToString(def) + " %";
+            Label28.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
 
@@ -701,23 +698,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown9.Value;
             lose = NumericUpDown10.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label29.Text = Conversions.ToString(all) + " 戦";
-            Label30.Text = Conversions.ToString(def) + " %";
+            Label30.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown10_ValueChanged(object sender, EventArgs e)
@@ -725,23 +722,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown9.Value;
             lose = NumericUpDown10.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label29.Text = Conversions.ToString(all) + " 戦";
-            Label30.Text = Conversions.ToString(def) + " %";
+            Label30.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown11_ValueChanged(object sender, EventArgs e)
@@ -749,23 +746,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown11.Value;
             lose = NumericUpDown12.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label31.Text = Conversions.ToString(all) + " 戦";
-            Label32.Text = Conversions.ToString(def) + " %";
+            Label32.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown12_ValueChanged(object sender, EventArgs e)
@@ -773,23 +770,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown11.Value;
             lose = NumericUpDown12.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label31.Text = Conversions.ToString(all) + " 戦";
-            Label32.Text = Conversions.ToString(def) + " %";
+            Label32.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
         private void NumericUpDown13_ValueChanged(object sender, EventArgs e)
@@ -797,23 +794,23 @@ namespace peltara
             decimal win;
             decimal lose;
             decimal all;
-            decimal def;
+            decimal rate;
             win = NumericUpDown13.Value;
             lose = NumericUpDown14.Value;
             all = win + lose;
             if (all != 0m)
             {
-                def = win / all * 10000m;
-                def = System.Math.Floor(def);
-                def = def / 100m;
+                rate = win / all * 10000m;
+                rate = System.Math.Floor(rate);
+                rate = rate / 100m;
             }
             else
             {
-                def = default;
+                rate = default;
             }
 
             Label33.Text = Conversions.ToString(all) + " 戦";
-            Label34.Text = Conversions.ToString(def) + " %";
+            Label34.Text = Conversions.ToString(rate) + " %";
             GCount();
         }
     }
