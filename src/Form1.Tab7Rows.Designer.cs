@@ -20,18 +20,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown226_ValueChanged;
-            var numericUpDown = _NumericUpDown226;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown226 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown226.ValueChanged -= obj;
             }
             _NumericUpDown226 = value;
-            numericUpDown = _NumericUpDown226;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown226 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown226.ValueChanged += obj;
             }
         }
     }
@@ -73,18 +69,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown227_ValueChanged;
-            var numericUpDown = _NumericUpDown227;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown227 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown227.ValueChanged -= obj;
             }
             _NumericUpDown227 = value;
-            numericUpDown = _NumericUpDown227;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown227 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown227.ValueChanged += obj;
             }
         }
     }
@@ -99,18 +91,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown228_ValueChanged;
-            var numericUpDown = _NumericUpDown228;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown228 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown228.ValueChanged -= obj;
             }
             _NumericUpDown228 = value;
-            numericUpDown = _NumericUpDown228;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown228 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown228.ValueChanged += obj;
             }
         }
     }
@@ -152,18 +140,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown229_ValueChanged;
-            var numericUpDown = _NumericUpDown229;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown229 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown229.ValueChanged -= obj;
             }
             _NumericUpDown229 = value;
-            numericUpDown = _NumericUpDown229;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown229 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown229.ValueChanged += obj;
             }
         }
     }
@@ -178,18 +162,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown230_ValueChanged;
-            var numericUpDown = _NumericUpDown230;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown230 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown230.ValueChanged -= obj;
             }
             _NumericUpDown230 = value;
-            numericUpDown = _NumericUpDown230;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown230 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown230.ValueChanged += obj;
             }
         }
     }
@@ -231,18 +211,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown231_ValueChanged;
-            var numericUpDown = _NumericUpDown231;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown231 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown231.ValueChanged -= obj;
             }
             _NumericUpDown231 = value;
-            numericUpDown = _NumericUpDown231;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown231 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown231.ValueChanged += obj;
             }
         }
     }
@@ -257,18 +233,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown232_ValueChanged;
-            var numericUpDown = _NumericUpDown232;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown232 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown232.ValueChanged -= obj;
             }
             _NumericUpDown232 = value;
-            numericUpDown = _NumericUpDown232;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown232 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown232.ValueChanged += obj;
             }
         }
     }
@@ -310,18 +282,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown233_ValueChanged;
-            var numericUpDown = _NumericUpDown233;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown233 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown233.ValueChanged -= obj;
             }
             _NumericUpDown233 = value;
-            numericUpDown = _NumericUpDown233;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown233 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown233.ValueChanged += obj;
             }
         }
     }
@@ -336,18 +304,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown234_ValueChanged;
-            var numericUpDown = _NumericUpDown234;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown234 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown234.ValueChanged -= obj;
             }
             _NumericUpDown234 = value;
-            numericUpDown = _NumericUpDown234;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown234 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown234.ValueChanged += obj;
             }
         }
     }
@@ -434,18 +398,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown235_ValueChanged;
-            var numericUpDown = _NumericUpDown235;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown235 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown235.ValueChanged -= obj;
             }
             _NumericUpDown235 = value;
-            numericUpDown = _NumericUpDown235;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown235 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown235.ValueChanged += obj;
             }
         }
     }
@@ -460,18 +420,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown236_ValueChanged;
-            var numericUpDown = _NumericUpDown236;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown236 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown236.ValueChanged -= obj;
             }
             _NumericUpDown236 = value;
-            numericUpDown = _NumericUpDown236;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown236 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown236.ValueChanged += obj;
             }
         }
     }
@@ -513,18 +469,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown237_ValueChanged;
-            var numericUpDown = _NumericUpDown237;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown237 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown237.ValueChanged -= obj;
             }
             _NumericUpDown237 = value;
-            numericUpDown = _NumericUpDown237;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown237 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown237.ValueChanged += obj;
             }
         }
     }
@@ -539,18 +491,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown238_ValueChanged;
-            var numericUpDown = _NumericUpDown238;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown238 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown238.ValueChanged -= obj;
             }
             _NumericUpDown238 = value;
-            numericUpDown = _NumericUpDown238;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown238 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown238.ValueChanged += obj;
             }
         }
     }
@@ -601,18 +549,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown239_ValueChanged;
-            var numericUpDown = _NumericUpDown239;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown239 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown239.ValueChanged -= obj;
             }
             _NumericUpDown239 = value;
-            numericUpDown = _NumericUpDown239;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown239 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown239.ValueChanged += obj;
             }
         }
     }
@@ -627,18 +571,14 @@ public partial class Form1 : Form
         set
         {
             EventHandler obj = NumericUpDown240_ValueChanged;
-            var numericUpDown = _NumericUpDown240;
-            bool flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown240 != null)
             {
-                numericUpDown.ValueChanged -= obj;
+                _NumericUpDown240.ValueChanged -= obj;
             }
             _NumericUpDown240 = value;
-            numericUpDown = _NumericUpDown240;
-            flag = numericUpDown is not null;
-            if (flag)
+            if (_NumericUpDown240 != null)
             {
-                numericUpDown.ValueChanged += obj;
+                _NumericUpDown240.ValueChanged += obj;
             }
         }
     }
