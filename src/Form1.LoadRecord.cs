@@ -8,11 +8,11 @@ using System.Windows.Forms;
     public partial class Form1 : Form {
         private void Button35_Click(object sender, EventArgs e)
         {
-            string File = "senreki.dat";
+            string FileName = "senreki.dat";
             int FileNum = Microsoft.VisualBasic.FileSystem.FreeFile();
 
-            if (System.IO.File.Exists(File)) {
-                Microsoft.VisualBasic.FileSystem.FileOpen(FileNum, File, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
+            if (System.IO.File.Exists(FileName)) {
+                Microsoft.VisualBasic.FileSystem.FileOpen(FileNum, FileName, Microsoft.VisualBasic.OpenMode.Input, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
                 try {
 
                 while (Microsoft.VisualBasic.FileSystem.EOF(FileNum) == false) {
