@@ -20,16 +20,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button50 != null)
                 {
-                    _Button50.Click -= EventHandler;
+                    _Button50.Click -= handler;
                 }
 
                 _Button50 = value;
                 if (_Button50 != null)
                 {
-                    _Button50.Click += EventHandler;
+                    _Button50.Click += handler;
                 }
             }
         }
@@ -46,16 +46,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button51 != null)
                 {
-                    _Button51.Click -= EventHandler;
+                    _Button51.Click -= handler;
                 }
 
                 _Button51 = value;
                 if (_Button51 != null)
                 {
-                    _Button51.Click += EventHandler;
+                    _Button51.Click += handler;
                 }
             }
         }
@@ -72,16 +72,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button52 != null)
                 {
-                    _Button52.Click -= EventHandler;
+                    _Button52.Click -= handler;
                 }
 
                 _Button52 = value;
                 if (_Button52 != null)
                 {
-                    _Button52.Click += EventHandler;
+                    _Button52.Click += handler;
                 }
             }
         }
@@ -98,16 +98,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button53 != null)
                 {
-                    _Button53.Click -= EventHandler;
+                    _Button53.Click -= handler;
                 }
 
                 _Button53 = value;
                 if (_Button53 != null)
                 {
-                    _Button53.Click += EventHandler;
+                    _Button53.Click += handler;
                 }
             }
         }
@@ -124,16 +124,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button54 != null)
                 {
-                    _Button54.Click -= EventHandler;
+                    _Button54.Click -= handler;
                 }
 
                 _Button54 = value;
                 if (_Button54 != null)
                 {
-                    _Button54.Click += EventHandler;
+                    _Button54.Click += handler;
                 }
             }
         }
@@ -150,16 +150,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button55 != null)
                 {
-                    _Button55.Click -= EventHandler;
+                    _Button55.Click -= handler;
                 }
 
                 _Button55 = value;
                 if (_Button55 != null)
                 {
-                    _Button55.Click += EventHandler;
+                    _Button55.Click += handler;
                 }
             }
         }
@@ -176,16 +176,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button56 != null)
                 {
-                    _Button56.Click -= EventHandler;
+                    _Button56.Click -= handler;
                 }
 
                 _Button56 = value;
                 if (_Button56 != null)
                 {
-                    _Button56.Click += EventHandler;
+                    _Button56.Click += handler;
                 }
             }
         }
@@ -202,16 +202,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button57 != null)
                 {
-                    _Button57.Click -= EventHandler;
+                    _Button57.Click -= handler;
                 }
 
                 _Button57 = value;
                 if (_Button57 != null)
                 {
-                    _Button57.Click += EventHandler;
+                    _Button57.Click += handler;
                 }
             }
         }
@@ -228,16 +228,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button58 != null)
                 {
-                    _Button58.Click -= EventHandler;
+                    _Button58.Click -= handler;
                 }
 
                 _Button58 = value;
                 if (_Button58 != null)
                 {
-                    _Button58.Click += EventHandler;
+                    _Button58.Click += handler;
                 }
             }
         }
@@ -254,16 +254,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button59 != null)
                 {
-                    _Button59.Click -= EventHandler;
+                    _Button59.Click -= handler;
                 }
 
                 _Button59 = value;
                 if (_Button59 != null)
                 {
-                    _Button59.Click += EventHandler;
+                    _Button59.Click += handler;
                 }
             }
         }
@@ -280,16 +280,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button60 != null)
                 {
-                    _Button60.Click -= EventHandler;
+                    _Button60.Click -= handler;
                 }
 
                 _Button60 = value;
                 if (_Button60 != null)
                 {
-                    _Button60.Click += EventHandler;
+                    _Button60.Click += handler;
                 }
             }
         }
@@ -306,16 +306,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button61 != null)
                 {
-                    _Button61.Click -= EventHandler;
+                    _Button61.Click -= handler;
                 }
 
                 _Button61 = value;
                 if (_Button61 != null)
                 {
-                    _Button61.Click += EventHandler;
+                    _Button61.Click += handler;
                 }
             }
         }
@@ -332,16 +332,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button35_Click;
+                EventHandler handler = Button35_Click;
                 if (_Button62 != null)
                 {
-                    _Button62.Click -= EventHandler;
+                    _Button62.Click -= handler;
                 }
 
                 _Button62 = value;
                 if (_Button62 != null)
                 {
-                    _Button62.Click += EventHandler;
+                    _Button62.Click += handler;
                 }
             }
         }
@@ -358,16 +358,16 @@ namespace peltara
             [System.Diagnostics.DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler EventHandler = Button34_Click;
+                EventHandler handler = Button34_Click;
                 if (_Button63 != null)
                 {
-                    _Button63.Click -= EventHandler;
+                    _Button63.Click -= handler;
                 }
 
                 _Button63 = value;
                 if (_Button63 != null)
                 {
-                    _Button63.Click += EventHandler;
+                    _Button63.Click += handler;
                 }
             }
         }
