@@ -487,9 +487,7 @@ namespace peltara
         private void Button22_Click(object sender, System.EventArgs e)
         {
             {
-                const string message = "データをリセットしますか？";
-                var result = MessageBox.Show(message, "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (result == DialogResult.Yes)
+                if (MessageBox.Show("データをリセットしますか？", "選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     NumericUpDown327.Value = 0m;
                     NumericUpDown328.Value = 0m;
